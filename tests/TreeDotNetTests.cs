@@ -1,0 +1,11 @@
+using TreeDotNet;
+using Xunit;
+
+public class TreeDotNetTests
+{
+    [Fact]
+    public void CreateMakesAStringNodeHoldingTheText()
+    {
+        Assert.Equal("hello", Nodes.Create("hello").Value);
+    }
+}
