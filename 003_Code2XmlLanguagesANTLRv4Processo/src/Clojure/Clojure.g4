@@ -70,7 +70,7 @@ NUMBER : '-'? DIGIT+ ('.' DIGIT*)? ([eE] [+-]? DIGIT+)? [MN]? | '-'? DIGIT+ '/' 
 CHARACTER : '\\' ('newline' | 'space' | 'tab' | 'return' | 'backspace' | 'formfeed' | 'u' HEXDIGIT HEXDIGIT HEXDIGIT HEXDIGIT | .) ;
 NIL : 'nil' ;
 BOOLEAN : 'true' | 'false' ;
-KEYWORD : ':' ':'? NAME ;
+KEYWORD : ':' ':'? NAME ('/' NAME)? ;
 SYMBOL : '.' | '/' | NAME ('/' NAME)? ;
 PARAM_NAME : '%' ([1-9] DIGIT* | '&')? ;
 WS : [ \t\r\n,]+ -> skip ;
