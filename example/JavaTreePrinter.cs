@@ -14,7 +14,7 @@ class JavaTreePrinter : JavaParserBaseVisitor<object> {
     public static int Print(string text) {
         var parser = new JavaParser(new CommonTokenStream(new JavaLexer(new AntlrInputStream(text))));
         parser.RemoveErrorListeners();
-        parser.AddErrorListener(new SyntaxErrorPrinter());
+        parser.AddErrorListener(new LineErrorPrinter<IToken>());
         var tree = parser.compilationUnit();
         new JavaTreePrinter(parser).Visit(tree);
         return parser.NumberOfSyntaxErrors == 0 ? 0 : 1;
@@ -31,12 +31,5 @@ class JavaTreePrinter : JavaParserBaseVisitor<object> {
     public override object VisitTerminal(ITerminalNode node) {
         Console.WriteLine(new string(' ', 2 * depth) + node.GetText());
         return null;
-    }
-}
-
-// Reports a syntax error on stderr with its line and column.
-class SyntaxErrorPrinter : BaseErrorListener {
-    public override void SyntaxError(IRecognizer recognizer, IToken offendingSymbol, int line, int charPositionInLine, string msg, RecognitionException e) {
-        Console.Error.WriteLine("line " + line + ":" + charPositionInLine + " " + msg);
     }
 }
