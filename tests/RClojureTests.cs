@@ -60,7 +60,7 @@ public class RClojureTests
             "(prog (expr (expr f) <- (expr function ( (formlist (form x) , (form n = (expr 2))) ) (expr { (exprlist "
             + "(expr (expr y) <- (expr (expr - (expr x)) + (expr (expr n) * (expr (expr 3) ^ (expr 2))))) NL "
             + "(expr if ( (expr (expr y) > (expr 1)) ) (expr y) else (expr (expr x) [[ (sublist (sub (expr 1))) ] ]))) }))) NL <EOF>)",
-            R("f <- function(x, n = 2) { y <- -x + n * 3 ^ 2\n  if (y > 1) y else x[[1]] }\n"));
+            R("f <- function(x, n = 2) {  # scale\n  y <- -x + n * 3 ^ 2\n  if (y > 1) y else x[[1]] }\n"));
     }
 
     // the primary alternatives of expr() that the 4.6.6 ATN numbers apart from the 4.1 code, and the recursion

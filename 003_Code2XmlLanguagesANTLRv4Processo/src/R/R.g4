@@ -1,5 +1,15 @@
 grammar R;
 
+@lexer::members {
+int lastType;
+
+public override IToken Emit() {
+    IToken token = base.Emit();
+    lastType = token.Type;
+    return token;
+}
+}
+
 prog : ( expr (';'|NL) | NL )* EOF ;
 
 expr : expr '[[' sublist ']' ']'
@@ -132,8 +142,9 @@ COMPLEX : (INT | FLOAT) 'i' ;
 STRING : '"' (ESC | ~["\\])* '"' | '\'' (ESC | ~['\\])* '\'' ;
 ID : LETTER (LETTER | DIGIT | [_.])* | '.' ((LETTER | [_.]) (LETTER | DIGIT | [_.])*)? ;
 USER_OP : '%' ~[%\r\n]* '%' ;
-NL : '\r'? '\n' ;
-WS : [ \t\f]+ -> skip ;
+// a new line right after '{' does not end a statement: exprlist starts with an expr
+NL : '\r'? '\n' { if (lastType == T__22) Skip(); } ;
+WS : ([ \t\f]+ | '#' ~[\r\n]*) -> skip ;
 
 fragment DIGIT : [0-9] ;
 fragment HEXDIGIT : [0-9a-fA-F] ;
