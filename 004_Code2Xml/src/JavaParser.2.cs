@@ -6,6 +6,7 @@ using Code2Xml.Core.Antlr;
 using ITokenStream = Antlr.Runtime.ITokenStream;
 
   
+namespace Code2Xml.Languages.Java;
  public partial class JavaParser : Parser, IAntlrParser {
     
     /// <summary>

@@ -9,6 +9,7 @@ using ArrayList = System.Collections.Generic.List<object>;
 using Hashtable = System.Collections.Hashtable;
 using Code2Xml.Core.Antlr;
 
+namespace Code2Xml.Languages.Java;
 public partial class JavaParser : Parser, IAntlrParser
 {
 	// $ANTLR start "annotationTypeBody"

@@ -12,6 +12,7 @@ using Antlr.Runtime.Tree;
 
 
 
+namespace Code2Xml.Languages.Java;
 public partial class JavaParser : Antlr.Runtime.Parser, IAntlrParser {
 
         // $ANTLR start "selector"

@@ -10,13 +10,13 @@ using Code2Xml.Core.Antlr;
 using Antlr.Runtime.Tree;
 
 using System.CodeDom.Compiler;
-using System.ComponentModel.Composition;
 using System.Linq.Expressions;
 
 #pragma warning disable 168, 219
 #pragma warning disable 162
 
 
+namespace Code2Xml.Languages.Java;
 public partial class JavaParser : Parser, IAntlrParser {
 
     // $ANTLR start "arrayCreator"

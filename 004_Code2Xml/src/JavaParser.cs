@@ -11,6 +11,7 @@ using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
 
 
+namespace Code2Xml.Languages.Java;
 public partial class JavaParser : Parser, IAntlrParser {
 
     // $ANTLR start "interfaceDeclaration"

@@ -8,7 +8,9 @@ using HashMap 		= System.Collections.Hashtable;
 
 using Antlr.Runtime.Tree;
 
-namespace Code2Xml.Core.Antlr
+using Code2Xml.Core.Antlr;
+
+namespace Code2Xml.Languages.Java
 {
 public partial class JavaParser : Parser, IAntlrParser
 {

@@ -7,7 +7,9 @@ using ArrayList = System.Collections.ArrayList;
 using Antlr.Runtime.Tree;
 using IEnumerable = System.Collections.IEnumerable;
 
-namespace Code2Xml.Core.Antlr {
+using Code2Xml.Core.Antlr;
+
+namespace Code2Xml.Languages.Java {
 public partial class JavaParser : Parser, IAntlrParser
 {
     // $ANTLR start "resourceSpecification"

@@ -48,7 +48,7 @@ namespace Code2Xml.Languages.Java
                     // the end flattens or keeps it as the rule's tree.
                     root_0 = this.adaptor.Nil();
 
-                    catch_tok = new XToken(this.Match(this.input, JavaParser.CATCH, Follow._CATCH_in_catchClause4911), "CATCH");
+                    catch_tok = new XToken((IToken)this.Match(this.input, JavaParser.CATCH, Follow._CATCH_in_catchClause4911), "CATCH");
                     // Every failure check returns at once. During backtracking, a failed match
                     // sets this flag instead of throwing, and the caller reads it to reject the
                     // speculative path.
@@ -65,7 +65,7 @@ namespace Code2Xml.Languages.Java
                         this.adaptor.AddChild(root_0, catch_tok_tree);
                     }
 
-                    char_literal9 = new XToken(this.Match(this.input, JavaParser.LPAREN, Follow._LPAREN_in_catchClause4913), "LPAREN");
+                    char_literal9 = new XToken((IToken)this.Match(this.input, JavaParser.LPAREN, Follow._LPAREN_in_catchClause4913), "LPAREN");
                     if (this.state.failed)
                     {
                         return retval;
@@ -95,7 +95,7 @@ namespace Code2Xml.Languages.Java
                         this.adaptor.AddChild(root_0, formalParameter10.Tree, formalParameter10, retval);
                     }
 
-                    char_literal11 = new XToken(this.Match(this.input, JavaParser.RPAREN, Follow._RPAREN_in_catchClause4925), "RPAREN");
+                    char_literal11 = new XToken((IToken)this.Match(this.input, JavaParser.RPAREN, Follow._RPAREN_in_catchClause4925), "RPAREN");
                     if (this.state.failed)
                     {
                         return retval;
@@ -294,7 +294,7 @@ namespace Code2Xml.Languages.Java
                                     this.adaptor.AddChild(root_0, catchType20.Tree, catchType20, retval);
                                 }
 
-                                IDENTIFIER14 = new XToken(this.Match(this.input, JavaParser.IDENTIFIER, Follow._IDENTIFIER_in_formalParameter4952), "IDENTIFIER");
+                                IDENTIFIER14 = new XToken((IToken)this.Match(this.input, JavaParser.IDENTIFIER, Follow._IDENTIFIER_in_formalParameter4952), "IDENTIFIER");
                                 if (this.state.failed)
                                 {
                                     return retval;
@@ -326,7 +326,7 @@ namespace Code2Xml.Languages.Java
                                     }
 
                                     // '[' ']'
-                                    char_literal15 = new XToken(this.Match(this.input, JavaParser.LBRACKET, Follow._LBRACKET_in_formalParameter4963), "LBRACKET");
+                                    char_literal15 = new XToken((IToken)this.Match(this.input, JavaParser.LBRACKET, Follow._LBRACKET_in_formalParameter4963), "LBRACKET");
                                     if (this.state.failed)
                                     {
                                         return retval;
@@ -338,7 +338,7 @@ namespace Code2Xml.Languages.Java
                                         this.adaptor.AddChild(root_0, char_literal15_tree);
                                     }
 
-                                    char_literal16 = new XToken(this.Match(this.input, JavaParser.RBRACKET, Follow._RBRACKET_in_formalParameter4965), "RBRACKET");
+                                    char_literal16 = new XToken((IToken)this.Match(this.input, JavaParser.RBRACKET, Follow._RBRACKET_in_formalParameter4965), "RBRACKET");
                                     if (this.state.failed)
                                     {
                                         return retval;
@@ -374,7 +374,7 @@ namespace Code2Xml.Languages.Java
                                     this.adaptor.AddChild(root_0, catchType21.Tree, catchType21, retval);
                                 }
 
-                                IDENTIFIER17 = new XToken(this.Match(this.input, JavaParser.IDENTIFIER, Follow._IDENTIFIER_in_formalParameter4988), "IDENTIFIER");
+                                IDENTIFIER17 = new XToken((IToken)this.Match(this.input, JavaParser.IDENTIFIER, Follow._IDENTIFIER_in_formalParameter4988), "IDENTIFIER");
                                 if (this.state.failed)
                                 {
                                     return retval;
@@ -403,7 +403,7 @@ namespace Code2Xml.Languages.Java
                                     }
 
                                     // '[' ']'
-                                    char_literal13 = new XToken(this.Match(this.input, JavaParser.LBRACKET, Follow._LBRACKET_in_formalParameter4999), "LBRACKET");
+                                    char_literal13 = new XToken((IToken)this.Match(this.input, JavaParser.LBRACKET, Follow._LBRACKET_in_formalParameter4999), "LBRACKET");
                                     if (this.state.failed)
                                     {
                                         return retval;
@@ -415,7 +415,7 @@ namespace Code2Xml.Languages.Java
                                         this.adaptor.AddChild(root_0, char_literal13_tree);
                                     }
 
-                                    char_literal18 = new XToken(this.Match(this.input, JavaParser.RBRACKET, Follow._RBRACKET_in_formalParameter5001), "RBRACKET");
+                                    char_literal18 = new XToken((IToken)this.Match(this.input, JavaParser.RBRACKET, Follow._RBRACKET_in_formalParameter5001), "RBRACKET");
                                     if (this.state.failed)
                                     {
                                         return retval;
@@ -522,7 +522,7 @@ namespace Code2Xml.Languages.Java
                         }
 
                         // BAR type
-                        BAR23 = new XToken(this.Match(this.input, JavaParser.BAR, Follow._BAR_in_catchType5042), "BAR");
+                        BAR23 = new XToken((IToken)this.Match(this.input, JavaParser.BAR, Follow._BAR_in_catchType5042), "BAR");
                         if (this.state.failed)
                         {
                             return retval;
@@ -620,7 +620,7 @@ namespace Code2Xml.Languages.Java
                     // The try keyword and the resource specification are matched before any
                     // alternative is chosen, so they are always the first two children whatever
                     // follows.
-                    try_tok = new XToken(this.Match(this.input, JavaParser.TRY, Follow._TRY_in_tryWithResourcesStatement5075), "TRY");
+                    try_tok = new XToken((IToken)this.Match(this.input, JavaParser.TRY, Follow._TRY_in_tryWithResourcesStatement5075), "TRY");
                     if (this.state.failed)
                     {
                         return retval;
@@ -728,7 +728,7 @@ namespace Code2Xml.Languages.Java
                                     // The finally token is matched only after the catches, so a
                                     // finally placed before the catches does not fit this
                                     // alternative.
-                                    finallyTok = new XToken(this.Match(this.input, JavaParser.FINALLY, Follow._FINALLY_in_tryWithResourcesStatement5096), "FINALLY");
+                                    finallyTok = new XToken((IToken)this.Match(this.input, JavaParser.FINALLY, Follow._FINALLY_in_tryWithResourcesStatement5096), "FINALLY");
                                     if (this.state.failed)
                                     {
                                         return retval;

@@ -1,7 +1,5 @@
 using System;
-using System.ComponentModel.Composition;
 using Code2Xml.Core.Antlr;
-using Code2Xml.Core.Generators;
 using System.IO;
 
 namespace  Code2Xml.Languages.Java
@@ -21,7 +19,6 @@ namespace  Code2Xml.Languages.Java
 	using Code2Xml.Core.Antlr;
 	using TextWriter = System.IO.TextWriter;
 	using Antlr.Runtime.Tree;
-	using Interfaces;
 	using Antlr.Runtime;
 
 public partial class JavaParser : Parser, IAntlrParser {
@@ -96,7 +93,7 @@ public partial class JavaParser : Parser, IAntlrParser {
             	    	// break later recovery.
             	    	PushFollow(Follow._annotation_in_variableModifiers688);
             	    	annotation59 = annotation();
-            	    	state.followingStack.Pop();
+            	    	PopFollow();
             	    	if (state.failed) return retval;
             	    	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, ((XAstParserRuleReturnScope)annotation59).Tree, annotation59, retval);
 
@@ -231,7 +228,7 @@ public partial class JavaParser : Parser, IAntlrParser {
 
                     	PushFollow(Follow._normalClassDeclaration_in_classDeclaration724);
                     	normalClassDeclaration60 = normalClassDeclaration();
-                    	state.followingStack.Pop();
+                    	PopFollow();
                     	if (state.failed) return retval;
                     	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, ((XAstParserRuleReturnScope)normalClassDeclaration60).Tree, normalClassDeclaration60, retval);
 
@@ -244,7 +241,7 @@ public partial class JavaParser : Parser, IAntlrParser {
 
                     	PushFollow(Follow._enumDeclaration_in_classDeclaration734);
                     	enumDeclaration61 = enumDeclaration();
-                    	state.followingStack.Pop();
+                    	PopFollow();
                     	if (state.failed) return retval;
                     	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, ((XAstParserRuleReturnScope)enumDeclaration61).Tree, enumDeclaration61, retval);
 
@@ -317,7 +314,7 @@ public partial class JavaParser : Parser, IAntlrParser {
 
             	PushFollow(Follow._modifiers_in_normalClassDeclaration754);
             	modifiers62 = modifiers();
-            	state.followingStack.Pop();
+            	PopFollow();
             	if (state.failed) return retval;
             	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, ((XAstParserRuleReturnScope)modifiers62).Tree, modifiers62, retval);
             	CLASS63=new XToken((IToken)Match(input,CLASS,Follow._CLASS_in_normalClassDeclaration757), "CLASS"); if (state.failed) return retval;
@@ -347,7 +344,7 @@ public partial class JavaParser : Parser, IAntlrParser {
             	        {
             	        	PushFollow(Follow._typeParameters_in_normalClassDeclaration770);
             	        	typeParameters65 = typeParameters();
-            	        	state.followingStack.Pop();
+            	        	PopFollow();
             	        	if (state.failed) return retval;
             	        	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, ((XAstParserRuleReturnScope)typeParameters65).Tree, typeParameters65, retval);
 
@@ -379,7 +376,7 @@ public partial class JavaParser : Parser, IAntlrParser {
             	        	}
             	        	PushFollow(Follow._type_in_normalClassDeclaration794);
             	        	type67 = type();
-            	        	state.followingStack.Pop();
+            	        	PopFollow();
             	        	if (state.failed) return retval;
             	        	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, ((XAstParserRuleReturnScope)type67).Tree, type67, retval);
 
@@ -408,7 +405,7 @@ public partial class JavaParser : Parser, IAntlrParser {
             	        	}
             	        	PushFollow(Follow._typeList_in_normalClassDeclaration818);
             	        	typeList69 = typeList();
-            	        	state.followingStack.Pop();
+            	        	PopFollow();
             	        	if (state.failed) return retval;
             	        	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, ((XAstParserRuleReturnScope)typeList69).Tree, typeList69, retval);
 
@@ -421,7 +418,7 @@ public partial class JavaParser : Parser, IAntlrParser {
             	// error recovery.
             	PushFollow(Follow._classBody_in_normalClassDeclaration851);
             	classBody70 = classBody();
-            	state.followingStack.Pop();
+            	PopFollow();
             	if (state.failed) return retval;
             	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, ((XAstParserRuleReturnScope)classBody70).Tree, classBody70, retval);
 
@@ -491,7 +488,7 @@ public partial class JavaParser : Parser, IAntlrParser {
             // At least one type parameter is required, so an empty '<>' fails at this point.
             PushFollow(Follow._typeParameter_in_typeParameters886);
             typeParameter72 = typeParameter();
-            state.followingStack.Pop();
+            PopFollow();
             if (state.failed) return retval;
             if ( state.backtracking == 0 ) adaptor.AddChild(root_0, ((XAstParserRuleReturnScope)typeParameter72).Tree, typeParameter72, retval);
             // JavaParser.g:909:10: ( COMMA typeParameter )*
@@ -521,7 +518,7 @@ public partial class JavaParser : Parser, IAntlrParser {
             		    	}
             		    	PushFollow(Follow._typeParameter_in_typeParameters903);
             		    	typeParameter74 = typeParameter();
-            		    	state.followingStack.Pop();
+            		    	PopFollow();
             		    	if (state.failed) return retval;
             		    	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, ((XAstParserRuleReturnScope)typeParameter74).Tree, typeParameter74, retval);
 
@@ -627,7 +624,7 @@ public partial class JavaParser : Parser, IAntlrParser {
             	        	// by '&' is handled there, not in this rule.
             	        	PushFollow(Follow._typeBound_in_typeParameter961);
             	        	typeBound78 = typeBound();
-            	        	state.followingStack.Pop();
+            	        	PopFollow();
             	        	if (state.failed) return retval;
             	        	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, ((XAstParserRuleReturnScope)typeBound78).Tree, typeBound78, retval);
 

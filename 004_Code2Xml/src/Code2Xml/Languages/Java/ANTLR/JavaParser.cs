@@ -1,4 +1,4 @@
-namespace Code2Xml.Languages.Java.ANTLR {
+namespace Code2Xml.Languages.Java {
 public partial class JavaParser : Antlr.Runtime.Parser, Code2Xml.Core.Antlr.IAntlrParser {
 
     [Antlr.Runtime.GrammarRule("forstatement")]

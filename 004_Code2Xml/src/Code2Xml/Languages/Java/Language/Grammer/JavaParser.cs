@@ -2,7 +2,7 @@ using System;
 using Antlr.Runtime;
 using Code2Xml.Core.Antlr;
 
-namespace Code2Xml.Languages.Java.Language.Grammer {
+namespace Code2Xml.Languages.Java {
 public partial class JavaParser : Parser, IAntlrParser {
 
     // $ANTLR start "relationalExpression"
