@@ -4,13 +4,16 @@ using TreeDotNet;
 
 // dotnet run --project example -- <job> <file-or-text>
 if (args.Length != 2) {
-    Console.Error.WriteLine("usage: <job> <file-or-text>   jobs: node");
+    Console.Error.WriteLine("usage: <job> <file-or-text>   jobs: node, java");
     return 2;
 }
 var input = File.Exists(args[1]) ? File.ReadAllText(args[1]) : args[1];
 switch (args[0]) {
 case "node":
     Console.WriteLine(Nodes.Create(input).Value);
+    return 0;
+case "java":
+    JavaTree.Print(input);
     return 0;
 default:
     Console.Error.WriteLine("unknown job: " + args[0]);

@@ -162,12 +162,11 @@ public partial class JavaParser : Parser, IAntlrParser
     // $ANTLR end "resourceSpecification"
 
     // $ANTLR start "resources"
-    // resources : resource |resource ( SEMI resource )* ;
+    // resources : resource ( SEMI resource )* ;
     [GrammarRule("resources")]
     public XAstParserRuleReturnScope resources()
     {
-    	// Builds the "resources" node: one or more resource declarations separated by ";". Both
-    	// alternatives begin with a resource, so a syntactic predicate chooses between them.
+    	// Builds the "resources" node: one or more resource declarations separated by ";".
     	XAstParserRuleReturnScope retval = new XAstParserRuleReturnScope("resources");
     	retval.Start = input.LT(1);
 
@@ -175,7 +174,6 @@ public partial class JavaParser : Parser, IAntlrParser
     	object root_0 = null;
 
     	IToken SEMI7 = null;
-    	XAstParserRuleReturnScope resource6 = default(XAstParserRuleReturnScope);
     	XAstParserRuleReturnScope resource7 = default(XAstParserRuleReturnScope);
     	XAstParserRuleReturnScope resource9 = default(XAstParserRuleReturnScope);
 
@@ -196,19 +194,7 @@ public partial class JavaParser : Parser, IAntlrParser
     			// or an identifier; any other first token means no resource list is present.
     			if ( (LA18_0 == BOOLEAN || LA18_0 == BYTE || LA18_0 == CHAR || LA18_0 == DOUBLE || LA18_0 == FINAL || LA18_0 == FLOAT || LA18_0 == IDENTIFIER || LA18_0 == INT || LA18_0 == LONG || LA18_0 == MONKEYS_AT || LA18_0 == SHORT) )
     			{
-    				int LA18_1 = input.LA(2);
-
-    				// The first two alternatives share a prefix, so the predicate tries the
-    				// single-resource form. When it succeeds the list holds exactly one resource;
-    				// otherwise the repeated form is used.
-    				if ( (EvaluatePredicate(synpred165_Java_fragment)) )
-    				{
-    					alt18 = 1;
-    				}
-    				else
-    				{
-    					alt18 = 2;
-    				}
+    				alt18 = 2;
     			}
     			else 
     			{
@@ -222,20 +208,6 @@ public partial class JavaParser : Parser, IAntlrParser
     			}
     			switch (alt18) 
     			{
-    				case 1 :
-    					// resource
-    					{
-    						root_0 = (object)adaptor.Nil();
-
-    						PushFollow(Follow._resource_in_resources5247);
-    						resource6 = resource();
-    						PopFollow();
-
-    						if (state.failed) return retval;
-    						if ( state.backtracking == 0 ) adaptor.AddChild(root_0, resource6.Tree, resource6, retval);
-
-    					}
-    					break;
     				case 2 :
     					// resource ( SEMI resource )*
     					{

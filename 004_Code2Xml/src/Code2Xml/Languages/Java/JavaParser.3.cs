@@ -577,7 +577,7 @@ namespace Code2Xml.Languages.Java
         // $ANTLR end "catchType"
 
         // $ANTLR start "tryWithResourcesStatement"
-        // tryWithResourcesStatement : try_tok= TRY resourceSpecification ( block catches finallyTok= FINALLY block | block T__119 block | block catches | block ) ;
+        // tryWithResourcesStatement : try_tok= TRY resourceSpecification ( block catches finallyTok= FINALLY block | block FINALLY block | block catches | block ) ;
         /// <summary>
         /// Grammars the rule try with resources statement.
         /// </summary>
@@ -613,7 +613,7 @@ namespace Code2Xml.Languages.Java
                     return retval;
                 }
 
-                // try_tok= TRY resourceSpecification ( block catches finallyTok= FINALLY block | block T__119 block | block catches | block )
+                // try_tok= TRY resourceSpecification ( block catches finallyTok= FINALLY block | block FINALLY block | block catches | block )
                 {
                     root_0 = this.adaptor.Nil();
 
@@ -645,7 +645,7 @@ namespace Code2Xml.Languages.Java
                         this.adaptor.AddChild(root_0, resourceSpecification25.Tree, resourceSpecification25, retval);
                     }
 
-                    // ( block catches finallyTok= FINALLY block | block T__119 block | block catches | block )
+                    // ( block catches finallyTok= FINALLY block | block FINALLY block | block catches | block )
                     int alt168 = 4;
                     int LA168_0 = this.input.LA(1);
 
@@ -759,7 +759,7 @@ namespace Code2Xml.Languages.Java
 
                         case 2:
                             {
-                                // block T__119 block
+                                // block FINALLY block
                                 {
                                     this.PushFollow(Follow._block_in_tryWithResourcesStatement5113);
                                     block29 = this.block();
@@ -774,10 +774,7 @@ namespace Code2Xml.Languages.Java
                                         this.adaptor.AddChild(root_0, block29.Tree, block29, retval);
                                     }
 
-                                    // This token is matched by its type constant and cast to
-                                    // IToken, whereas the other tokens here are wrapped with a
-                                    // name. Its node is therefore created from the plain token.
-                                    string_literal31 = (IToken)this.Match(this.input, JavaParser.T__119, Follow._119_in_tryWithResourcesStatement5115);
+                                    string_literal31 = new XToken((IToken)this.Match(this.input, JavaParser.FINALLY, Follow._FINALLY_in_tryWithResourcesStatement5115), "FINALLY");
                                     if (this.state.failed)
                                     {
                                         return retval;
