@@ -7,7 +7,7 @@ using TreeDotNet;
 
 // dotnet run --project example -- <job> <file-or-text>
 if (args.Length != 2) {
-    Console.Error.WriteLine("usage: <job> <file-or-text>   jobs: node, java-antlr4, r, clojure");
+    Console.Error.WriteLine("usage: <job> <file-or-text>   jobs: node, java-antlr4, r, clojure, java");
     return 2;
 }
 var input = File.Exists(args[1]) ? File.ReadAllText(args[1]) : args[1];
@@ -31,6 +31,8 @@ case "clojure":
     clojureParser.AddErrorListener(new LineErrorPrinter<IToken>());
     Console.WriteLine(clojureParser.file().ToStringTree(clojureParser));
     return clojureParser.NumberOfSyntaxErrors == 0 ? 0 : 1;
+case "java":
+    return JavaTree.Print(input);
 default:
     Console.Error.WriteLine("unknown job: " + args[0]);
     return 2;
