@@ -8,12 +8,17 @@ class Verilog2001Printer : Verilog2001BaseVisitor<int>
 {
     int depth;
 
-    // parses text from source_text and prints its tree; syntax errors go to stderr with their line
+    // parses text from source_text, prints its tree and returns the number of syntax errors,
+    // each printed to stderr with its line
     public static int Run(string text)
     {
-        var parser = new Verilog2001Parser(new CommonTokenStream(new Verilog2001Lexer(new AntlrInputStream(text))));
+        var errors = new ErrorPrinter();
+        var lexer = new Verilog2001Lexer(new AntlrInputStream(text));
+        lexer.AddErrorListener(errors);
+        var parser = new Verilog2001Parser(new CommonTokenStream(lexer));
+        parser.AddErrorListener(errors);
         parser.source_text().Accept(new Verilog2001Printer());
-        return parser.NumberOfSyntaxErrors;
+        return errors.Count;
     }
 
     public override int VisitChildren(IRuleNode node)
@@ -29,5 +34,26 @@ class Verilog2001Printer : Verilog2001BaseVisitor<int>
     {
         Console.WriteLine(new string(' ', depth * 2) + node.GetText());
         return 0;
+    }
+
+    class ErrorPrinter : IAntlrErrorListener<int>, IAntlrErrorListener<IToken>
+    {
+        public int Count;
+
+        public void SyntaxError(IRecognizer recognizer, int offendingSymbol, int line, int charPositionInLine, string msg, RecognitionException e)
+        {
+            Print(line, charPositionInLine, msg);
+        }
+
+        public void SyntaxError(IRecognizer recognizer, IToken offendingSymbol, int line, int charPositionInLine, string msg, RecognitionException e)
+        {
+            Print(line, charPositionInLine, msg);
+        }
+
+        void Print(int line, int charPositionInLine, string msg)
+        {
+            Count++;
+            Console.Error.WriteLine("line " + line + ":" + charPositionInLine + " " + msg);
+        }
     }
 }

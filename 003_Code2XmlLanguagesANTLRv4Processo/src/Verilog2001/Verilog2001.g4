@@ -14,11 +14,11 @@ design_statement
 	;
 
 config_rule_statement
-	: default_clause liblist_clause
-	| inst_clause liblist_clause
-	| inst_clause use_clause
-	| cell_clause liblist_clause
-	| cell_clause use_clause
+	: default_clause liblist_clause ';'
+	| inst_clause liblist_clause ';'
+	| inst_clause use_clause ';'
+	| cell_clause liblist_clause ';'
+	| cell_clause use_clause ';'
 	;
 
 default_clause
@@ -91,6 +91,7 @@ port_expression
 	| '{' port_reference ( ',' port_reference )* '}'
 	;
 
+// [ constant_expression ] and [ range_expression ] in one: range_expression covers both
 port_reference
 	: port_identifier ( '[' range_expression ']' )?
 	;
@@ -186,6 +187,7 @@ input_declaration
 	: 'input' net_type? 'signed'? range? list_of_port_identifiers
 	;
 
+// the standard's five alternatives, merged where they would match the same text
 output_declaration
 	: 'output' net_type? 'signed'? range? list_of_port_identifiers
 	| 'output' 'reg' 'signed'? range? list_of_variable_port_identifiers
@@ -302,6 +304,7 @@ delay2
 	| '#' '(' mintypmax_expression ( ',' mintypmax_expression )? ')'
 	;
 
+// the standard's mintypmax_expression alternative is the parenthesized form of delay3, delay2 and delay_control
 delay_value
 	: Decimal_number
 	| Real_number
@@ -984,6 +987,7 @@ list_of_path_outputs
 
 // A.7.3 Specify block terminals
 
+// [ constant_expression ] and [ range_expression ] in one, as a constant_range_expression
 specify_input_terminal_descriptor
 	: input_identifier ( '[' constant_range_expression ']' )?
 	;
@@ -1321,6 +1325,7 @@ width_constant_expression
 
 // A.8.4 Primaries
 
+// genvar_identifier and specparam_identifier would match the same text as parameter_identifier
 constant_primary
 	: constant_concatenation
 	| constant_function_call
@@ -1330,6 +1335,7 @@ constant_primary
 	| parameter_identifier
 	;
 
+// constant_function_call would match the same text as function_call, here and in primary
 module_path_primary
 	: number
 	| identifier
