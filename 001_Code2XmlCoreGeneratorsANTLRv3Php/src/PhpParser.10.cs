@@ -3,58 +3,8 @@ namespace Code2Xml.Core.Generators.ANTLRv3.Php
 	using System;
 	using Antlr.Runtime;
 					using Hashtable = System.Collections.Hashtable;								using Code2Xml.Core.SyntaxTree;
-    [System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.5.0.2")]
-    [System.CLSCompliant(false)]
 	public partial  class PhpParser : Parser , ICustomizedAntlr3Parser
     {
-				public const int T__130 = 130;
-		public const int T__131 = 131;
-        public const int BoolType = 16;
-		public const int Class = 21;
-		public const int ClassMember = 22;
-		public const int Clone = 23;
-		public const int Const = 30;
-		public const int Continue = 31;
-		public const int Default = 34;
-		public const int Die = 35;
-		public const int Do = 37;
-		public const int DoubleType = 40;
-		public const int Empty = 44;
-		public const int Eval = 49;
-		public const int Exit = 50;
-		public const int Extends = 52;
-		public const int Foreach = 58;
-		public const int Function = 60;
-		public const int HaltCompiler = 63;
-		public const int If = 68;
-		public const int IncludeOnce = 71;
-		public const int IncrementOperator = 72;
-		public const int InstanceMember = 73;
-		public const int Instanceof = 74;
-		public const int IntType = 75;
-		public const int IntegerType = 77;
-		public const int List = 80;
-		public const int Namespace = 85;
-		public const int Null = 87;
-		public const int OpenCurlyBracket = 91;
-		public const int OpenRoundBracket = 92;
-		public const int OpenSquareBracket = 93;
-		public const int Print = 98;
-		public const int Public = 101;
-		public const int RealType = 104;
-		public const int Return = 107;
-		public const int Static = 112;
-		public const int StringType = 113;
-		public const int Switch = 115;
-		public const int Throw = 116;
-		public const int True = 118;
-		public const int Try = 119;
-		public const int UnquotedString = 121;
-		public const int Use = 124;
-		public const int Var = 125;
-		public const int VariableName = 126;
-
-        private CstBuilderForAntlr3 adaptor;
         
 								// $ANTLR start "name"
 		// Php.g:498:1: name : ( variableOrStaticAccessor | constantOrStaticAccessor ) ( functionArguments )? ( ( indexer | memberAccess )* memberAccess functionArguments )* ( indexer | memberAccess )+ | variableOrStaticAccessor ;

@@ -8,20 +8,9 @@ using Antlr.Runtime;
 using Hashtable = System.Collections.Hashtable;
 
 
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.5.0.2")]
-[System.CLSCompliant(false)]
 public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 {
-	public const int Comma = 28;
-	public const int False = 53;
-	public const int Final = 54;
-	public const int Finally = 55;
-	public const int FloatType = 56;
-	public const int For = 57;
-	public const int Foreach = 58;
-	public const int Forwardslash = 59;
 	#region Fields
-	private bool expressionFollowsBodyString;
 
 	#endregion
 

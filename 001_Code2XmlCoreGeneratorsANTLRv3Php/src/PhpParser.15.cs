@@ -1,7 +1,6 @@
 namespace Code2Xml.Core.Generators.ANTLRv3.Php
 {
     using System;
-    using System.ComponentModel.Composition;
     using Antlr.Runtime;
     using IToken = Antlr.Runtime.IToken;
 	using Code2Xml.Core.Generators.ANTLRv3.Php;

@@ -7,7 +7,6 @@ namespace  Code2Xml.Core.Generators.ANTLRv3.Php
 	using Stack = System.Collections.Generic.Stack<object>;
 
 	using Antlr.Runtime.Tree;
-using Paraiba.Linq;
 using Code2Xml.Core.SyntaxTree;
 
 	public partial class PhpParser:Parser, ICustomizedAntlr3Parser 

@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using Code2Xml.Core.SyntaxTree;
 namespace Code2Xml.Core.Generators.ANTLRv3.Php {
 using Antlr.Runtime;
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.5.0.2")]
-[System.CLSCompliant(false)]
 public partial class PhpParser : Parser, ICustomizedAntlr3Parser {
 
         // $ANTLR start "memberAccess"
