@@ -19,9 +19,7 @@
 // CLS compliance checking will not be performed on 'type' because it is not visible from outside this assembly.
 #pragma warning disable 3019
 
-
 using System;
-
 
 using System.Collections.Generic;
 using Antlr.Runtime;
@@ -274,7 +272,6 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 	        }
 	    }
 
-
 	// delegates
 	// delegators
 
@@ -296,30 +293,17 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 	}
 	public override string GrammarFileName { get { return "Php.g"; } }
 
-
 	partial void OnCreated();
-	partial void EnterRule(string ruleName, int ruleIndex);
-	partial void LeaveRule(string ruleName, int ruleIndex);
-
-	partial void EnterRule_T__130();
-	partial void LeaveRule_T__130();
 
 	// $ANTLR start "T__130"
 	[GrammarRule("T__130")]
 	private void mT__130()
 	{
-		EnterRule_T__130();
-		EnterRule("T__130", 1);
-		TraceIn("T__130", 1);
 		try
 		{
 			int _type = T__130;
 			int _channel = DefaultTokenChannel;
-			// Php.g:124:8: ( '$' )
-			DebugEnterAlt(1);
-			// Php.g:124:10: '$'
 			{
-			DebugLocation(124, 10);
 			Match('$'); if (state.failed) return;
 
 			}
@@ -329,32 +313,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("T__130", 1);
-			LeaveRule("T__130", 1);
-			LeaveRule_T__130();
 		}
 	}
 	// $ANTLR end "T__130"
-
-	partial void EnterRule_T__131();
-	partial void LeaveRule_T__131();
 
 	// $ANTLR start "T__131"
 	[GrammarRule("T__131")]
 	private void mT__131()
 	{
-		EnterRule_T__131();
-		EnterRule("T__131", 2);
-		TraceIn("T__131", 2);
 		try
 		{
 			int _type = T__131;
 			int _channel = DefaultTokenChannel;
-			// Php.g:125:8: ( '\\\\' )
-			DebugEnterAlt(1);
-			// Php.g:125:10: '\\\\'
 			{
-			DebugLocation(125, 10);
 			Match('\\'); if (state.failed) return;
 
 			}
@@ -364,35 +335,21 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("T__131", 2);
-			LeaveRule("T__131", 2);
-			LeaveRule_T__131();
 		}
 	}
 	// $ANTLR end "T__131"
-
-	partial void EnterRule_BodyString();
-	partial void LeaveRule_BodyString();
 
 	// $ANTLR start "BodyString"
 	[GrammarRule("BodyString")]
 	private void mBodyString()
 	{
-		EnterRule_BodyString();
-		EnterRule("BodyString", 3);
-		TraceIn("BodyString", 3);
 		try
 		{
 			int _type = BodyString;
 			int _channel = DefaultTokenChannel;
-			// Php.g:436:12: ( '?>' BodyStringRest )
-			DebugEnterAlt(1);
-			// Php.g:436:14: '?>' BodyStringRest
 			{
-			DebugLocation(436, 14);
 			Match("?>"); if (state.failed) return;
 
-			DebugLocation(436, 19);
 			mBodyStringRest(); if (state.failed) return;
 
 			}
@@ -402,30 +359,17 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("BodyString", 3);
-			LeaveRule("BodyString", 3);
-			LeaveRule_BodyString();
 		}
 	}
 	// $ANTLR end "BodyString"
-
-	partial void EnterRule_BodyStringRest();
-	partial void LeaveRule_BodyStringRest();
 
 	// $ANTLR start "BodyStringRest"
 	[GrammarRule("BodyStringRest")]
 	private void mBodyStringRest()
 	{
-		EnterRule_BodyStringRest();
-		EnterRule("BodyStringRest", 4);
-		TraceIn("BodyStringRest", 4);
 		try
 		{
-			// Php.g:437:25: ()
-			DebugEnterAlt(1);
-			// Php.g:437:27: 
 			{
-			DebugLocation(437, 27);
 			if (state.backtracking == 0)
 			{
 				 MatchBodyStringRest(); 
@@ -436,131 +380,77 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("BodyStringRest", 4);
-			LeaveRule("BodyStringRest", 4);
-			LeaveRule_BodyStringRest();
 		}
 	}
 	// $ANTLR end "BodyStringRest"
-
-	partial void EnterRule_BodyStringRestShortTag();
-	partial void LeaveRule_BodyStringRestShortTag();
 
 	// $ANTLR start "BodyStringRestShortTag"
 	[GrammarRule("BodyStringRestShortTag")]
 	private void mBodyStringRestShortTag()
 	{
-		EnterRule_BodyStringRestShortTag();
-		EnterRule("BodyStringRestShortTag", 5);
-		TraceIn("BodyStringRestShortTag", 5);
 		try
 		{
-			// Php.g:439:33: ( OP ( '=' )? )
-			DebugEnterAlt(1);
-			// Php.g:439:35: OP ( '=' )?
 			{
-			DebugLocation(439, 35);
 			mOP(); if (state.failed) return;
-			DebugLocation(439, 38);
-			// Php.g:439:38: ( '=' )?
 			int alt1=2;
-			try { DebugEnterSubRule(1);
-			try { DebugEnterDecision(1, false);
 			int LA1_1 = input.LA(1);
 
 			if ((LA1_1=='='))
 			{
 				alt1 = 1;
 			}
-			} finally { DebugExitDecision(1); }
 			switch (alt1)
 			{
 			case 1:
-				DebugEnterAlt(1);
-				// Php.g:439:38: '='
 				{
-				DebugLocation(439, 38);
 				Match('='); if (state.failed) return;
 
 				}
 				break;
 
 			}
-			} finally { DebugExitSubRule(1); }
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("BodyStringRestShortTag", 5);
-			LeaveRule("BodyStringRestShortTag", 5);
-			LeaveRule_BodyStringRestShortTag();
 		}
 	}
 	// $ANTLR end "BodyStringRestShortTag"
-
-	partial void EnterRule_OP();
-	partial void LeaveRule_OP();
 
 	// $ANTLR start "OP"
 	[GrammarRule("OP")]
 	private void mOP()
 	{
-		EnterRule_OP();
-		EnterRule("OP", 6);
-		TraceIn("OP", 6);
 		try
 		{
-			// Php.g:440:13: ( '<?' )
-			DebugEnterAlt(1);
-			// Php.g:440:15: '<?'
 			{
-			DebugLocation(440, 15);
 			Match("<?"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("OP", 6);
-			LeaveRule("OP", 6);
-			LeaveRule_OP();
 		}
 	}
 	// $ANTLR end "OP"
-
-	partial void EnterRule_MultilineComment();
-	partial void LeaveRule_MultilineComment();
 
 	// $ANTLR start "MultilineComment"
 	[GrammarRule("MultilineComment")]
 	private void mMultilineComment()
 	{
-		EnterRule_MultilineComment();
-		EnterRule("MultilineComment", 7);
-		TraceIn("MultilineComment", 7);
 		try
 		{
 			int _type = MultilineComment;
 			int _channel = DefaultTokenChannel;
-			// Php.g:442:18: ( '/*' ( options {greedy=false; } : . )* '*/' )
-			DebugEnterAlt(1);
-			// Php.g:442:20: '/*' ( options {greedy=false; } : . )* '*/'
 			{
-			DebugLocation(442, 20);
 			Match("/*"); if (state.failed) return;
 
-			DebugLocation(442, 25);
-			// Php.g:442:25: ( options {greedy=false; } : . )*
-			try { DebugEnterSubRule(2);
 			while (true)
 			{
 				int alt2=2;
-				try { DebugEnterDecision(2, false);
 				int LA2_1 = input.LA(1);
 
 				if ((LA2_1=='*'))
@@ -576,22 +466,16 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 						alt2 = 1;
 					}
 
-
 				}
 				else if (((LA2_1>='\u0000' && LA2_1<=')')||(LA2_1>='+' && LA2_1<='\uFFFF')))
 				{
 					alt2 = 1;
 				}
 
-
-				} finally { DebugExitDecision(2); }
 				switch ( alt2 )
 				{
 				case 1:
-					DebugEnterAlt(1);
-					// Php.g:442:57: .
 					{
-					DebugLocation(442, 57);
 					MatchAny(); if (state.failed) return;
 
 					}
@@ -605,12 +489,8 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 			loop2:
 				;
 
-			} finally { DebugExitSubRule(2); }
-
-			DebugLocation(442, 62);
 			Match("*/"); if (state.failed) return;
 
-			DebugLocation(442, 67);
 			if (state.backtracking == 0)
 			{
 				 _channel = Hidden; 
@@ -623,41 +503,24 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("MultilineComment", 7);
-			LeaveRule("MultilineComment", 7);
-			LeaveRule_MultilineComment();
 		}
 	}
 	// $ANTLR end "MultilineComment"
-
-	partial void EnterRule_SinglelineComment();
-	partial void LeaveRule_SinglelineComment();
 
 	// $ANTLR start "SinglelineComment"
 	[GrammarRule("SinglelineComment")]
 	private void mSinglelineComment()
 	{
-		EnterRule_SinglelineComment();
-		EnterRule("SinglelineComment", 8);
-		TraceIn("SinglelineComment", 8);
 		try
 		{
 			int _type = SinglelineComment;
 			int _channel = DefaultTokenChannel;
-			// Php.g:443:19: ( '//' (~ ( '\\n' | '\\r' | '?' ) | ( '?' ~ '>' )=> '?' )* )
-			DebugEnterAlt(1);
-			// Php.g:443:21: '//' (~ ( '\\n' | '\\r' | '?' ) | ( '?' ~ '>' )=> '?' )*
 			{
-			DebugLocation(443, 21);
 			Match("//"); if (state.failed) return;
 
-			DebugLocation(443, 26);
-			// Php.g:443:26: (~ ( '\\n' | '\\r' | '?' ) | ( '?' ~ '>' )=> '?' )*
-			try { DebugEnterSubRule(3);
 			while (true)
 			{
 				int alt3=3;
-				try { DebugEnterDecision(3, false);
 				int LA3_1 = input.LA(1);
 
 				if (((LA3_1>='\u0000' && LA3_1<='\t')||(LA3_1>='\u000B' && LA3_1<='\f')||(LA3_1>='\u000E' && LA3_1<='>')||(LA3_1>='@' && LA3_1<='\uFFFF')))
@@ -669,25 +532,17 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 					alt3 = 2;
 				}
 
-
-				} finally { DebugExitDecision(3); }
 				switch ( alt3 )
 				{
 				case 1:
-					DebugEnterAlt(1);
-					// Php.g:443:28: ~ ( '\\n' | '\\r' | '?' )
 					{
-					DebugLocation(443, 28);
 					input.Consume();
 					state.failed=false;
 
 					}
 					break;
 				case 2:
-					DebugEnterAlt(2);
-					// Php.g:443:53: ( '?' ~ '>' )=> '?'
 					{
-					DebugLocation(443, 68);
 					Match('?'); if (state.failed) return;
 
 					}
@@ -701,9 +556,6 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 			loop3:
 				;
 
-			} finally { DebugExitSubRule(3); }
-
-			DebugLocation(443, 75);
 			if (state.backtracking == 0)
 			{
 				 _channel = Hidden; 
@@ -716,40 +568,23 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("SinglelineComment", 8);
-			LeaveRule("SinglelineComment", 8);
-			LeaveRule_SinglelineComment();
 		}
 	}
 	// $ANTLR end "SinglelineComment"
-
-	partial void EnterRule_UnixComment();
-	partial void LeaveRule_UnixComment();
 
 	// $ANTLR start "UnixComment"
 	[GrammarRule("UnixComment")]
 	private void mUnixComment()
 	{
-		EnterRule_UnixComment();
-		EnterRule("UnixComment", 9);
-		TraceIn("UnixComment", 9);
 		try
 		{
 			int _type = UnixComment;
 			int _channel = DefaultTokenChannel;
-			// Php.g:444:13: ( '#' (~ ( '\\n' | '\\r' | '?' ) | ( '?' ~ '>' )=> '?' )* )
-			DebugEnterAlt(1);
-			// Php.g:444:15: '#' (~ ( '\\n' | '\\r' | '?' ) | ( '?' ~ '>' )=> '?' )*
 			{
-			DebugLocation(444, 15);
 			Match('#'); if (state.failed) return;
-			DebugLocation(444, 19);
-			// Php.g:444:19: (~ ( '\\n' | '\\r' | '?' ) | ( '?' ~ '>' )=> '?' )*
-			try { DebugEnterSubRule(4);
 			while (true)
 			{
 				int alt4=3;
-				try { DebugEnterDecision(4, false);
 				int LA4_1 = input.LA(1);
 
 				if (((LA4_1>='\u0000' && LA4_1<='\t')||(LA4_1>='\u000B' && LA4_1<='\f')||(LA4_1>='\u000E' && LA4_1<='>')||(LA4_1>='@' && LA4_1<='\uFFFF')))
@@ -761,25 +596,17 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 					alt4 = 2;
 				}
 
-
-				} finally { DebugExitDecision(4); }
 				switch ( alt4 )
 				{
 				case 1:
-					DebugEnterAlt(1);
-					// Php.g:444:21: ~ ( '\\n' | '\\r' | '?' )
 					{
-					DebugLocation(444, 21);
 					input.Consume();
 					state.failed=false;
 
 					}
 					break;
 				case 2:
-					DebugEnterAlt(2);
-					// Php.g:444:46: ( '?' ~ '>' )=> '?'
 					{
-					DebugLocation(444, 61);
 					Match('?'); if (state.failed) return;
 
 					}
@@ -793,9 +620,6 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 			loop4:
 				;
 
-			} finally { DebugExitSubRule(4); }
-
-			DebugLocation(444, 68);
 			if (state.backtracking == 0)
 			{
 				 _channel = Hidden; 
@@ -808,39 +632,23 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("UnixComment", 9);
-			LeaveRule("UnixComment", 9);
-			LeaveRule_UnixComment();
 		}
 	}
 	// $ANTLR end "UnixComment"
-
-	partial void EnterRule_WhiteSpace();
-	partial void LeaveRule_WhiteSpace();
 
 	// $ANTLR start "WhiteSpace"
 	[GrammarRule("WhiteSpace")]
 	private void mWhiteSpace()
 	{
-		EnterRule_WhiteSpace();
-		EnterRule("WhiteSpace", 10);
-		TraceIn("WhiteSpace", 10);
 		try
 		{
 			int _type = WhiteSpace;
 			int _channel = DefaultTokenChannel;
-			// Php.g:445:12: ( ( ' ' | '\\t' | Eol )+ )
-			DebugEnterAlt(1);
-			// Php.g:445:14: ( ' ' | '\\t' | Eol )+
 			{
-			DebugLocation(445, 14);
-			// Php.g:445:14: ( ' ' | '\\t' | Eol )+
 			int cnt5=0;
-			try { DebugEnterSubRule(5);
 			while (true)
 			{
 				int alt5=2;
-				try { DebugEnterDecision(5, false);
 				int LA5_1 = input.LA(1);
 
 				if (((LA5_1>='\t' && LA5_1<='\n')||LA5_1=='\r'||LA5_1==' '))
@@ -848,15 +656,11 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 					alt5 = 1;
 				}
 
-
-				} finally { DebugExitDecision(5); }
 				switch (alt5)
 				{
 				case 1:
-					DebugEnterAlt(1);
 					// Php.g:
 					{
-					DebugLocation(445, 14);
 					input.Consume();
 					state.failed=false;
 
@@ -869,7 +673,6 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 
 					if (state.backtracking>0) {state.failed=true; return;}
 					EarlyExitException eee5 = new EarlyExitException( 5, input );
-					DebugRecognitionException(eee5);
 					throw eee5;
 				}
 				cnt5++;
@@ -877,9 +680,6 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 			loop5:
 				;
 
-			} finally { DebugExitSubRule(5); }
-
-			DebugLocation(445, 36);
 			if (state.backtracking == 0)
 			{
 				 _channel = Hidden; 
@@ -892,30 +692,18 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("WhiteSpace", 10);
-			LeaveRule("WhiteSpace", 10);
-			LeaveRule_WhiteSpace();
 		}
 	}
 	// $ANTLR end "WhiteSpace"
-
-	partial void EnterRule_Eol();
-	partial void LeaveRule_Eol();
 
 	// $ANTLR start "Eol"
 	[GrammarRule("Eol")]
 	private void mEol()
 	{
-		EnterRule_Eol();
-		EnterRule("Eol", 11);
-		TraceIn("Eol", 11);
 		try
 		{
-			// Php.g:446:14: ( '\\r' | '\\n' )
-			DebugEnterAlt(1);
 			// Php.g:
 			{
-			DebugLocation(446, 14);
 			if (input.LA(1)=='\n'||input.LA(1)=='\r')
 			{
 				input.Consume();
@@ -925,43 +713,28 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 			{
 				if (state.backtracking>0) {state.failed=true; return;}
 				MismatchedSetException mse = new MismatchedSetException(null,input);
-				DebugRecognitionException(mse);
 				Recover(mse);
 				throw mse;
 			}
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Eol", 11);
-			LeaveRule("Eol", 11);
-			LeaveRule_Eol();
 		}
 	}
 	// $ANTLR end "Eol"
-
-	partial void EnterRule_OpenCurlyBracket();
-	partial void LeaveRule_OpenCurlyBracket();
 
 	// $ANTLR start "OpenCurlyBracket"
 	[GrammarRule("OpenCurlyBracket")]
 	private void mOpenCurlyBracket()
 	{
-		EnterRule_OpenCurlyBracket();
-		EnterRule("OpenCurlyBracket", 12);
-		TraceIn("OpenCurlyBracket", 12);
 		try
 		{
 			int _type = OpenCurlyBracket;
 			int _channel = DefaultTokenChannel;
-			// Php.g:448:18: ( '{' )
-			DebugEnterAlt(1);
-			// Php.g:448:20: '{'
 			{
-			DebugLocation(448, 20);
 			Match('{'); if (state.failed) return;
 
 			}
@@ -971,32 +744,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("OpenCurlyBracket", 12);
-			LeaveRule("OpenCurlyBracket", 12);
-			LeaveRule_OpenCurlyBracket();
 		}
 	}
 	// $ANTLR end "OpenCurlyBracket"
-
-	partial void EnterRule_CloseCurlyBracket();
-	partial void LeaveRule_CloseCurlyBracket();
 
 	// $ANTLR start "CloseCurlyBracket"
 	[GrammarRule("CloseCurlyBracket")]
 	private void mCloseCurlyBracket()
 	{
-		EnterRule_CloseCurlyBracket();
-		EnterRule("CloseCurlyBracket", 13);
-		TraceIn("CloseCurlyBracket", 13);
 		try
 		{
 			int _type = CloseCurlyBracket;
 			int _channel = DefaultTokenChannel;
-			// Php.g:449:19: ( '}' )
-			DebugEnterAlt(1);
-			// Php.g:449:21: '}'
 			{
-			DebugLocation(449, 21);
 			Match('}'); if (state.failed) return;
 
 			}
@@ -1006,32 +766,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("CloseCurlyBracket", 13);
-			LeaveRule("CloseCurlyBracket", 13);
-			LeaveRule_CloseCurlyBracket();
 		}
 	}
 	// $ANTLR end "CloseCurlyBracket"
-
-	partial void EnterRule_OpenSquareBracket();
-	partial void LeaveRule_OpenSquareBracket();
 
 	// $ANTLR start "OpenSquareBracket"
 	[GrammarRule("OpenSquareBracket")]
 	private void mOpenSquareBracket()
 	{
-		EnterRule_OpenSquareBracket();
-		EnterRule("OpenSquareBracket", 14);
-		TraceIn("OpenSquareBracket", 14);
 		try
 		{
 			int _type = OpenSquareBracket;
 			int _channel = DefaultTokenChannel;
-			// Php.g:450:19: ( '[' )
-			DebugEnterAlt(1);
-			// Php.g:450:21: '['
 			{
-			DebugLocation(450, 21);
 			Match('['); if (state.failed) return;
 
 			}
@@ -1041,32 +788,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("OpenSquareBracket", 14);
-			LeaveRule("OpenSquareBracket", 14);
-			LeaveRule_OpenSquareBracket();
 		}
 	}
 	// $ANTLR end "OpenSquareBracket"
-
-	partial void EnterRule_CloseSquareBracket();
-	partial void LeaveRule_CloseSquareBracket();
 
 	// $ANTLR start "CloseSquareBracket"
 	[GrammarRule("CloseSquareBracket")]
 	private void mCloseSquareBracket()
 	{
-		EnterRule_CloseSquareBracket();
-		EnterRule("CloseSquareBracket", 15);
-		TraceIn("CloseSquareBracket", 15);
 		try
 		{
 			int _type = CloseSquareBracket;
 			int _channel = DefaultTokenChannel;
-			// Php.g:451:20: ( ']' )
-			DebugEnterAlt(1);
-			// Php.g:451:22: ']'
 			{
-			DebugLocation(451, 22);
 			Match(']'); if (state.failed) return;
 
 			}
@@ -1076,32 +810,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("CloseSquareBracket", 15);
-			LeaveRule("CloseSquareBracket", 15);
-			LeaveRule_CloseSquareBracket();
 		}
 	}
 	// $ANTLR end "CloseSquareBracket"
-
-	partial void EnterRule_OpenRoundBracket();
-	partial void LeaveRule_OpenRoundBracket();
 
 	// $ANTLR start "OpenRoundBracket"
 	[GrammarRule("OpenRoundBracket")]
 	private void mOpenRoundBracket()
 	{
-		EnterRule_OpenRoundBracket();
-		EnterRule("OpenRoundBracket", 16);
-		TraceIn("OpenRoundBracket", 16);
 		try
 		{
 			int _type = OpenRoundBracket;
 			int _channel = DefaultTokenChannel;
-			// Php.g:452:18: ( '(' )
-			DebugEnterAlt(1);
-			// Php.g:452:20: '('
 			{
-			DebugLocation(452, 20);
 			Match('('); if (state.failed) return;
 
 			}
@@ -1111,32 +832,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("OpenRoundBracket", 16);
-			LeaveRule("OpenRoundBracket", 16);
-			LeaveRule_OpenRoundBracket();
 		}
 	}
 	// $ANTLR end "OpenRoundBracket"
-
-	partial void EnterRule_CloseRoundBracket();
-	partial void LeaveRule_CloseRoundBracket();
 
 	// $ANTLR start "CloseRoundBracket"
 	[GrammarRule("CloseRoundBracket")]
 	private void mCloseRoundBracket()
 	{
-		EnterRule_CloseRoundBracket();
-		EnterRule("CloseRoundBracket", 17);
-		TraceIn("CloseRoundBracket", 17);
 		try
 		{
 			int _type = CloseRoundBracket;
 			int _channel = DefaultTokenChannel;
-			// Php.g:453:19: ( ')' )
-			DebugEnterAlt(1);
-			// Php.g:453:21: ')'
 			{
-			DebugLocation(453, 21);
 			Match(')'); if (state.failed) return;
 
 			}
@@ -1146,32 +854,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("CloseRoundBracket", 17);
-			LeaveRule("CloseRoundBracket", 17);
-			LeaveRule_CloseRoundBracket();
 		}
 	}
 	// $ANTLR end "CloseRoundBracket"
-
-	partial void EnterRule_SemiColon();
-	partial void LeaveRule_SemiColon();
 
 	// $ANTLR start "SemiColon"
 	[GrammarRule("SemiColon")]
 	private void mSemiColon()
 	{
-		EnterRule_SemiColon();
-		EnterRule("SemiColon", 18);
-		TraceIn("SemiColon", 18);
 		try
 		{
 			int _type = SemiColon;
 			int _channel = DefaultTokenChannel;
-			// Php.g:454:11: ( ';' )
-			DebugEnterAlt(1);
-			// Php.g:454:13: ';'
 			{
-			DebugLocation(454, 13);
 			Match(';'); if (state.failed) return;
 
 			}
@@ -1181,32 +876,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("SemiColon", 18);
-			LeaveRule("SemiColon", 18);
-			LeaveRule_SemiColon();
 		}
 	}
 	// $ANTLR end "SemiColon"
-
-	partial void EnterRule_Comma();
-	partial void LeaveRule_Comma();
 
 	// $ANTLR start "Comma"
 	[GrammarRule("Comma")]
 	private void mComma()
 	{
-		EnterRule_Comma();
-		EnterRule("Comma", 19);
-		TraceIn("Comma", 19);
 		try
 		{
 			int _type = Comma;
 			int _channel = DefaultTokenChannel;
-			// Php.g:455:7: ( ',' )
-			DebugEnterAlt(1);
-			// Php.g:455:9: ','
 			{
-			DebugLocation(455, 9);
 			Match(','); if (state.failed) return;
 
 			}
@@ -1216,32 +898,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("Comma", 19);
-			LeaveRule("Comma", 19);
-			LeaveRule_Comma();
 		}
 	}
 	// $ANTLR end "Comma"
-
-	partial void EnterRule_Colon();
-	partial void LeaveRule_Colon();
 
 	// $ANTLR start "Colon"
 	[GrammarRule("Colon")]
 	private void mColon()
 	{
-		EnterRule_Colon();
-		EnterRule("Colon", 20);
-		TraceIn("Colon", 20);
 		try
 		{
 			int _type = Colon;
 			int _channel = DefaultTokenChannel;
-			// Php.g:456:7: ( ':' )
-			DebugEnterAlt(1);
-			// Php.g:456:9: ':'
 			{
-			DebugLocation(456, 9);
 			Match(':'); if (state.failed) return;
 
 			}
@@ -1251,34 +920,20 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("Colon", 20);
-			LeaveRule("Colon", 20);
-			LeaveRule_Colon();
 		}
 	}
 	// $ANTLR end "Colon"
-
-	partial void EnterRule_ClassMember();
-	partial void LeaveRule_ClassMember();
 
 	// $ANTLR start "ClassMember"
 	[GrammarRule("ClassMember")]
 	private void mClassMember()
 	{
-		EnterRule_ClassMember();
-		EnterRule("ClassMember", 21);
-		TraceIn("ClassMember", 21);
 		try
 		{
 			int _type = ClassMember;
 			int _channel = DefaultTokenChannel;
-			// Php.g:457:13: ( '::' )
-			DebugEnterAlt(1);
-			// Php.g:457:15: '::'
 			{
-			DebugLocation(457, 15);
 			Match("::"); if (state.failed) return;
-
 
 			}
 
@@ -1287,34 +942,20 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("ClassMember", 21);
-			LeaveRule("ClassMember", 21);
-			LeaveRule_ClassMember();
 		}
 	}
 	// $ANTLR end "ClassMember"
-
-	partial void EnterRule_InstanceMember();
-	partial void LeaveRule_InstanceMember();
 
 	// $ANTLR start "InstanceMember"
 	[GrammarRule("InstanceMember")]
 	private void mInstanceMember()
 	{
-		EnterRule_InstanceMember();
-		EnterRule("InstanceMember", 22);
-		TraceIn("InstanceMember", 22);
 		try
 		{
 			int _type = InstanceMember;
 			int _channel = DefaultTokenChannel;
-			// Php.g:458:16: ( '->' )
-			DebugEnterAlt(1);
-			// Php.g:458:18: '->'
 			{
-			DebugLocation(458, 18);
 			Match("->"); if (state.failed) return;
-
 
 			}
 
@@ -1323,34 +964,20 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("InstanceMember", 22);
-			LeaveRule("InstanceMember", 22);
-			LeaveRule_InstanceMember();
 		}
 	}
 	// $ANTLR end "InstanceMember"
-
-	partial void EnterRule_ArrayAssign();
-	partial void LeaveRule_ArrayAssign();
 
 	// $ANTLR start "ArrayAssign"
 	[GrammarRule("ArrayAssign")]
 	private void mArrayAssign()
 	{
-		EnterRule_ArrayAssign();
-		EnterRule("ArrayAssign", 23);
-		TraceIn("ArrayAssign", 23);
 		try
 		{
 			int _type = ArrayAssign;
 			int _channel = DefaultTokenChannel;
-			// Php.g:459:13: ( '=>' )
-			DebugEnterAlt(1);
-			// Php.g:459:15: '=>'
 			{
-			DebugLocation(459, 15);
 			Match("=>"); if (state.failed) return;
-
 
 			}
 
@@ -1359,32 +986,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("ArrayAssign", 23);
-			LeaveRule("ArrayAssign", 23);
-			LeaveRule_ArrayAssign();
 		}
 	}
 	// $ANTLR end "ArrayAssign"
-
-	partial void EnterRule_QuestionMark();
-	partial void LeaveRule_QuestionMark();
 
 	// $ANTLR start "QuestionMark"
 	[GrammarRule("QuestionMark")]
 	private void mQuestionMark()
 	{
-		EnterRule_QuestionMark();
-		EnterRule("QuestionMark", 24);
-		TraceIn("QuestionMark", 24);
 		try
 		{
 			int _type = QuestionMark;
 			int _channel = DefaultTokenChannel;
-			// Php.g:460:14: ( '?' )
-			DebugEnterAlt(1);
-			// Php.g:460:16: '?'
 			{
-			DebugLocation(460, 16);
 			Match('?'); if (state.failed) return;
 
 			}
@@ -1394,32 +1008,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("QuestionMark", 24);
-			LeaveRule("QuestionMark", 24);
-			LeaveRule_QuestionMark();
 		}
 	}
 	// $ANTLR end "QuestionMark"
-
-	partial void EnterRule_SuppressWarnings();
-	partial void LeaveRule_SuppressWarnings();
 
 	// $ANTLR start "SuppressWarnings"
 	[GrammarRule("SuppressWarnings")]
 	private void mSuppressWarnings()
 	{
-		EnterRule_SuppressWarnings();
-		EnterRule("SuppressWarnings", 25);
-		TraceIn("SuppressWarnings", 25);
 		try
 		{
 			int _type = SuppressWarnings;
 			int _channel = DefaultTokenChannel;
-			// Php.g:461:18: ( '@' )
-			DebugEnterAlt(1);
-			// Php.g:461:20: '@'
 			{
-			DebugLocation(461, 20);
 			Match('@'); if (state.failed) return;
 
 			}
@@ -1429,32 +1030,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("SuppressWarnings", 25);
-			LeaveRule("SuppressWarnings", 25);
-			LeaveRule_SuppressWarnings();
 		}
 	}
 	// $ANTLR end "SuppressWarnings"
-
-	partial void EnterRule_Ampersand();
-	partial void LeaveRule_Ampersand();
 
 	// $ANTLR start "Ampersand"
 	[GrammarRule("Ampersand")]
 	private void mAmpersand()
 	{
-		EnterRule_Ampersand();
-		EnterRule("Ampersand", 26);
-		TraceIn("Ampersand", 26);
 		try
 		{
 			int _type = Ampersand;
 			int _channel = DefaultTokenChannel;
-			// Php.g:462:11: ( '&' )
-			DebugEnterAlt(1);
-			// Php.g:462:13: '&'
 			{
-			DebugLocation(462, 13);
 			Match('&'); if (state.failed) return;
 
 			}
@@ -1464,32 +1052,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("Ampersand", 26);
-			LeaveRule("Ampersand", 26);
-			LeaveRule_Ampersand();
 		}
 	}
 	// $ANTLR end "Ampersand"
-
-	partial void EnterRule_Pipe();
-	partial void LeaveRule_Pipe();
 
 	// $ANTLR start "Pipe"
 	[GrammarRule("Pipe")]
 	private void mPipe()
 	{
-		EnterRule_Pipe();
-		EnterRule("Pipe", 27);
-		TraceIn("Pipe", 27);
 		try
 		{
 			int _type = Pipe;
 			int _channel = DefaultTokenChannel;
-			// Php.g:463:6: ( '|' )
-			DebugEnterAlt(1);
-			// Php.g:463:8: '|'
 			{
-			DebugLocation(463, 8);
 			Match('|'); if (state.failed) return;
 
 			}
@@ -1499,32 +1074,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("Pipe", 27);
-			LeaveRule("Pipe", 27);
-			LeaveRule_Pipe();
 		}
 	}
 	// $ANTLR end "Pipe"
-
-	partial void EnterRule_Hat();
-	partial void LeaveRule_Hat();
 
 	// $ANTLR start "Hat"
 	[GrammarRule("Hat")]
 	private void mHat()
 	{
-		EnterRule_Hat();
-		EnterRule("Hat", 28);
-		TraceIn("Hat", 28);
 		try
 		{
 			int _type = Hat;
 			int _channel = DefaultTokenChannel;
-			// Php.g:464:5: ( '^' )
-			DebugEnterAlt(1);
-			// Php.g:464:7: '^'
 			{
-			DebugLocation(464, 7);
 			Match('^'); if (state.failed) return;
 
 			}
@@ -1534,32 +1096,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("Hat", 28);
-			LeaveRule("Hat", 28);
-			LeaveRule_Hat();
 		}
 	}
 	// $ANTLR end "Hat"
-
-	partial void EnterRule_Tilde();
-	partial void LeaveRule_Tilde();
 
 	// $ANTLR start "Tilde"
 	[GrammarRule("Tilde")]
 	private void mTilde()
 	{
-		EnterRule_Tilde();
-		EnterRule("Tilde", 29);
-		TraceIn("Tilde", 29);
 		try
 		{
 			int _type = Tilde;
 			int _channel = DefaultTokenChannel;
-			// Php.g:465:7: ( '~' )
-			DebugEnterAlt(1);
-			// Php.g:465:9: '~'
 			{
-			DebugLocation(465, 9);
 			Match('~'); if (state.failed) return;
 
 			}
@@ -1569,32 +1118,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("Tilde", 29);
-			LeaveRule("Tilde", 29);
-			LeaveRule_Tilde();
 		}
 	}
 	// $ANTLR end "Tilde"
-
-	partial void EnterRule_Bang();
-	partial void LeaveRule_Bang();
 
 	// $ANTLR start "Bang"
 	[GrammarRule("Bang")]
 	private void mBang()
 	{
-		EnterRule_Bang();
-		EnterRule("Bang", 30);
-		TraceIn("Bang", 30);
 		try
 		{
 			int _type = Bang;
 			int _channel = DefaultTokenChannel;
-			// Php.g:466:6: ( '!' )
-			DebugEnterAlt(1);
-			// Php.g:466:8: '!'
 			{
-			DebugLocation(466, 8);
 			Match('!'); if (state.failed) return;
 
 			}
@@ -1604,34 +1140,20 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("Bang", 30);
-			LeaveRule("Bang", 30);
-			LeaveRule_Bang();
 		}
 	}
 	// $ANTLR end "Bang"
-
-	partial void EnterRule_LogicalAnd();
-	partial void LeaveRule_LogicalAnd();
 
 	// $ANTLR start "LogicalAnd"
 	[GrammarRule("LogicalAnd")]
 	private void mLogicalAnd()
 	{
-		EnterRule_LogicalAnd();
-		EnterRule("LogicalAnd", 31);
-		TraceIn("LogicalAnd", 31);
 		try
 		{
 			int _type = LogicalAnd;
 			int _channel = DefaultTokenChannel;
-			// Php.g:467:12: ( '&&' )
-			DebugEnterAlt(1);
-			// Php.g:467:14: '&&'
 			{
-			DebugLocation(467, 14);
 			Match("&&"); if (state.failed) return;
-
 
 			}
 
@@ -1640,34 +1162,20 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("LogicalAnd", 31);
-			LeaveRule("LogicalAnd", 31);
-			LeaveRule_LogicalAnd();
 		}
 	}
 	// $ANTLR end "LogicalAnd"
-
-	partial void EnterRule_LogicalOr();
-	partial void LeaveRule_LogicalOr();
 
 	// $ANTLR start "LogicalOr"
 	[GrammarRule("LogicalOr")]
 	private void mLogicalOr()
 	{
-		EnterRule_LogicalOr();
-		EnterRule("LogicalOr", 32);
-		TraceIn("LogicalOr", 32);
 		try
 		{
 			int _type = LogicalOr;
 			int _channel = DefaultTokenChannel;
-			// Php.g:468:11: ( '||' )
-			DebugEnterAlt(1);
-			// Php.g:468:13: '||'
 			{
-			DebugLocation(468, 13);
 			Match("||"); if (state.failed) return;
-
 
 			}
 
@@ -1676,32 +1184,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("LogicalOr", 32);
-			LeaveRule("LogicalOr", 32);
-			LeaveRule_LogicalOr();
 		}
 	}
 	// $ANTLR end "LogicalOr"
-
-	partial void EnterRule_Plus();
-	partial void LeaveRule_Plus();
 
 	// $ANTLR start "Plus"
 	[GrammarRule("Plus")]
 	private void mPlus()
 	{
-		EnterRule_Plus();
-		EnterRule("Plus", 33);
-		TraceIn("Plus", 33);
 		try
 		{
 			int _type = Plus;
 			int _channel = DefaultTokenChannel;
-			// Php.g:469:6: ( '+' )
-			DebugEnterAlt(1);
-			// Php.g:469:8: '+'
 			{
-			DebugLocation(469, 8);
 			Match('+'); if (state.failed) return;
 
 			}
@@ -1711,32 +1206,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("Plus", 33);
-			LeaveRule("Plus", 33);
-			LeaveRule_Plus();
 		}
 	}
 	// $ANTLR end "Plus"
-
-	partial void EnterRule_Minus();
-	partial void LeaveRule_Minus();
 
 	// $ANTLR start "Minus"
 	[GrammarRule("Minus")]
 	private void mMinus()
 	{
-		EnterRule_Minus();
-		EnterRule("Minus", 34);
-		TraceIn("Minus", 34);
 		try
 		{
 			int _type = Minus;
 			int _channel = DefaultTokenChannel;
-			// Php.g:470:7: ( '-' )
-			DebugEnterAlt(1);
-			// Php.g:470:9: '-'
 			{
-			DebugLocation(470, 9);
 			Match('-'); if (state.failed) return;
 
 			}
@@ -1746,32 +1228,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("Minus", 34);
-			LeaveRule("Minus", 34);
-			LeaveRule_Minus();
 		}
 	}
 	// $ANTLR end "Minus"
-
-	partial void EnterRule_Asterisk();
-	partial void LeaveRule_Asterisk();
 
 	// $ANTLR start "Asterisk"
 	[GrammarRule("Asterisk")]
 	private void mAsterisk()
 	{
-		EnterRule_Asterisk();
-		EnterRule("Asterisk", 35);
-		TraceIn("Asterisk", 35);
 		try
 		{
 			int _type = Asterisk;
 			int _channel = DefaultTokenChannel;
-			// Php.g:471:10: ( '*' )
-			DebugEnterAlt(1);
-			// Php.g:471:12: '*'
 			{
-			DebugLocation(471, 12);
 			Match('*'); if (state.failed) return;
 
 			}
@@ -1781,32 +1250,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("Asterisk", 35);
-			LeaveRule("Asterisk", 35);
-			LeaveRule_Asterisk();
 		}
 	}
 	// $ANTLR end "Asterisk"
-
-	partial void EnterRule_Forwardslash();
-	partial void LeaveRule_Forwardslash();
 
 	// $ANTLR start "Forwardslash"
 	[GrammarRule("Forwardslash")]
 	private void mForwardslash()
 	{
-		EnterRule_Forwardslash();
-		EnterRule("Forwardslash", 36);
-		TraceIn("Forwardslash", 36);
 		try
 		{
 			int _type = Forwardslash;
 			int _channel = DefaultTokenChannel;
-			// Php.g:472:14: ( '/' )
-			DebugEnterAlt(1);
-			// Php.g:472:16: '/'
 			{
-			DebugLocation(472, 16);
 			Match('/'); if (state.failed) return;
 
 			}
@@ -1816,32 +1272,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("Forwardslash", 36);
-			LeaveRule("Forwardslash", 36);
-			LeaveRule_Forwardslash();
 		}
 	}
 	// $ANTLR end "Forwardslash"
-
-	partial void EnterRule_Percent();
-	partial void LeaveRule_Percent();
 
 	// $ANTLR start "Percent"
 	[GrammarRule("Percent")]
 	private void mPercent()
 	{
-		EnterRule_Percent();
-		EnterRule("Percent", 37);
-		TraceIn("Percent", 37);
 		try
 		{
 			int _type = Percent;
 			int _channel = DefaultTokenChannel;
-			// Php.g:473:9: ( '%' )
-			DebugEnterAlt(1);
-			// Php.g:473:11: '%'
 			{
-			DebugLocation(473, 11);
 			Match('%'); if (state.failed) return;
 
 			}
@@ -1851,32 +1294,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("Percent", 37);
-			LeaveRule("Percent", 37);
-			LeaveRule_Percent();
 		}
 	}
 	// $ANTLR end "Percent"
-
-	partial void EnterRule_Dot();
-	partial void LeaveRule_Dot();
 
 	// $ANTLR start "Dot"
 	[GrammarRule("Dot")]
 	private void mDot()
 	{
-		EnterRule_Dot();
-		EnterRule("Dot", 38);
-		TraceIn("Dot", 38);
 		try
 		{
 			int _type = Dot;
 			int _channel = DefaultTokenChannel;
-			// Php.g:474:5: ( '.' )
-			DebugEnterAlt(1);
-			// Php.g:474:7: '.'
 			{
-			DebugLocation(474, 7);
 			Match('.'); if (state.failed) return;
 
 			}
@@ -1886,32 +1316,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("Dot", 38);
-			LeaveRule("Dot", 38);
-			LeaveRule_Dot();
 		}
 	}
 	// $ANTLR end "Dot"
-
-	partial void EnterRule_Equals();
-	partial void LeaveRule_Equals();
 
 	// $ANTLR start "Equals"
 	[GrammarRule("Equals")]
 	private void mEquals()
 	{
-		EnterRule_Equals();
-		EnterRule("Equals", 39);
-		TraceIn("Equals", 39);
 		try
 		{
 			int _type = Equals;
 			int _channel = DefaultTokenChannel;
-			// Php.g:475:8: ( '=' )
-			DebugEnterAlt(1);
-			// Php.g:475:10: '='
 			{
-			DebugLocation(475, 10);
 			Match('='); if (state.failed) return;
 
 			}
@@ -1921,30 +1338,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("Equals", 39);
-			LeaveRule("Equals", 39);
-			LeaveRule_Equals();
 		}
 	}
 	// $ANTLR end "Equals"
-
-	partial void EnterRule_IncrementOperator();
-	partial void LeaveRule_IncrementOperator();
 
 	// $ANTLR start "IncrementOperator"
 	[GrammarRule("IncrementOperator")]
 	private void mIncrementOperator()
 	{
-		EnterRule_IncrementOperator();
-		EnterRule("IncrementOperator", 40);
-		TraceIn("IncrementOperator", 40);
 		try
 		{
 			int _type = IncrementOperator;
 			int _channel = DefaultTokenChannel;
-			// Php.g:476:19: ( '++' | '--' )
 			int alt6=2;
-			try { DebugEnterDecision(6, false);
 			int LA6_1 = input.LA(1);
 
 			if ((LA6_1=='+'))
@@ -1959,29 +1365,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 			{
 				if (state.backtracking>0) {state.failed=true; return;}
 				NoViableAltException nvae = new NoViableAltException("", 6, 0, input, 1);
-				DebugRecognitionException(nvae);
 				throw nvae;
 			}
-			} finally { DebugExitDecision(6); }
 			switch (alt6)
 			{
 			case 1:
-				DebugEnterAlt(1);
-				// Php.g:476:21: '++'
 				{
-				DebugLocation(476, 21);
 				Match("++"); if (state.failed) return;
-
 
 				}
 				break;
 			case 2:
-				DebugEnterAlt(2);
-				// Php.g:476:28: '--'
 				{
-				DebugLocation(476, 28);
 				Match("--"); if (state.failed) return;
-
 
 				}
 				break;
@@ -1992,30 +1388,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("IncrementOperator", 40);
-			LeaveRule("IncrementOperator", 40);
-			LeaveRule_IncrementOperator();
 		}
 	}
 	// $ANTLR end "IncrementOperator"
-
-	partial void EnterRule_AsignmentOperator();
-	partial void LeaveRule_AsignmentOperator();
 
 	// $ANTLR start "AsignmentOperator"
 	[GrammarRule("AsignmentOperator")]
 	private void mAsignmentOperator()
 	{
-		EnterRule_AsignmentOperator();
-		EnterRule("AsignmentOperator", 41);
-		TraceIn("AsignmentOperator", 41);
 		try
 		{
 			int _type = AsignmentOperator;
 			int _channel = DefaultTokenChannel;
-			// Php.g:477:19: ( '+=' | '-=' | '*=' | '/=' | '.=' | '%=' | '&=' | '|=' | '^=' | '<<=' | '>>=' )
 			int alt7=11;
-			try { DebugEnterDecision(7, false);
 			switch (input.LA(1))
 			{
 			case '+':
@@ -2077,121 +1462,75 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 				{
 					if (state.backtracking>0) {state.failed=true; return;}
 					NoViableAltException nvae = new NoViableAltException("", 7, 0, input, 1);
-					DebugRecognitionException(nvae);
 					throw nvae;
 				}
 			}
 
-			} finally { DebugExitDecision(7); }
 			switch (alt7)
 			{
 			case 1:
-				DebugEnterAlt(1);
-				// Php.g:477:21: '+='
 				{
-				DebugLocation(477, 21);
 				Match("+="); if (state.failed) return;
-
 
 				}
 				break;
 			case 2:
-				DebugEnterAlt(2);
-				// Php.g:477:28: '-='
 				{
-				DebugLocation(477, 28);
 				Match("-="); if (state.failed) return;
-
 
 				}
 				break;
 			case 3:
-				DebugEnterAlt(3);
-				// Php.g:477:35: '*='
 				{
-				DebugLocation(477, 35);
 				Match("*="); if (state.failed) return;
-
 
 				}
 				break;
 			case 4:
-				DebugEnterAlt(4);
-				// Php.g:477:42: '/='
 				{
-				DebugLocation(477, 42);
 				Match("/="); if (state.failed) return;
-
 
 				}
 				break;
 			case 5:
-				DebugEnterAlt(5);
-				// Php.g:477:49: '.='
 				{
-				DebugLocation(477, 49);
 				Match(".="); if (state.failed) return;
-
 
 				}
 				break;
 			case 6:
-				DebugEnterAlt(6);
-				// Php.g:477:56: '%='
 				{
-				DebugLocation(477, 56);
 				Match("%="); if (state.failed) return;
-
 
 				}
 				break;
 			case 7:
-				DebugEnterAlt(7);
-				// Php.g:477:63: '&='
 				{
-				DebugLocation(477, 63);
 				Match("&="); if (state.failed) return;
-
 
 				}
 				break;
 			case 8:
-				DebugEnterAlt(8);
-				// Php.g:477:70: '|='
 				{
-				DebugLocation(477, 70);
 				Match("|="); if (state.failed) return;
-
 
 				}
 				break;
 			case 9:
-				DebugEnterAlt(9);
-				// Php.g:477:77: '^='
 				{
-				DebugLocation(477, 77);
 				Match("^="); if (state.failed) return;
-
 
 				}
 				break;
 			case 10:
-				DebugEnterAlt(10);
-				// Php.g:477:84: '<<='
 				{
-				DebugLocation(477, 84);
 				Match("<<="); if (state.failed) return;
-
 
 				}
 				break;
 			case 11:
-				DebugEnterAlt(11);
-				// Php.g:477:92: '>>='
 				{
-				DebugLocation(477, 92);
 				Match(">>="); if (state.failed) return;
-
 
 				}
 				break;
@@ -2202,30 +1541,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("AsignmentOperator", 41);
-			LeaveRule("AsignmentOperator", 41);
-			LeaveRule_AsignmentOperator();
 		}
 	}
 	// $ANTLR end "AsignmentOperator"
-
-	partial void EnterRule_EqualityOperator();
-	partial void LeaveRule_EqualityOperator();
 
 	// $ANTLR start "EqualityOperator"
 	[GrammarRule("EqualityOperator")]
 	private void mEqualityOperator()
 	{
-		EnterRule_EqualityOperator();
-		EnterRule("EqualityOperator", 42);
-		TraceIn("EqualityOperator", 42);
 		try
 		{
 			int _type = EqualityOperator;
 			int _channel = DefaultTokenChannel;
-			// Php.g:478:18: ( '==' | '!=' | '===' | '!==' | '<>' )
 			int alt8=5;
-			try { DebugEnterDecision(8, false);
 			switch (input.LA(1))
 			{
 			case '=':
@@ -2249,7 +1577,6 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 				{
 					if (state.backtracking>0) {state.failed=true; return;}
 					NoViableAltException nvae = new NoViableAltException("", 8, 1, input, 2);
-					DebugRecognitionException(nvae);
 					throw nvae;
 				}
 				}
@@ -2275,7 +1602,6 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 				{
 					if (state.backtracking>0) {state.failed=true; return;}
 					NoViableAltException nvae = new NoViableAltException("", 8, 2, input, 2);
-					DebugRecognitionException(nvae);
 					throw nvae;
 				}
 				}
@@ -2289,61 +1615,39 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 				{
 					if (state.backtracking>0) {state.failed=true; return;}
 					NoViableAltException nvae = new NoViableAltException("", 8, 0, input, 1);
-					DebugRecognitionException(nvae);
 					throw nvae;
 				}
 			}
 
-			} finally { DebugExitDecision(8); }
 			switch (alt8)
 			{
 			case 1:
-				DebugEnterAlt(1);
-				// Php.g:478:20: '=='
 				{
-				DebugLocation(478, 20);
 				Match("=="); if (state.failed) return;
-
 
 				}
 				break;
 			case 2:
-				DebugEnterAlt(2);
-				// Php.g:478:27: '!='
 				{
-				DebugLocation(478, 27);
 				Match("!="); if (state.failed) return;
-
 
 				}
 				break;
 			case 3:
-				DebugEnterAlt(3);
-				// Php.g:478:34: '==='
 				{
-				DebugLocation(478, 34);
 				Match("==="); if (state.failed) return;
-
 
 				}
 				break;
 			case 4:
-				DebugEnterAlt(4);
-				// Php.g:478:42: '!=='
 				{
-				DebugLocation(478, 42);
 				Match("!=="); if (state.failed) return;
-
 
 				}
 				break;
 			case 5:
-				DebugEnterAlt(5);
-				// Php.g:478:50: '<>'
 				{
-				DebugLocation(478, 50);
 				Match("<>"); if (state.failed) return;
-
 
 				}
 				break;
@@ -2354,30 +1658,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("EqualityOperator", 42);
-			LeaveRule("EqualityOperator", 42);
-			LeaveRule_EqualityOperator();
 		}
 	}
 	// $ANTLR end "EqualityOperator"
-
-	partial void EnterRule_ComparisionOperator();
-	partial void LeaveRule_ComparisionOperator();
 
 	// $ANTLR start "ComparisionOperator"
 	[GrammarRule("ComparisionOperator")]
 	private void mComparisionOperator()
 	{
-		EnterRule_ComparisionOperator();
-		EnterRule("ComparisionOperator", 43);
-		TraceIn("ComparisionOperator", 43);
 		try
 		{
 			int _type = ComparisionOperator;
 			int _channel = DefaultTokenChannel;
-			// Php.g:479:21: ( '<' | '<=' | '>' | '>=' )
 			int alt9=4;
-			try { DebugEnterDecision(9, false);
 			int LA9_1 = input.LA(1);
 
 			if ((LA9_1=='<'))
@@ -2410,47 +1703,31 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 			{
 				if (state.backtracking>0) {state.failed=true; return;}
 				NoViableAltException nvae = new NoViableAltException("", 9, 0, input, 1);
-				DebugRecognitionException(nvae);
 				throw nvae;
 			}
-			} finally { DebugExitDecision(9); }
 			switch (alt9)
 			{
 			case 1:
-				DebugEnterAlt(1);
-				// Php.g:479:23: '<'
 				{
-				DebugLocation(479, 23);
 				Match('<'); if (state.failed) return;
 
 				}
 				break;
 			case 2:
-				DebugEnterAlt(2);
-				// Php.g:479:29: '<='
 				{
-				DebugLocation(479, 29);
 				Match("<="); if (state.failed) return;
-
 
 				}
 				break;
 			case 3:
-				DebugEnterAlt(3);
-				// Php.g:479:36: '>'
 				{
-				DebugLocation(479, 36);
 				Match('>'); if (state.failed) return;
 
 				}
 				break;
 			case 4:
-				DebugEnterAlt(4);
-				// Php.g:479:42: '>='
 				{
-				DebugLocation(479, 42);
 				Match(">="); if (state.failed) return;
-
 
 				}
 				break;
@@ -2461,30 +1738,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("ComparisionOperator", 43);
-			LeaveRule("ComparisionOperator", 43);
-			LeaveRule_ComparisionOperator();
 		}
 	}
 	// $ANTLR end "ComparisionOperator"
-
-	partial void EnterRule_ShiftOperator();
-	partial void LeaveRule_ShiftOperator();
 
 	// $ANTLR start "ShiftOperator"
 	[GrammarRule("ShiftOperator")]
 	private void mShiftOperator()
 	{
-		EnterRule_ShiftOperator();
-		EnterRule("ShiftOperator", 44);
-		TraceIn("ShiftOperator", 44);
 		try
 		{
 			int _type = ShiftOperator;
 			int _channel = DefaultTokenChannel;
-			// Php.g:480:15: ( '<<' | '>>' )
 			int alt10=2;
-			try { DebugEnterDecision(10, false);
 			int LA10_1 = input.LA(1);
 
 			if ((LA10_1=='<'))
@@ -2499,29 +1765,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 			{
 				if (state.backtracking>0) {state.failed=true; return;}
 				NoViableAltException nvae = new NoViableAltException("", 10, 0, input, 1);
-				DebugRecognitionException(nvae);
 				throw nvae;
 			}
-			} finally { DebugExitDecision(10); }
 			switch (alt10)
 			{
 			case 1:
-				DebugEnterAlt(1);
-				// Php.g:480:17: '<<'
 				{
-				DebugLocation(480, 17);
 				Match("<<"); if (state.failed) return;
-
 
 				}
 				break;
 			case 2:
-				DebugEnterAlt(2);
-				// Php.g:480:24: '>>'
 				{
-				DebugLocation(480, 24);
 				Match(">>"); if (state.failed) return;
-
 
 				}
 				break;
@@ -2532,40 +1788,23 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("ShiftOperator", 44);
-			LeaveRule("ShiftOperator", 44);
-			LeaveRule_ShiftOperator();
 		}
 	}
 	// $ANTLR end "ShiftOperator"
-
-	partial void EnterRule_SingleQuotedString();
-	partial void LeaveRule_SingleQuotedString();
 
 	// $ANTLR start "SingleQuotedString"
 	[GrammarRule("SingleQuotedString")]
 	private void mSingleQuotedString()
 	{
-		EnterRule_SingleQuotedString();
-		EnterRule("SingleQuotedString", 45);
-		TraceIn("SingleQuotedString", 45);
 		try
 		{
 			int _type = SingleQuotedString;
 			int _channel = DefaultTokenChannel;
-			// Php.g:482:20: ( '\\'' ( '\\\\' . |~ ( '\\\\' | '\\'' ) )* '\\'' )
-			DebugEnterAlt(1);
-			// Php.g:482:22: '\\'' ( '\\\\' . |~ ( '\\\\' | '\\'' ) )* '\\''
 			{
-			DebugLocation(482, 22);
 			Match('\''); if (state.failed) return;
-			DebugLocation(482, 27);
-			// Php.g:482:27: ( '\\\\' . |~ ( '\\\\' | '\\'' ) )*
-			try { DebugEnterSubRule(11);
 			while (true)
 			{
 				int alt11=3;
-				try { DebugEnterDecision(11, false);
 				int LA11_1 = input.LA(1);
 
 				if ((LA11_1=='\\'))
@@ -2577,26 +1816,17 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 					alt11 = 2;
 				}
 
-
-				} finally { DebugExitDecision(11); }
 				switch ( alt11 )
 				{
 				case 1:
-					DebugEnterAlt(1);
-					// Php.g:482:29: '\\\\' .
 					{
-					DebugLocation(482, 29);
 					Match('\\'); if (state.failed) return;
-					DebugLocation(482, 34);
 					MatchAny(); if (state.failed) return;
 
 					}
 					break;
 				case 2:
-					DebugEnterAlt(2);
-					// Php.g:482:38: ~ ( '\\\\' | '\\'' )
 					{
-					DebugLocation(482, 38);
 					input.Consume();
 					state.failed=false;
 
@@ -2611,9 +1841,6 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 			loop11:
 				;
 
-			} finally { DebugExitSubRule(11); }
-
-			DebugLocation(482, 58);
 			Match('\''); if (state.failed) return;
 
 			}
@@ -2623,40 +1850,23 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("SingleQuotedString", 45);
-			LeaveRule("SingleQuotedString", 45);
-			LeaveRule_SingleQuotedString();
 		}
 	}
 	// $ANTLR end "SingleQuotedString"
-
-	partial void EnterRule_DoubleQuotedString();
-	partial void LeaveRule_DoubleQuotedString();
 
 	// $ANTLR start "DoubleQuotedString"
 	[GrammarRule("DoubleQuotedString")]
 	private void mDoubleQuotedString()
 	{
-		EnterRule_DoubleQuotedString();
-		EnterRule("DoubleQuotedString", 46);
-		TraceIn("DoubleQuotedString", 46);
 		try
 		{
 			int _type = DoubleQuotedString;
 			int _channel = DefaultTokenChannel;
-			// Php.g:483:20: ( '\"' ( EscapeCharector |~ ( '\\\\' | '\"' ) )* '\"' )
-			DebugEnterAlt(1);
-			// Php.g:483:22: '\"' ( EscapeCharector |~ ( '\\\\' | '\"' ) )* '\"'
 			{
-			DebugLocation(483, 22);
 			Match('\"'); if (state.failed) return;
-			DebugLocation(483, 26);
-			// Php.g:483:26: ( EscapeCharector |~ ( '\\\\' | '\"' ) )*
-			try { DebugEnterSubRule(12);
 			while (true)
 			{
 				int alt12=3;
-				try { DebugEnterDecision(12, false);
 				int LA12_1 = input.LA(1);
 
 				if ((LA12_1=='\\'))
@@ -2668,24 +1878,16 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 					alt12 = 2;
 				}
 
-
-				} finally { DebugExitDecision(12); }
 				switch ( alt12 )
 				{
 				case 1:
-					DebugEnterAlt(1);
-					// Php.g:483:28: EscapeCharector
 					{
-					DebugLocation(483, 28);
 					mEscapeCharector(); if (state.failed) return;
 
 					}
 					break;
 				case 2:
-					DebugEnterAlt(2);
-					// Php.g:483:46: ~ ( '\\\\' | '\"' )
 					{
-					DebugLocation(483, 46);
 					input.Consume();
 					state.failed=false;
 
@@ -2700,9 +1902,6 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 			loop12:
 				;
 
-			} finally { DebugExitSubRule(12); }
-
-			DebugLocation(483, 65);
 			Match('\"'); if (state.failed) return;
 
 			}
@@ -2712,32 +1911,18 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("DoubleQuotedString", 46);
-			LeaveRule("DoubleQuotedString", 46);
-			LeaveRule_DoubleQuotedString();
 		}
 	}
 	// $ANTLR end "DoubleQuotedString"
-
-	partial void EnterRule_EscapeCharector();
-	partial void LeaveRule_EscapeCharector();
 
 	// $ANTLR start "EscapeCharector"
 	[GrammarRule("EscapeCharector")]
 	private void mEscapeCharector()
 	{
-		EnterRule_EscapeCharector();
-		EnterRule("EscapeCharector", 47);
-		TraceIn("EscapeCharector", 47);
 		try
 		{
-			// Php.g:484:26: ( '\\\\' . )
-			DebugEnterAlt(1);
-			// Php.g:484:28: '\\\\' .
 			{
-			DebugLocation(484, 28);
 			Match('\\'); if (state.failed) return;
-			DebugLocation(484, 33);
 			MatchAny(); if (state.failed) return;
 
 			}
@@ -2745,35 +1930,21 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("EscapeCharector", 47);
-			LeaveRule("EscapeCharector", 47);
-			LeaveRule_EscapeCharector();
 		}
 	}
 	// $ANTLR end "EscapeCharector"
-
-	partial void EnterRule_HereDoc();
-	partial void LeaveRule_HereDoc();
 
 	// $ANTLR start "HereDoc"
 	[GrammarRule("HereDoc")]
 	private void mHereDoc()
 	{
-		EnterRule_HereDoc();
-		EnterRule("HereDoc", 48);
-		TraceIn("HereDoc", 48);
 		try
 		{
 			int _type = HereDoc;
 			int _channel = DefaultTokenChannel;
-			// Php.g:485:9: ( '<<<' HereDocContents )
-			DebugEnterAlt(1);
-			// Php.g:485:11: '<<<' HereDocContents
 			{
-			DebugLocation(485, 11);
 			Match("<<<"); if (state.failed) return;
 
-			DebugLocation(485, 17);
 			mHereDocContents(); if (state.failed) return;
 
 			}
@@ -2783,30 +1954,17 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("HereDoc", 48);
-			LeaveRule("HereDoc", 48);
-			LeaveRule_HereDoc();
 		}
 	}
 	// $ANTLR end "HereDoc"
-
-	partial void EnterRule_HereDocContents();
-	partial void LeaveRule_HereDocContents();
 
 	// $ANTLR start "HereDocContents"
 	[GrammarRule("HereDocContents")]
 	private void mHereDocContents()
 	{
-		EnterRule_HereDocContents();
-		EnterRule("HereDocContents", 49);
-		TraceIn("HereDocContents", 49);
 		try
 		{
-			// Php.g:486:26: ()
-			DebugEnterAlt(1);
-			// Php.g:486:28: 
 			{
-			DebugLocation(486, 28);
 			if (state.backtracking == 0)
 			{
 				 MatchHereDocContents(); 
@@ -2817,30 +1975,19 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("HereDocContents", 49);
-			LeaveRule("HereDocContents", 49);
-			LeaveRule_HereDocContents();
 		}
 	}
 	// $ANTLR end "HereDocContents"
-
-	partial void EnterRule_Integer();
-	partial void LeaveRule_Integer();
 
 	// $ANTLR start "Integer"
 	[GrammarRule("Integer")]
 	private void mInteger()
 	{
-		EnterRule_Integer();
-		EnterRule("Integer", 50);
-		TraceIn("Integer", 50);
 		try
 		{
 			int _type = Integer;
 			int _channel = DefaultTokenChannel;
-			// Php.g:488:9: ( Octal | Decimal | Hexadecimal )
 			int alt13=3;
-			try { DebugEnterDecision(13, false);
 			int LA13_1 = input.LA(1);
 
 			if ((LA13_1=='0'))
@@ -2880,35 +2027,24 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 			{
 				if (state.backtracking>0) {state.failed=true; return;}
 				NoViableAltException nvae = new NoViableAltException("", 13, 0, input, 1);
-				DebugRecognitionException(nvae);
 				throw nvae;
 			}
-			} finally { DebugExitDecision(13); }
 			switch (alt13)
 			{
 			case 1:
-				DebugEnterAlt(1);
-				// Php.g:488:11: Octal
 				{
-				DebugLocation(488, 11);
 				mOctal(); if (state.failed) return;
 
 				}
 				break;
 			case 2:
-				DebugEnterAlt(2);
-				// Php.g:488:19: Decimal
 				{
-				DebugLocation(488, 19);
 				mDecimal(); if (state.failed) return;
 
 				}
 				break;
 			case 3:
-				DebugEnterAlt(3);
-				// Php.g:488:29: Hexadecimal
 				{
-				DebugLocation(488, 29);
 				mHexadecimal(); if (state.failed) return;
 
 				}
@@ -2920,28 +2056,17 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("Integer", 50);
-			LeaveRule("Integer", 50);
-			LeaveRule_Integer();
 		}
 	}
 	// $ANTLR end "Integer"
-
-	partial void EnterRule_Decimal();
-	partial void LeaveRule_Decimal();
 
 	// $ANTLR start "Decimal"
 	[GrammarRule("Decimal")]
 	private void mDecimal()
 	{
-		EnterRule_Decimal();
-		EnterRule("Decimal", 51);
-		TraceIn("Decimal", 51);
 		try
 		{
-			// Php.g:489:18: ( '1' .. '9' ( '0' .. '9' )* | '0' )
 			int alt15=2;
-			try { DebugEnterDecision(15, false);
 			int LA15_1 = input.LA(1);
 
 			if (((LA15_1>='1' && LA15_1<='9')))
@@ -2956,25 +2081,16 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 			{
 				if (state.backtracking>0) {state.failed=true; return;}
 				NoViableAltException nvae = new NoViableAltException("", 15, 0, input, 1);
-				DebugRecognitionException(nvae);
 				throw nvae;
 			}
-			} finally { DebugExitDecision(15); }
 			switch (alt15)
 			{
 			case 1:
-				DebugEnterAlt(1);
-				// Php.g:489:20: '1' .. '9' ( '0' .. '9' )*
 				{
-				DebugLocation(489, 20);
 				MatchRange('1','9'); if (state.failed) return;
-				DebugLocation(489, 29);
-				// Php.g:489:29: ( '0' .. '9' )*
-				try { DebugEnterSubRule(14);
 				while (true)
 				{
 					int alt14=2;
-					try { DebugEnterDecision(14, false);
 					int LA14_1 = input.LA(1);
 
 					if (((LA14_1>='0' && LA14_1<='9')))
@@ -2982,15 +2098,11 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 						alt14 = 1;
 					}
 
-
-					} finally { DebugExitDecision(14); }
 					switch ( alt14 )
 					{
 					case 1:
-						DebugEnterAlt(1);
 						// Php.g:
 						{
-						DebugLocation(489, 29);
 						input.Consume();
 						state.failed=false;
 
@@ -3005,16 +2117,10 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 				loop14:
 					;
 
-				} finally { DebugExitSubRule(14); }
-
-
 				}
 				break;
 			case 2:
-				DebugEnterAlt(2);
-				// Php.g:489:45: '0'
 				{
-				DebugLocation(489, 45);
 				Match('0'); if (state.failed) return;
 
 				}
@@ -3024,32 +2130,18 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("Decimal", 51);
-			LeaveRule("Decimal", 51);
-			LeaveRule_Decimal();
 		}
 	}
 	// $ANTLR end "Decimal"
-
-	partial void EnterRule_Hexadecimal();
-	partial void LeaveRule_Hexadecimal();
 
 	// $ANTLR start "Hexadecimal"
 	[GrammarRule("Hexadecimal")]
 	private void mHexadecimal()
 	{
-		EnterRule_Hexadecimal();
-		EnterRule("Hexadecimal", 52);
-		TraceIn("Hexadecimal", 52);
 		try
 		{
-			// Php.g:490:22: ( '0' ( 'x' | 'X' ) ( '0' .. '9' | 'a' .. 'f' | 'A' .. 'F' )+ )
-			DebugEnterAlt(1);
-			// Php.g:490:24: '0' ( 'x' | 'X' ) ( '0' .. '9' | 'a' .. 'f' | 'A' .. 'F' )+
 			{
-			DebugLocation(490, 24);
 			Match('0'); if (state.failed) return;
-			DebugLocation(490, 28);
 			if (input.LA(1)=='X'||input.LA(1)=='x')
 			{
 				input.Consume();
@@ -3059,19 +2151,14 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 			{
 				if (state.backtracking>0) {state.failed=true; return;}
 				MismatchedSetException mse = new MismatchedSetException(null,input);
-				DebugRecognitionException(mse);
 				Recover(mse);
 				throw mse;
 			}
 
-			DebugLocation(490, 42);
-			// Php.g:490:42: ( '0' .. '9' | 'a' .. 'f' | 'A' .. 'F' )+
 			int cnt16=0;
-			try { DebugEnterSubRule(16);
 			while (true)
 			{
 				int alt16=2;
-				try { DebugEnterDecision(16, false);
 				int LA16_1 = input.LA(1);
 
 				if (((LA16_1>='0' && LA16_1<='9')||(LA16_1>='A' && LA16_1<='F')||(LA16_1>='a' && LA16_1<='f')))
@@ -3079,15 +2166,11 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 					alt16 = 1;
 				}
 
-
-				} finally { DebugExitDecision(16); }
 				switch (alt16)
 				{
 				case 1:
-					DebugEnterAlt(1);
 					// Php.g:
 					{
-					DebugLocation(490, 42);
 					input.Consume();
 					state.failed=false;
 
@@ -3100,7 +2183,6 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 
 					if (state.backtracking>0) {state.failed=true; return;}
 					EarlyExitException eee16 = new EarlyExitException( 16, input );
-					DebugRecognitionException(eee16);
 					throw eee16;
 				}
 				cnt16++;
@@ -3108,47 +2190,27 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 			loop16:
 				;
 
-			} finally { DebugExitSubRule(16); }
-
-
 			}
 
 		}
 		finally
 		{
-			TraceOut("Hexadecimal", 52);
-			LeaveRule("Hexadecimal", 52);
-			LeaveRule_Hexadecimal();
 		}
 	}
 	// $ANTLR end "Hexadecimal"
-
-	partial void EnterRule_Octal();
-	partial void LeaveRule_Octal();
 
 	// $ANTLR start "Octal"
 	[GrammarRule("Octal")]
 	private void mOctal()
 	{
-		EnterRule_Octal();
-		EnterRule("Octal", 53);
-		TraceIn("Octal", 53);
 		try
 		{
-			// Php.g:491:16: ( '0' ( '0' .. '7' )+ )
-			DebugEnterAlt(1);
-			// Php.g:491:18: '0' ( '0' .. '7' )+
 			{
-			DebugLocation(491, 18);
 			Match('0'); if (state.failed) return;
-			DebugLocation(491, 22);
-			// Php.g:491:22: ( '0' .. '7' )+
 			int cnt17=0;
-			try { DebugEnterSubRule(17);
 			while (true)
 			{
 				int alt17=2;
-				try { DebugEnterDecision(17, false);
 				int LA17_1 = input.LA(1);
 
 				if (((LA17_1>='0' && LA17_1<='7')))
@@ -3156,15 +2218,11 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 					alt17 = 1;
 				}
 
-
-				} finally { DebugExitDecision(17); }
 				switch (alt17)
 				{
 				case 1:
-					DebugEnterAlt(1);
 					// Php.g:
 					{
-					DebugLocation(491, 22);
 					input.Consume();
 					state.failed=false;
 
@@ -3177,7 +2235,6 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 
 					if (state.backtracking>0) {state.failed=true; return;}
 					EarlyExitException eee17 = new EarlyExitException( 17, input );
-					DebugRecognitionException(eee17);
 					throw eee17;
 				}
 				cnt17++;
@@ -3185,64 +2242,42 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 			loop17:
 				;
 
-			} finally { DebugExitSubRule(17); }
-
-
 			}
 
 		}
 		finally
 		{
-			TraceOut("Octal", 53);
-			LeaveRule("Octal", 53);
-			LeaveRule_Octal();
 		}
 	}
 	// $ANTLR end "Octal"
-
-	partial void EnterRule_Real();
-	partial void LeaveRule_Real();
 
 	// $ANTLR start "Real"
 	[GrammarRule("Real")]
 	private void mReal()
 	{
-		EnterRule_Real();
-		EnterRule("Real", 54);
-		TraceIn("Real", 54);
 		try
 		{
 			int _type = Real;
 			int _channel = DefaultTokenChannel;
-			// Php.g:492:6: ( DNum | Exponent_DNum )
 			int alt18=2;
-			try { DebugEnterDecision(18, false);
 			try
 			{
 				alt18 = dfa18.Predict(input);
 			}
 			catch (NoViableAltException nvae)
 			{
-				DebugRecognitionException(nvae);
 				throw;
 			}
-			} finally { DebugExitDecision(18); }
 			switch (alt18)
 			{
 			case 1:
-				DebugEnterAlt(1);
-				// Php.g:492:8: DNum
 				{
-				DebugLocation(492, 8);
 				mDNum(); if (state.failed) return;
 
 				}
 				break;
 			case 2:
-				DebugEnterAlt(2);
-				// Php.g:492:15: Exponent_DNum
 				{
-				DebugLocation(492, 15);
 				mExponent_DNum(); if (state.failed) return;
 
 				}
@@ -3254,28 +2289,17 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("Real", 54);
-			LeaveRule("Real", 54);
-			LeaveRule_Real();
 		}
 	}
 	// $ANTLR end "Real"
-
-	partial void EnterRule_DNum();
-	partial void LeaveRule_DNum();
 
 	// $ANTLR start "DNum"
 	[GrammarRule("DNum")]
 	private void mDNum()
 	{
-		EnterRule_DNum();
-		EnterRule("DNum", 55);
-		TraceIn("DNum", 55);
 		try
 		{
-			// Php.g:493:15: ( '.' Digits | Digits '.' Digits )
 			int alt19=2;
-			try { DebugEnterDecision(19, false);
 			int LA19_1 = input.LA(1);
 
 			if ((LA19_1=='.'))
@@ -3290,32 +2314,21 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 			{
 				if (state.backtracking>0) {state.failed=true; return;}
 				NoViableAltException nvae = new NoViableAltException("", 19, 0, input, 1);
-				DebugRecognitionException(nvae);
 				throw nvae;
 			}
-			} finally { DebugExitDecision(19); }
 			switch (alt19)
 			{
 			case 1:
-				DebugEnterAlt(1);
-				// Php.g:493:17: '.' Digits
 				{
-				DebugLocation(493, 17);
 				Match('.'); if (state.failed) return;
-				DebugLocation(493, 21);
 				mDigits(); if (state.failed) return;
 
 				}
 				break;
 			case 2:
-				DebugEnterAlt(2);
-				// Php.g:493:30: Digits '.' Digits
 				{
-				DebugLocation(493, 30);
 				mDigits(); if (state.failed) return;
-				DebugLocation(493, 37);
 				Match('.'); if (state.failed) return;
-				DebugLocation(493, 41);
 				mDigits(); if (state.failed) return;
 
 				}
@@ -3325,69 +2338,43 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("DNum", 55);
-			LeaveRule("DNum", 55);
-			LeaveRule_DNum();
 		}
 	}
 	// $ANTLR end "DNum"
-
-	partial void EnterRule_Exponent_DNum();
-	partial void LeaveRule_Exponent_DNum();
 
 	// $ANTLR start "Exponent_DNum"
 	[GrammarRule("Exponent_DNum")]
 	private void mExponent_DNum()
 	{
-		EnterRule_Exponent_DNum();
-		EnterRule("Exponent_DNum", 56);
-		TraceIn("Exponent_DNum", 56);
 		try
 		{
-			// Php.g:494:24: ( ( Digits | DNum ) ( 'e' | 'E' ) ( '+' | '-' )? Digits )
-			DebugEnterAlt(1);
-			// Php.g:494:26: ( Digits | DNum ) ( 'e' | 'E' ) ( '+' | '-' )? Digits
 			{
-			DebugLocation(494, 26);
-			// Php.g:494:26: ( Digits | DNum )
 			int alt20=2;
-			try { DebugEnterSubRule(20);
-			try { DebugEnterDecision(20, false);
 			try
 			{
 				alt20 = dfa20.Predict(input);
 			}
 			catch (NoViableAltException nvae)
 			{
-				DebugRecognitionException(nvae);
 				throw;
 			}
-			} finally { DebugExitDecision(20); }
 			switch (alt20)
 			{
 			case 1:
-				DebugEnterAlt(1);
-				// Php.g:494:28: Digits
 				{
-				DebugLocation(494, 28);
 				mDigits(); if (state.failed) return;
 
 				}
 				break;
 			case 2:
-				DebugEnterAlt(2);
-				// Php.g:494:37: DNum
 				{
-				DebugLocation(494, 37);
 				mDNum(); if (state.failed) return;
 
 				}
 				break;
 
 			}
-			} finally { DebugExitSubRule(20); }
 
-			DebugLocation(494, 44);
 			if (input.LA(1)=='E'||input.LA(1)=='e')
 			{
 				input.Consume();
@@ -3397,30 +2384,22 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 			{
 				if (state.backtracking>0) {state.failed=true; return;}
 				MismatchedSetException mse = new MismatchedSetException(null,input);
-				DebugRecognitionException(mse);
 				Recover(mse);
 				throw mse;
 			}
 
-			DebugLocation(494, 58);
-			// Php.g:494:58: ( '+' | '-' )?
 			int alt21=2;
-			try { DebugEnterSubRule(21);
-			try { DebugEnterDecision(21, false);
 			int LA21_1 = input.LA(1);
 
 			if ((LA21_1=='+'||LA21_1=='-'))
 			{
 				alt21 = 1;
 			}
-			} finally { DebugExitDecision(21); }
 			switch (alt21)
 			{
 			case 1:
-				DebugEnterAlt(1);
 				// Php.g:
 				{
-				DebugLocation(494, 58);
 				input.Consume();
 				state.failed=false;
 
@@ -3428,9 +2407,7 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 				break;
 
 			}
-			} finally { DebugExitSubRule(21); }
 
-			DebugLocation(494, 73);
 			mDigits(); if (state.failed) return;
 
 			}
@@ -3438,37 +2415,21 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("Exponent_DNum", 56);
-			LeaveRule("Exponent_DNum", 56);
-			LeaveRule_Exponent_DNum();
 		}
 	}
 	// $ANTLR end "Exponent_DNum"
-
-	partial void EnterRule_Digits();
-	partial void LeaveRule_Digits();
 
 	// $ANTLR start "Digits"
 	[GrammarRule("Digits")]
 	private void mDigits()
 	{
-		EnterRule_Digits();
-		EnterRule("Digits", 57);
-		TraceIn("Digits", 57);
 		try
 		{
-			// Php.g:495:17: ( ( '0' .. '9' )+ )
-			DebugEnterAlt(1);
-			// Php.g:495:19: ( '0' .. '9' )+
 			{
-			DebugLocation(495, 19);
-			// Php.g:495:19: ( '0' .. '9' )+
 			int cnt22=0;
-			try { DebugEnterSubRule(22);
 			while (true)
 			{
 				int alt22=2;
-				try { DebugEnterDecision(22, false);
 				int LA22_1 = input.LA(1);
 
 				if (((LA22_1>='0' && LA22_1<='9')))
@@ -3476,15 +2437,11 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 					alt22 = 1;
 				}
 
-
-				} finally { DebugExitDecision(22); }
 				switch (alt22)
 				{
 				case 1:
-					DebugEnterAlt(1);
 					// Php.g:
 					{
-					DebugLocation(495, 19);
 					input.Consume();
 					state.failed=false;
 
@@ -3497,7 +2454,6 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 
 					if (state.backtracking>0) {state.failed=true; return;}
 					EarlyExitException eee22 = new EarlyExitException( 22, input );
-					DebugRecognitionException(eee22);
 					throw eee22;
 				}
 				cnt22++;
@@ -3505,42 +2461,25 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 			loop22:
 				;
 
-			} finally { DebugExitSubRule(22); }
-
-
 			}
 
 		}
 		finally
 		{
-			TraceOut("Digits", 57);
-			LeaveRule("Digits", 57);
-			LeaveRule_Digits();
 		}
 	}
 	// $ANTLR end "Digits"
-
-	partial void EnterRule_VariableName();
-	partial void LeaveRule_VariableName();
 
 	// $ANTLR start "VariableName"
 	[GrammarRule("VariableName")]
 	private void mVariableName()
 	{
-		EnterRule_VariableName();
-		EnterRule("VariableName", 58);
-		TraceIn("VariableName", 58);
 		try
 		{
 			int _type = VariableName;
 			int _channel = DefaultTokenChannel;
-			// Php.g:497:14: ( '$' UnquotedStringBody )
-			DebugEnterAlt(1);
-			// Php.g:497:16: '$' UnquotedStringBody
 			{
-			DebugLocation(497, 16);
 			Match('$'); if (state.failed) return;
-			DebugLocation(497, 20);
 			mUnquotedStringBody(); if (state.failed) return;
 
 			}
@@ -3550,34 +2489,20 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("VariableName", 58);
-			LeaveRule("VariableName", 58);
-			LeaveRule_VariableName();
 		}
 	}
 	// $ANTLR end "VariableName"
-
-	partial void EnterRule_UnquotedString();
-	partial void LeaveRule_UnquotedString();
 
 	// $ANTLR start "UnquotedString"
 	[GrammarRule("UnquotedString")]
 	private void mUnquotedString()
 	{
-		EnterRule_UnquotedString();
-		EnterRule("UnquotedString", 59);
-		TraceIn("UnquotedString", 59);
 		try
 		{
 			int _type = UnquotedString;
 			int _channel = DefaultTokenChannel;
-			// Php.g:498:16: ( UnquotedStringBody )
-			DebugEnterAlt(1);
-			// Php.g:498:18: UnquotedStringBody
 			{
-			DebugLocation(498, 18);
 			mUnquotedStringBody(); if (state.failed) return;
-			DebugLocation(498, 37);
 			if (state.backtracking == 0)
 			{
 				 _type = KeywordType(Text); 
@@ -3590,30 +2515,17 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		finally
 		{
-			TraceOut("UnquotedString", 59);
-			LeaveRule("UnquotedString", 59);
-			LeaveRule_UnquotedString();
 		}
 	}
 	// $ANTLR end "UnquotedString"
-
-	partial void EnterRule_UnquotedStringBody();
-	partial void LeaveRule_UnquotedStringBody();
 
 	// $ANTLR start "UnquotedStringBody"
 	[GrammarRule("UnquotedStringBody")]
 	private void mUnquotedStringBody()
 	{
-		EnterRule_UnquotedStringBody();
-		EnterRule("UnquotedStringBody", 60);
-		TraceIn("UnquotedStringBody", 60);
 		try
 		{
-			// Php.g:499:29: ( ( 'a' .. 'z' | 'A' .. 'Z' | '_' | '\\u007f' .. '\\uffff' ) ( 'a' .. 'z' | 'A' .. 'Z' | '0' .. '9' | '_' | '\\u007f' .. '\\uffff' )* )
-			DebugEnterAlt(1);
-			// Php.g:499:31: ( 'a' .. 'z' | 'A' .. 'Z' | '_' | '\\u007f' .. '\\uffff' ) ( 'a' .. 'z' | 'A' .. 'Z' | '0' .. '9' | '_' | '\\u007f' .. '\\uffff' )*
 			{
-			DebugLocation(499, 31);
 			if ((input.LA(1)>='A' && input.LA(1)<='Z')||input.LA(1)=='_'||(input.LA(1)>='a' && input.LA(1)<='z')||(input.LA(1)>='\u007F' && input.LA(1)<='\uFFFF'))
 			{
 				input.Consume();
@@ -3623,18 +2535,13 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 			{
 				if (state.backtracking>0) {state.failed=true; return;}
 				MismatchedSetException mse = new MismatchedSetException(null,input);
-				DebugRecognitionException(mse);
 				Recover(mse);
 				throw mse;
 			}
 
-			DebugLocation(499, 82);
-			// Php.g:499:82: ( 'a' .. 'z' | 'A' .. 'Z' | '0' .. '9' | '_' | '\\u007f' .. '\\uffff' )*
-			try { DebugEnterSubRule(23);
 			while (true)
 			{
 				int alt23=2;
-				try { DebugEnterDecision(23, false);
 				int LA23_1 = input.LA(1);
 
 				if (((LA23_1>='0' && LA23_1<='9')||(LA23_1>='A' && LA23_1<='Z')||LA23_1=='_'||(LA23_1>='a' && LA23_1<='z')||(LA23_1>='\u007F' && LA23_1<='\uFFFF')))
@@ -3642,15 +2549,11 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 					alt23 = 1;
 				}
 
-
-				} finally { DebugExitDecision(23); }
 				switch ( alt23 )
 				{
 				case 1:
-					DebugEnterAlt(1);
 					// Php.g:
 					{
-					DebugLocation(499, 82);
 					input.Consume();
 					state.failed=false;
 
@@ -3665,2633 +2568,1530 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 			loop23:
 				;
 
-			} finally { DebugExitSubRule(23); }
-
-
 			}
 
 		}
 		finally
 		{
-			TraceOut("UnquotedStringBody", 60);
-			LeaveRule("UnquotedStringBody", 60);
-			LeaveRule_UnquotedStringBody();
 		}
 	}
 	// $ANTLR end "UnquotedStringBody"
-
-	partial void EnterRule_Abstract();
-	partial void LeaveRule_Abstract();
 
 	// $ANTLR start "Abstract"
 	[GrammarRule("Abstract")]
 	private void mAbstract()
 	{
-		EnterRule_Abstract();
-		EnterRule("Abstract", 61);
-		TraceIn("Abstract", 61);
 		try
 		{
-			// Php.g:501:19: ( 'abstract' )
-			DebugEnterAlt(1);
-			// Php.g:501:21: 'abstract'
 			{
-			DebugLocation(501, 21);
 			Match("abstract"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Abstract", 61);
-			LeaveRule("Abstract", 61);
-			LeaveRule_Abstract();
 		}
 	}
 	// $ANTLR end "Abstract"
-
-	partial void EnterRule_And();
-	partial void LeaveRule_And();
 
 	// $ANTLR start "And"
 	[GrammarRule("And")]
 	private void mAnd()
 	{
-		EnterRule_And();
-		EnterRule("And", 62);
-		TraceIn("And", 62);
 		try
 		{
-			// Php.g:502:14: ( 'and' )
-			DebugEnterAlt(1);
-			// Php.g:502:16: 'and'
 			{
-			DebugLocation(502, 16);
 			Match("and"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("And", 62);
-			LeaveRule("And", 62);
-			LeaveRule_And();
 		}
 	}
 	// $ANTLR end "And"
-
-	partial void EnterRule_ArrayType();
-	partial void LeaveRule_ArrayType();
 
 	// $ANTLR start "ArrayType"
 	[GrammarRule("ArrayType")]
 	private void mArrayType()
 	{
-		EnterRule_ArrayType();
-		EnterRule("ArrayType", 63);
-		TraceIn("ArrayType", 63);
 		try
 		{
-			// Php.g:503:20: ( 'array' )
-			DebugEnterAlt(1);
-			// Php.g:503:22: 'array'
 			{
-			DebugLocation(503, 22);
 			Match("array"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("ArrayType", 63);
-			LeaveRule("ArrayType", 63);
-			LeaveRule_ArrayType();
 		}
 	}
 	// $ANTLR end "ArrayType"
-
-	partial void EnterRule_As();
-	partial void LeaveRule_As();
 
 	// $ANTLR start "As"
 	[GrammarRule("As")]
 	private void mAs()
 	{
-		EnterRule_As();
-		EnterRule("As", 64);
-		TraceIn("As", 64);
 		try
 		{
-			// Php.g:504:13: ( 'as' )
-			DebugEnterAlt(1);
-			// Php.g:504:15: 'as'
 			{
-			DebugLocation(504, 15);
 			Match("as"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("As", 64);
-			LeaveRule("As", 64);
-			LeaveRule_As();
 		}
 	}
 	// $ANTLR end "As"
-
-	partial void EnterRule_BoolType();
-	partial void LeaveRule_BoolType();
 
 	// $ANTLR start "BoolType"
 	[GrammarRule("BoolType")]
 	private void mBoolType()
 	{
-		EnterRule_BoolType();
-		EnterRule("BoolType", 65);
-		TraceIn("BoolType", 65);
 		try
 		{
-			// Php.g:505:19: ( 'bool' )
-			DebugEnterAlt(1);
-			// Php.g:505:21: 'bool'
 			{
-			DebugLocation(505, 21);
 			Match("bool"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("BoolType", 65);
-			LeaveRule("BoolType", 65);
-			LeaveRule_BoolType();
 		}
 	}
 	// $ANTLR end "BoolType"
-
-	partial void EnterRule_BooleanType();
-	partial void LeaveRule_BooleanType();
 
 	// $ANTLR start "BooleanType"
 	[GrammarRule("BooleanType")]
 	private void mBooleanType()
 	{
-		EnterRule_BooleanType();
-		EnterRule("BooleanType", 66);
-		TraceIn("BooleanType", 66);
 		try
 		{
-			// Php.g:506:22: ( 'boolean' )
-			DebugEnterAlt(1);
-			// Php.g:506:24: 'boolean'
 			{
-			DebugLocation(506, 24);
 			Match("boolean"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("BooleanType", 66);
-			LeaveRule("BooleanType", 66);
-			LeaveRule_BooleanType();
 		}
 	}
 	// $ANTLR end "BooleanType"
-
-	partial void EnterRule_Break();
-	partial void LeaveRule_Break();
 
 	// $ANTLR start "Break"
 	[GrammarRule("Break")]
 	private void mBreak()
 	{
-		EnterRule_Break();
-		EnterRule("Break", 67);
-		TraceIn("Break", 67);
 		try
 		{
-			// Php.g:507:16: ( 'break' )
-			DebugEnterAlt(1);
-			// Php.g:507:18: 'break'
 			{
-			DebugLocation(507, 18);
 			Match("break"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Break", 67);
-			LeaveRule("Break", 67);
-			LeaveRule_Break();
 		}
 	}
 	// $ANTLR end "Break"
-
-	partial void EnterRule_Case();
-	partial void LeaveRule_Case();
 
 	// $ANTLR start "Case"
 	[GrammarRule("Case")]
 	private void mCase()
 	{
-		EnterRule_Case();
-		EnterRule("Case", 68);
-		TraceIn("Case", 68);
 		try
 		{
-			// Php.g:508:15: ( 'case' )
-			DebugEnterAlt(1);
-			// Php.g:508:17: 'case'
 			{
-			DebugLocation(508, 17);
 			Match("case"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Case", 68);
-			LeaveRule("Case", 68);
-			LeaveRule_Case();
 		}
 	}
 	// $ANTLR end "Case"
-
-	partial void EnterRule_Catch();
-	partial void LeaveRule_Catch();
 
 	// $ANTLR start "Catch"
 	[GrammarRule("Catch")]
 	private void mCatch()
 	{
-		EnterRule_Catch();
-		EnterRule("Catch", 69);
-		TraceIn("Catch", 69);
 		try
 		{
-			// Php.g:509:16: ( 'catch' )
-			DebugEnterAlt(1);
-			// Php.g:509:18: 'catch'
 			{
-			DebugLocation(509, 18);
 			Match("catch"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Catch", 69);
-			LeaveRule("Catch", 69);
-			LeaveRule_Catch();
 		}
 	}
 	// $ANTLR end "Catch"
-
-	partial void EnterRule_Class();
-	partial void LeaveRule_Class();
 
 	// $ANTLR start "Class"
 	[GrammarRule("Class")]
 	private void mClass()
 	{
-		EnterRule_Class();
-		EnterRule("Class", 70);
-		TraceIn("Class", 70);
 		try
 		{
-			// Php.g:510:16: ( 'class' )
-			DebugEnterAlt(1);
-			// Php.g:510:18: 'class'
 			{
-			DebugLocation(510, 18);
 			Match("class"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Class", 70);
-			LeaveRule("Class", 70);
-			LeaveRule_Class();
 		}
 	}
 	// $ANTLR end "Class"
-
-	partial void EnterRule_Clone();
-	partial void LeaveRule_Clone();
 
 	// $ANTLR start "Clone"
 	[GrammarRule("Clone")]
 	private void mClone()
 	{
-		EnterRule_Clone();
-		EnterRule("Clone", 71);
-		TraceIn("Clone", 71);
 		try
 		{
-			// Php.g:511:16: ( 'clone' )
-			DebugEnterAlt(1);
-			// Php.g:511:18: 'clone'
 			{
-			DebugLocation(511, 18);
 			Match("clone"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Clone", 71);
-			LeaveRule("Clone", 71);
-			LeaveRule_Clone();
 		}
 	}
 	// $ANTLR end "Clone"
-
-	partial void EnterRule_Const();
-	partial void LeaveRule_Const();
 
 	// $ANTLR start "Const"
 	[GrammarRule("Const")]
 	private void mConst()
 	{
-		EnterRule_Const();
-		EnterRule("Const", 72);
-		TraceIn("Const", 72);
 		try
 		{
-			// Php.g:512:16: ( 'const' )
-			DebugEnterAlt(1);
-			// Php.g:512:18: 'const'
 			{
-			DebugLocation(512, 18);
 			Match("const"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Const", 72);
-			LeaveRule("Const", 72);
-			LeaveRule_Const();
 		}
 	}
 	// $ANTLR end "Const"
-
-	partial void EnterRule_Continue();
-	partial void LeaveRule_Continue();
 
 	// $ANTLR start "Continue"
 	[GrammarRule("Continue")]
 	private void mContinue()
 	{
-		EnterRule_Continue();
-		EnterRule("Continue", 73);
-		TraceIn("Continue", 73);
 		try
 		{
-			// Php.g:513:19: ( 'continue' )
-			DebugEnterAlt(1);
-			// Php.g:513:21: 'continue'
 			{
-			DebugLocation(513, 21);
 			Match("continue"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Continue", 73);
-			LeaveRule("Continue", 73);
-			LeaveRule_Continue();
 		}
 	}
 	// $ANTLR end "Continue"
-
-	partial void EnterRule_Default();
-	partial void LeaveRule_Default();
 
 	// $ANTLR start "Default"
 	[GrammarRule("Default")]
 	private void mDefault()
 	{
-		EnterRule_Default();
-		EnterRule("Default", 74);
-		TraceIn("Default", 74);
 		try
 		{
-			// Php.g:514:18: ( 'default' )
-			DebugEnterAlt(1);
-			// Php.g:514:20: 'default'
 			{
-			DebugLocation(514, 20);
 			Match("default"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Default", 74);
-			LeaveRule("Default", 74);
-			LeaveRule_Default();
 		}
 	}
 	// $ANTLR end "Default"
-
-	partial void EnterRule_Die();
-	partial void LeaveRule_Die();
 
 	// $ANTLR start "Die"
 	[GrammarRule("Die")]
 	private void mDie()
 	{
-		EnterRule_Die();
-		EnterRule("Die", 75);
-		TraceIn("Die", 75);
 		try
 		{
-			// Php.g:515:14: ( 'die' )
-			DebugEnterAlt(1);
-			// Php.g:515:16: 'die'
 			{
-			DebugLocation(515, 16);
 			Match("die"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Die", 75);
-			LeaveRule("Die", 75);
-			LeaveRule_Die();
 		}
 	}
 	// $ANTLR end "Die"
-
-	partial void EnterRule_Do();
-	partial void LeaveRule_Do();
 
 	// $ANTLR start "Do"
 	[GrammarRule("Do")]
 	private void mDo()
 	{
-		EnterRule_Do();
-		EnterRule("Do", 76);
-		TraceIn("Do", 76);
 		try
 		{
-			// Php.g:516:13: ( 'do' )
-			DebugEnterAlt(1);
-			// Php.g:516:15: 'do'
 			{
-			DebugLocation(516, 15);
 			Match("do"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Do", 76);
-			LeaveRule("Do", 76);
-			LeaveRule_Do();
 		}
 	}
 	// $ANTLR end "Do"
-
-	partial void EnterRule_DoubleType();
-	partial void LeaveRule_DoubleType();
 
 	// $ANTLR start "DoubleType"
 	[GrammarRule("DoubleType")]
 	private void mDoubleType()
 	{
-		EnterRule_DoubleType();
-		EnterRule("DoubleType", 77);
-		TraceIn("DoubleType", 77);
 		try
 		{
-			// Php.g:517:21: ( 'double' )
-			DebugEnterAlt(1);
-			// Php.g:517:23: 'double'
 			{
-			DebugLocation(517, 23);
 			Match("double"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("DoubleType", 77);
-			LeaveRule("DoubleType", 77);
-			LeaveRule_DoubleType();
 		}
 	}
 	// $ANTLR end "DoubleType"
-
-	partial void EnterRule_Echo();
-	partial void LeaveRule_Echo();
 
 	// $ANTLR start "Echo"
 	[GrammarRule("Echo")]
 	private void mEcho()
 	{
-		EnterRule_Echo();
-		EnterRule("Echo", 78);
-		TraceIn("Echo", 78);
 		try
 		{
-			// Php.g:518:15: ( 'echo' )
-			DebugEnterAlt(1);
-			// Php.g:518:17: 'echo'
 			{
-			DebugLocation(518, 17);
 			Match("echo"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Echo", 78);
-			LeaveRule("Echo", 78);
-			LeaveRule_Echo();
 		}
 	}
 	// $ANTLR end "Echo"
-
-	partial void EnterRule_Else();
-	partial void LeaveRule_Else();
 
 	// $ANTLR start "Else"
 	[GrammarRule("Else")]
 	private void mElse()
 	{
-		EnterRule_Else();
-		EnterRule("Else", 79);
-		TraceIn("Else", 79);
 		try
 		{
-			// Php.g:519:15: ( 'else' )
-			DebugEnterAlt(1);
-			// Php.g:519:17: 'else'
 			{
-			DebugLocation(519, 17);
 			Match("else"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Else", 79);
-			LeaveRule("Else", 79);
-			LeaveRule_Else();
 		}
 	}
 	// $ANTLR end "Else"
-
-	partial void EnterRule_ElseIf();
-	partial void LeaveRule_ElseIf();
 
 	// $ANTLR start "ElseIf"
 	[GrammarRule("ElseIf")]
 	private void mElseIf()
 	{
-		EnterRule_ElseIf();
-		EnterRule("ElseIf", 80);
-		TraceIn("ElseIf", 80);
 		try
 		{
-			// Php.g:520:17: ( 'elseif' )
-			DebugEnterAlt(1);
-			// Php.g:520:19: 'elseif'
 			{
-			DebugLocation(520, 19);
 			Match("elseif"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("ElseIf", 80);
-			LeaveRule("ElseIf", 80);
-			LeaveRule_ElseIf();
 		}
 	}
 	// $ANTLR end "ElseIf"
-
-	partial void EnterRule_Empty();
-	partial void LeaveRule_Empty();
 
 	// $ANTLR start "Empty"
 	[GrammarRule("Empty")]
 	private void mEmpty()
 	{
-		EnterRule_Empty();
-		EnterRule("Empty", 81);
-		TraceIn("Empty", 81);
 		try
 		{
-			// Php.g:521:16: ( 'empty' )
-			DebugEnterAlt(1);
-			// Php.g:521:18: 'empty'
 			{
-			DebugLocation(521, 18);
 			Match("empty"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Empty", 81);
-			LeaveRule("Empty", 81);
-			LeaveRule_Empty();
 		}
 	}
 	// $ANTLR end "Empty"
-
-	partial void EnterRule_Eval();
-	partial void LeaveRule_Eval();
 
 	// $ANTLR start "Eval"
 	[GrammarRule("Eval")]
 	private void mEval()
 	{
-		EnterRule_Eval();
-		EnterRule("Eval", 82);
-		TraceIn("Eval", 82);
 		try
 		{
-			// Php.g:522:15: ( 'eval' )
-			DebugEnterAlt(1);
-			// Php.g:522:17: 'eval'
 			{
-			DebugLocation(522, 17);
 			Match("eval"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Eval", 82);
-			LeaveRule("Eval", 82);
-			LeaveRule_Eval();
 		}
 	}
 	// $ANTLR end "Eval"
-
-	partial void EnterRule_Exit();
-	partial void LeaveRule_Exit();
 
 	// $ANTLR start "Exit"
 	[GrammarRule("Exit")]
 	private void mExit()
 	{
-		EnterRule_Exit();
-		EnterRule("Exit", 83);
-		TraceIn("Exit", 83);
 		try
 		{
-			// Php.g:523:15: ( 'exit' )
-			DebugEnterAlt(1);
-			// Php.g:523:17: 'exit'
 			{
-			DebugLocation(523, 17);
 			Match("exit"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Exit", 83);
-			LeaveRule("Exit", 83);
-			LeaveRule_Exit();
 		}
 	}
 	// $ANTLR end "Exit"
-
-	partial void EnterRule_Extends();
-	partial void LeaveRule_Extends();
 
 	// $ANTLR start "Extends"
 	[GrammarRule("Extends")]
 	private void mExtends()
 	{
-		EnterRule_Extends();
-		EnterRule("Extends", 84);
-		TraceIn("Extends", 84);
 		try
 		{
-			// Php.g:524:18: ( 'extends' )
-			DebugEnterAlt(1);
-			// Php.g:524:20: 'extends'
 			{
-			DebugLocation(524, 20);
 			Match("extends"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Extends", 84);
-			LeaveRule("Extends", 84);
-			LeaveRule_Extends();
 		}
 	}
 	// $ANTLR end "Extends"
-
-	partial void EnterRule_False();
-	partial void LeaveRule_False();
 
 	// $ANTLR start "False"
 	[GrammarRule("False")]
 	private void mFalse()
 	{
-		EnterRule_False();
-		EnterRule("False", 85);
-		TraceIn("False", 85);
 		try
 		{
-			// Php.g:525:16: ( 'false' )
-			DebugEnterAlt(1);
-			// Php.g:525:18: 'false'
 			{
-			DebugLocation(525, 18);
 			Match("false"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("False", 85);
-			LeaveRule("False", 85);
-			LeaveRule_False();
 		}
 	}
 	// $ANTLR end "False"
-
-	partial void EnterRule_Final();
-	partial void LeaveRule_Final();
 
 	// $ANTLR start "Final"
 	[GrammarRule("Final")]
 	private void mFinal()
 	{
-		EnterRule_Final();
-		EnterRule("Final", 86);
-		TraceIn("Final", 86);
 		try
 		{
-			// Php.g:526:16: ( 'final' )
-			DebugEnterAlt(1);
-			// Php.g:526:18: 'final'
 			{
-			DebugLocation(526, 18);
 			Match("final"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Final", 86);
-			LeaveRule("Final", 86);
-			LeaveRule_Final();
 		}
 	}
 	// $ANTLR end "Final"
-
-	partial void EnterRule_Finally();
-	partial void LeaveRule_Finally();
 
 	// $ANTLR start "Finally"
 	[GrammarRule("Finally")]
 	private void mFinally()
 	{
-		EnterRule_Finally();
-		EnterRule("Finally", 87);
-		TraceIn("Finally", 87);
 		try
 		{
-			// Php.g:527:18: ( 'finally' )
-			DebugEnterAlt(1);
-			// Php.g:527:20: 'finally'
 			{
-			DebugLocation(527, 20);
 			Match("finally"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Finally", 87);
-			LeaveRule("Finally", 87);
-			LeaveRule_Finally();
 		}
 	}
 	// $ANTLR end "Finally"
-
-	partial void EnterRule_FloatType();
-	partial void LeaveRule_FloatType();
 
 	// $ANTLR start "FloatType"
 	[GrammarRule("FloatType")]
 	private void mFloatType()
 	{
-		EnterRule_FloatType();
-		EnterRule("FloatType", 88);
-		TraceIn("FloatType", 88);
 		try
 		{
-			// Php.g:528:20: ( 'float' )
-			DebugEnterAlt(1);
-			// Php.g:528:22: 'float'
 			{
-			DebugLocation(528, 22);
 			Match("float"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("FloatType", 88);
-			LeaveRule("FloatType", 88);
-			LeaveRule_FloatType();
 		}
 	}
 	// $ANTLR end "FloatType"
-
-	partial void EnterRule_For();
-	partial void LeaveRule_For();
 
 	// $ANTLR start "For"
 	[GrammarRule("For")]
 	private void mFor()
 	{
-		EnterRule_For();
-		EnterRule("For", 89);
-		TraceIn("For", 89);
 		try
 		{
-			// Php.g:529:14: ( 'for' )
-			DebugEnterAlt(1);
-			// Php.g:529:16: 'for'
 			{
-			DebugLocation(529, 16);
 			Match("for"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("For", 89);
-			LeaveRule("For", 89);
-			LeaveRule_For();
 		}
 	}
 	// $ANTLR end "For"
-
-	partial void EnterRule_Foreach();
-	partial void LeaveRule_Foreach();
 
 	// $ANTLR start "Foreach"
 	[GrammarRule("Foreach")]
 	private void mForeach()
 	{
-		EnterRule_Foreach();
-		EnterRule("Foreach", 90);
-		TraceIn("Foreach", 90);
 		try
 		{
-			// Php.g:530:18: ( 'foreach' )
-			DebugEnterAlt(1);
-			// Php.g:530:20: 'foreach'
 			{
-			DebugLocation(530, 20);
 			Match("foreach"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Foreach", 90);
-			LeaveRule("Foreach", 90);
-			LeaveRule_Foreach();
 		}
 	}
 	// $ANTLR end "Foreach"
-
-	partial void EnterRule_Function();
-	partial void LeaveRule_Function();
 
 	// $ANTLR start "Function"
 	[GrammarRule("Function")]
 	private void mFunction()
 	{
-		EnterRule_Function();
-		EnterRule("Function", 91);
-		TraceIn("Function", 91);
 		try
 		{
-			// Php.g:531:19: ( 'function' )
-			DebugEnterAlt(1);
-			// Php.g:531:21: 'function'
 			{
-			DebugLocation(531, 21);
 			Match("function"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Function", 91);
-			LeaveRule("Function", 91);
-			LeaveRule_Function();
 		}
 	}
 	// $ANTLR end "Function"
-
-	partial void EnterRule_Global();
-	partial void LeaveRule_Global();
 
 	// $ANTLR start "Global"
 	[GrammarRule("Global")]
 	private void mGlobal()
 	{
-		EnterRule_Global();
-		EnterRule("Global", 92);
-		TraceIn("Global", 92);
 		try
 		{
-			// Php.g:532:17: ( 'global' )
-			DebugEnterAlt(1);
-			// Php.g:532:19: 'global'
 			{
-			DebugLocation(532, 19);
 			Match("global"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Global", 92);
-			LeaveRule("Global", 92);
-			LeaveRule_Global();
 		}
 	}
 	// $ANTLR end "Global"
-
-	partial void EnterRule_Goto();
-	partial void LeaveRule_Goto();
 
 	// $ANTLR start "Goto"
 	[GrammarRule("Goto")]
 	private void mGoto()
 	{
-		EnterRule_Goto();
-		EnterRule("Goto", 93);
-		TraceIn("Goto", 93);
 		try
 		{
-			// Php.g:533:15: ( 'goto' )
-			DebugEnterAlt(1);
-			// Php.g:533:17: 'goto'
 			{
-			DebugLocation(533, 17);
 			Match("goto"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Goto", 93);
-			LeaveRule("Goto", 93);
-			LeaveRule_Goto();
 		}
 	}
 	// $ANTLR end "Goto"
-
-	partial void EnterRule_HaltCompiler();
-	partial void LeaveRule_HaltCompiler();
 
 	// $ANTLR start "HaltCompiler"
 	[GrammarRule("HaltCompiler")]
 	private void mHaltCompiler()
 	{
-		EnterRule_HaltCompiler();
-		EnterRule("HaltCompiler", 94);
-		TraceIn("HaltCompiler", 94);
 		try
 		{
-			// Php.g:534:23: ( '__halt_compiler' )
-			DebugEnterAlt(1);
-			// Php.g:534:25: '__halt_compiler'
 			{
-			DebugLocation(534, 25);
 			Match("__halt_compiler"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("HaltCompiler", 94);
-			LeaveRule("HaltCompiler", 94);
-			LeaveRule_HaltCompiler();
 		}
 	}
 	// $ANTLR end "HaltCompiler"
-
-	partial void EnterRule_If();
-	partial void LeaveRule_If();
 
 	// $ANTLR start "If"
 	[GrammarRule("If")]
 	private void mIf()
 	{
-		EnterRule_If();
-		EnterRule("If", 95);
-		TraceIn("If", 95);
 		try
 		{
-			// Php.g:535:13: ( 'if' )
-			DebugEnterAlt(1);
-			// Php.g:535:15: 'if'
 			{
-			DebugLocation(535, 15);
 			Match("if"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("If", 95);
-			LeaveRule("If", 95);
-			LeaveRule_If();
 		}
 	}
 	// $ANTLR end "If"
-
-	partial void EnterRule_Implements();
-	partial void LeaveRule_Implements();
 
 	// $ANTLR start "Implements"
 	[GrammarRule("Implements")]
 	private void mImplements()
 	{
-		EnterRule_Implements();
-		EnterRule("Implements", 96);
-		TraceIn("Implements", 96);
 		try
 		{
-			// Php.g:536:21: ( 'implements' )
-			DebugEnterAlt(1);
-			// Php.g:536:23: 'implements'
 			{
-			DebugLocation(536, 23);
 			Match("implements"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Implements", 96);
-			LeaveRule("Implements", 96);
-			LeaveRule_Implements();
 		}
 	}
 	// $ANTLR end "Implements"
-
-	partial void EnterRule_Include();
-	partial void LeaveRule_Include();
 
 	// $ANTLR start "Include"
 	[GrammarRule("Include")]
 	private void mInclude()
 	{
-		EnterRule_Include();
-		EnterRule("Include", 97);
-		TraceIn("Include", 97);
 		try
 		{
-			// Php.g:537:18: ( 'include' )
-			DebugEnterAlt(1);
-			// Php.g:537:20: 'include'
 			{
-			DebugLocation(537, 20);
 			Match("include"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Include", 97);
-			LeaveRule("Include", 97);
-			LeaveRule_Include();
 		}
 	}
 	// $ANTLR end "Include"
-
-	partial void EnterRule_IncludeOnce();
-	partial void LeaveRule_IncludeOnce();
 
 	// $ANTLR start "IncludeOnce"
 	[GrammarRule("IncludeOnce")]
 	private void mIncludeOnce()
 	{
-		EnterRule_IncludeOnce();
-		EnterRule("IncludeOnce", 98);
-		TraceIn("IncludeOnce", 98);
 		try
 		{
-			// Php.g:538:22: ( 'include_once' )
-			DebugEnterAlt(1);
-			// Php.g:538:24: 'include_once'
 			{
-			DebugLocation(538, 24);
 			Match("include_once"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("IncludeOnce", 98);
-			LeaveRule("IncludeOnce", 98);
-			LeaveRule_IncludeOnce();
 		}
 	}
 	// $ANTLR end "IncludeOnce"
-
-	partial void EnterRule_Instanceof();
-	partial void LeaveRule_Instanceof();
 
 	// $ANTLR start "Instanceof"
 	[GrammarRule("Instanceof")]
 	private void mInstanceof()
 	{
-		EnterRule_Instanceof();
-		EnterRule("Instanceof", 99);
-		TraceIn("Instanceof", 99);
 		try
 		{
-			// Php.g:539:21: ( 'instanceof' )
-			DebugEnterAlt(1);
-			// Php.g:539:23: 'instanceof'
 			{
-			DebugLocation(539, 23);
 			Match("instanceof"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Instanceof", 99);
-			LeaveRule("Instanceof", 99);
-			LeaveRule_Instanceof();
 		}
 	}
 	// $ANTLR end "Instanceof"
-
-	partial void EnterRule_IntType();
-	partial void LeaveRule_IntType();
 
 	// $ANTLR start "IntType"
 	[GrammarRule("IntType")]
 	private void mIntType()
 	{
-		EnterRule_IntType();
-		EnterRule("IntType", 100);
-		TraceIn("IntType", 100);
 		try
 		{
-			// Php.g:540:18: ( 'int' )
-			DebugEnterAlt(1);
-			// Php.g:540:20: 'int'
 			{
-			DebugLocation(540, 20);
 			Match("int"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("IntType", 100);
-			LeaveRule("IntType", 100);
-			LeaveRule_IntType();
 		}
 	}
 	// $ANTLR end "IntType"
-
-	partial void EnterRule_IntegerType();
-	partial void LeaveRule_IntegerType();
 
 	// $ANTLR start "IntegerType"
 	[GrammarRule("IntegerType")]
 	private void mIntegerType()
 	{
-		EnterRule_IntegerType();
-		EnterRule("IntegerType", 101);
-		TraceIn("IntegerType", 101);
 		try
 		{
-			// Php.g:541:22: ( 'integer' )
-			DebugEnterAlt(1);
-			// Php.g:541:24: 'integer'
 			{
-			DebugLocation(541, 24);
 			Match("integer"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("IntegerType", 101);
-			LeaveRule("IntegerType", 101);
-			LeaveRule_IntegerType();
 		}
 	}
 	// $ANTLR end "IntegerType"
-
-	partial void EnterRule_Interface();
-	partial void LeaveRule_Interface();
 
 	// $ANTLR start "Interface"
 	[GrammarRule("Interface")]
 	private void mInterface()
 	{
-		EnterRule_Interface();
-		EnterRule("Interface", 102);
-		TraceIn("Interface", 102);
 		try
 		{
-			// Php.g:542:20: ( 'interface' )
-			DebugEnterAlt(1);
-			// Php.g:542:22: 'interface'
 			{
-			DebugLocation(542, 22);
 			Match("interface"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Interface", 102);
-			LeaveRule("Interface", 102);
-			LeaveRule_Interface();
 		}
 	}
 	// $ANTLR end "Interface"
-
-	partial void EnterRule_Isset();
-	partial void LeaveRule_Isset();
 
 	// $ANTLR start "Isset"
 	[GrammarRule("Isset")]
 	private void mIsset()
 	{
-		EnterRule_Isset();
-		EnterRule("Isset", 103);
-		TraceIn("Isset", 103);
 		try
 		{
-			// Php.g:543:16: ( 'isset' )
-			DebugEnterAlt(1);
-			// Php.g:543:18: 'isset'
 			{
-			DebugLocation(543, 18);
 			Match("isset"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Isset", 103);
-			LeaveRule("Isset", 103);
-			LeaveRule_Isset();
 		}
 	}
 	// $ANTLR end "Isset"
-
-	partial void EnterRule_List();
-	partial void LeaveRule_List();
 
 	// $ANTLR start "List"
 	[GrammarRule("List")]
 	private void mList()
 	{
-		EnterRule_List();
-		EnterRule("List", 104);
-		TraceIn("List", 104);
 		try
 		{
-			// Php.g:544:15: ( 'list' )
-			DebugEnterAlt(1);
-			// Php.g:544:17: 'list'
 			{
-			DebugLocation(544, 17);
 			Match("list"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("List", 104);
-			LeaveRule("List", 104);
-			LeaveRule_List();
 		}
 	}
 	// $ANTLR end "List"
-
-	partial void EnterRule_Namespace();
-	partial void LeaveRule_Namespace();
 
 	// $ANTLR start "Namespace"
 	[GrammarRule("Namespace")]
 	private void mNamespace()
 	{
-		EnterRule_Namespace();
-		EnterRule("Namespace", 105);
-		TraceIn("Namespace", 105);
 		try
 		{
-			// Php.g:545:20: ( 'namespace' )
-			DebugEnterAlt(1);
-			// Php.g:545:22: 'namespace'
 			{
-			DebugLocation(545, 22);
 			Match("namespace"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Namespace", 105);
-			LeaveRule("Namespace", 105);
-			LeaveRule_Namespace();
 		}
 	}
 	// $ANTLR end "Namespace"
-
-	partial void EnterRule_New();
-	partial void LeaveRule_New();
 
 	// $ANTLR start "New"
 	[GrammarRule("New")]
 	private void mNew()
 	{
-		EnterRule_New();
-		EnterRule("New", 106);
-		TraceIn("New", 106);
 		try
 		{
-			// Php.g:546:14: ( 'new' )
-			DebugEnterAlt(1);
-			// Php.g:546:16: 'new'
 			{
-			DebugLocation(546, 16);
 			Match("new"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("New", 106);
-			LeaveRule("New", 106);
-			LeaveRule_New();
 		}
 	}
 	// $ANTLR end "New"
-
-	partial void EnterRule_Null();
-	partial void LeaveRule_Null();
 
 	// $ANTLR start "Null"
 	[GrammarRule("Null")]
 	private void mNull()
 	{
-		EnterRule_Null();
-		EnterRule("Null", 107);
-		TraceIn("Null", 107);
 		try
 		{
-			// Php.g:547:15: ( 'null' )
-			DebugEnterAlt(1);
-			// Php.g:547:17: 'null'
 			{
-			DebugLocation(547, 17);
 			Match("null"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Null", 107);
-			LeaveRule("Null", 107);
-			LeaveRule_Null();
 		}
 	}
 	// $ANTLR end "Null"
-
-	partial void EnterRule_ObjectType();
-	partial void LeaveRule_ObjectType();
 
 	// $ANTLR start "ObjectType"
 	[GrammarRule("ObjectType")]
 	private void mObjectType()
 	{
-		EnterRule_ObjectType();
-		EnterRule("ObjectType", 108);
-		TraceIn("ObjectType", 108);
 		try
 		{
-			// Php.g:548:21: ( 'object' )
-			DebugEnterAlt(1);
-			// Php.g:548:23: 'object'
 			{
-			DebugLocation(548, 23);
 			Match("object"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("ObjectType", 108);
-			LeaveRule("ObjectType", 108);
-			LeaveRule_ObjectType();
 		}
 	}
 	// $ANTLR end "ObjectType"
-
-	partial void EnterRule_Or();
-	partial void LeaveRule_Or();
 
 	// $ANTLR start "Or"
 	[GrammarRule("Or")]
 	private void mOr()
 	{
-		EnterRule_Or();
-		EnterRule("Or", 109);
-		TraceIn("Or", 109);
 		try
 		{
-			// Php.g:549:13: ( 'or' )
-			DebugEnterAlt(1);
-			// Php.g:549:15: 'or'
 			{
-			DebugLocation(549, 15);
 			Match("or"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Or", 109);
-			LeaveRule("Or", 109);
-			LeaveRule_Or();
 		}
 	}
 	// $ANTLR end "Or"
-
-	partial void EnterRule_Print();
-	partial void LeaveRule_Print();
 
 	// $ANTLR start "Print"
 	[GrammarRule("Print")]
 	private void mPrint()
 	{
-		EnterRule_Print();
-		EnterRule("Print", 110);
-		TraceIn("Print", 110);
 		try
 		{
-			// Php.g:550:16: ( 'print' )
-			DebugEnterAlt(1);
-			// Php.g:550:18: 'print'
 			{
-			DebugLocation(550, 18);
 			Match("print"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Print", 110);
-			LeaveRule("Print", 110);
-			LeaveRule_Print();
 		}
 	}
 	// $ANTLR end "Print"
-
-	partial void EnterRule_Private();
-	partial void LeaveRule_Private();
 
 	// $ANTLR start "Private"
 	[GrammarRule("Private")]
 	private void mPrivate()
 	{
-		EnterRule_Private();
-		EnterRule("Private", 111);
-		TraceIn("Private", 111);
 		try
 		{
-			// Php.g:551:18: ( 'private' )
-			DebugEnterAlt(1);
-			// Php.g:551:20: 'private'
 			{
-			DebugLocation(551, 20);
 			Match("private"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Private", 111);
-			LeaveRule("Private", 111);
-			LeaveRule_Private();
 		}
 	}
 	// $ANTLR end "Private"
-
-	partial void EnterRule_Protected();
-	partial void LeaveRule_Protected();
 
 	// $ANTLR start "Protected"
 	[GrammarRule("Protected")]
 	private void mProtected()
 	{
-		EnterRule_Protected();
-		EnterRule("Protected", 112);
-		TraceIn("Protected", 112);
 		try
 		{
-			// Php.g:552:20: ( 'protected' )
-			DebugEnterAlt(1);
-			// Php.g:552:22: 'protected'
 			{
-			DebugLocation(552, 22);
 			Match("protected"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Protected", 112);
-			LeaveRule("Protected", 112);
-			LeaveRule_Protected();
 		}
 	}
 	// $ANTLR end "Protected"
-
-	partial void EnterRule_Public();
-	partial void LeaveRule_Public();
 
 	// $ANTLR start "Public"
 	[GrammarRule("Public")]
 	private void mPublic()
 	{
-		EnterRule_Public();
-		EnterRule("Public", 113);
-		TraceIn("Public", 113);
 		try
 		{
-			// Php.g:553:17: ( 'public' )
-			DebugEnterAlt(1);
-			// Php.g:553:19: 'public'
 			{
-			DebugLocation(553, 19);
 			Match("public"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Public", 113);
-			LeaveRule("Public", 113);
-			LeaveRule_Public();
 		}
 	}
 	// $ANTLR end "Public"
-
-	partial void EnterRule_RealType();
-	partial void LeaveRule_RealType();
 
 	// $ANTLR start "RealType"
 	[GrammarRule("RealType")]
 	private void mRealType()
 	{
-		EnterRule_RealType();
-		EnterRule("RealType", 114);
-		TraceIn("RealType", 114);
 		try
 		{
-			// Php.g:554:19: ( 'real' )
-			DebugEnterAlt(1);
-			// Php.g:554:21: 'real'
 			{
-			DebugLocation(554, 21);
 			Match("real"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("RealType", 114);
-			LeaveRule("RealType", 114);
-			LeaveRule_RealType();
 		}
 	}
 	// $ANTLR end "RealType"
-
-	partial void EnterRule_Require();
-	partial void LeaveRule_Require();
 
 	// $ANTLR start "Require"
 	[GrammarRule("Require")]
 	private void mRequire()
 	{
-		EnterRule_Require();
-		EnterRule("Require", 115);
-		TraceIn("Require", 115);
 		try
 		{
-			// Php.g:555:18: ( 'require' )
-			DebugEnterAlt(1);
-			// Php.g:555:20: 'require'
 			{
-			DebugLocation(555, 20);
 			Match("require"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Require", 115);
-			LeaveRule("Require", 115);
-			LeaveRule_Require();
 		}
 	}
 	// $ANTLR end "Require"
-
-	partial void EnterRule_RequireOnce();
-	partial void LeaveRule_RequireOnce();
 
 	// $ANTLR start "RequireOnce"
 	[GrammarRule("RequireOnce")]
 	private void mRequireOnce()
 	{
-		EnterRule_RequireOnce();
-		EnterRule("RequireOnce", 116);
-		TraceIn("RequireOnce", 116);
 		try
 		{
-			// Php.g:556:22: ( 'require_once' )
-			DebugEnterAlt(1);
-			// Php.g:556:24: 'require_once'
 			{
-			DebugLocation(556, 24);
 			Match("require_once"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("RequireOnce", 116);
-			LeaveRule("RequireOnce", 116);
-			LeaveRule_RequireOnce();
 		}
 	}
 	// $ANTLR end "RequireOnce"
-
-	partial void EnterRule_Return();
-	partial void LeaveRule_Return();
 
 	// $ANTLR start "Return"
 	[GrammarRule("Return")]
 	private void mReturn()
 	{
-		EnterRule_Return();
-		EnterRule("Return", 117);
-		TraceIn("Return", 117);
 		try
 		{
-			// Php.g:557:17: ( 'return' )
-			DebugEnterAlt(1);
-			// Php.g:557:19: 'return'
 			{
-			DebugLocation(557, 19);
 			Match("return"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Return", 117);
-			LeaveRule("Return", 117);
-			LeaveRule_Return();
 		}
 	}
 	// $ANTLR end "Return"
-
-	partial void EnterRule_Static();
-	partial void LeaveRule_Static();
 
 	// $ANTLR start "Static"
 	[GrammarRule("Static")]
 	private void mStatic()
 	{
-		EnterRule_Static();
-		EnterRule("Static", 118);
-		TraceIn("Static", 118);
 		try
 		{
-			// Php.g:558:17: ( 'static' )
-			DebugEnterAlt(1);
-			// Php.g:558:19: 'static'
 			{
-			DebugLocation(558, 19);
 			Match("static"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Static", 118);
-			LeaveRule("Static", 118);
-			LeaveRule_Static();
 		}
 	}
 	// $ANTLR end "Static"
-
-	partial void EnterRule_StringType();
-	partial void LeaveRule_StringType();
 
 	// $ANTLR start "StringType"
 	[GrammarRule("StringType")]
 	private void mStringType()
 	{
-		EnterRule_StringType();
-		EnterRule("StringType", 119);
-		TraceIn("StringType", 119);
 		try
 		{
-			// Php.g:559:21: ( 'string' )
-			DebugEnterAlt(1);
-			// Php.g:559:23: 'string'
 			{
-			DebugLocation(559, 23);
 			Match("string"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("StringType", 119);
-			LeaveRule("StringType", 119);
-			LeaveRule_StringType();
 		}
 	}
 	// $ANTLR end "StringType"
-
-	partial void EnterRule_Switch();
-	partial void LeaveRule_Switch();
 
 	// $ANTLR start "Switch"
 	[GrammarRule("Switch")]
 	private void mSwitch()
 	{
-		EnterRule_Switch();
-		EnterRule("Switch", 120);
-		TraceIn("Switch", 120);
 		try
 		{
-			// Php.g:560:17: ( 'switch' )
-			DebugEnterAlt(1);
-			// Php.g:560:19: 'switch'
 			{
-			DebugLocation(560, 19);
 			Match("switch"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Switch", 120);
-			LeaveRule("Switch", 120);
-			LeaveRule_Switch();
 		}
 	}
 	// $ANTLR end "Switch"
-
-	partial void EnterRule_Throw();
-	partial void LeaveRule_Throw();
 
 	// $ANTLR start "Throw"
 	[GrammarRule("Throw")]
 	private void mThrow()
 	{
-		EnterRule_Throw();
-		EnterRule("Throw", 121);
-		TraceIn("Throw", 121);
 		try
 		{
-			// Php.g:561:16: ( 'throw' )
-			DebugEnterAlt(1);
-			// Php.g:561:18: 'throw'
 			{
-			DebugLocation(561, 18);
 			Match("throw"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Throw", 121);
-			LeaveRule("Throw", 121);
-			LeaveRule_Throw();
 		}
 	}
 	// $ANTLR end "Throw"
-
-	partial void EnterRule_True();
-	partial void LeaveRule_True();
 
 	// $ANTLR start "True"
 	[GrammarRule("True")]
 	private void mTrue()
 	{
-		EnterRule_True();
-		EnterRule("True", 122);
-		TraceIn("True", 122);
 		try
 		{
-			// Php.g:562:15: ( 'true' )
-			DebugEnterAlt(1);
-			// Php.g:562:17: 'true'
 			{
-			DebugLocation(562, 17);
 			Match("true"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("True", 122);
-			LeaveRule("True", 122);
-			LeaveRule_True();
 		}
 	}
 	// $ANTLR end "True"
-
-	partial void EnterRule_Try();
-	partial void LeaveRule_Try();
 
 	// $ANTLR start "Try"
 	[GrammarRule("Try")]
 	private void mTry()
 	{
-		EnterRule_Try();
-		EnterRule("Try", 123);
-		TraceIn("Try", 123);
 		try
 		{
-			// Php.g:563:14: ( 'try' )
-			DebugEnterAlt(1);
-			// Php.g:563:16: 'try'
 			{
-			DebugLocation(563, 16);
 			Match("try"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Try", 123);
-			LeaveRule("Try", 123);
-			LeaveRule_Try();
 		}
 	}
 	// $ANTLR end "Try"
-
-	partial void EnterRule_UnsetType();
-	partial void LeaveRule_UnsetType();
 
 	// $ANTLR start "UnsetType"
 	[GrammarRule("UnsetType")]
 	private void mUnsetType()
 	{
-		EnterRule_UnsetType();
-		EnterRule("UnsetType", 124);
-		TraceIn("UnsetType", 124);
 		try
 		{
-			// Php.g:564:20: ( 'unset' )
-			DebugEnterAlt(1);
-			// Php.g:564:22: 'unset'
 			{
-			DebugLocation(564, 22);
 			Match("unset"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("UnsetType", 124);
-			LeaveRule("UnsetType", 124);
-			LeaveRule_UnsetType();
 		}
 	}
 	// $ANTLR end "UnsetType"
-
-	partial void EnterRule_Use();
-	partial void LeaveRule_Use();
 
 	// $ANTLR start "Use"
 	[GrammarRule("Use")]
 	private void mUse()
 	{
-		EnterRule_Use();
-		EnterRule("Use", 125);
-		TraceIn("Use", 125);
 		try
 		{
-			// Php.g:565:14: ( 'use' )
-			DebugEnterAlt(1);
-			// Php.g:565:16: 'use'
 			{
-			DebugLocation(565, 16);
 			Match("use"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Use", 125);
-			LeaveRule("Use", 125);
-			LeaveRule_Use();
 		}
 	}
 	// $ANTLR end "Use"
-
-	partial void EnterRule_Var();
-	partial void LeaveRule_Var();
 
 	// $ANTLR start "Var"
 	[GrammarRule("Var")]
 	private void mVar()
 	{
-		EnterRule_Var();
-		EnterRule("Var", 126);
-		TraceIn("Var", 126);
 		try
 		{
-			// Php.g:566:14: ( 'var' )
-			DebugEnterAlt(1);
-			// Php.g:566:16: 'var'
 			{
-			DebugLocation(566, 16);
 			Match("var"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Var", 126);
-			LeaveRule("Var", 126);
-			LeaveRule_Var();
 		}
 	}
 	// $ANTLR end "Var"
-
-	partial void EnterRule_While();
-	partial void LeaveRule_While();
 
 	// $ANTLR start "While"
 	[GrammarRule("While")]
 	private void mWhile()
 	{
-		EnterRule_While();
-		EnterRule("While", 127);
-		TraceIn("While", 127);
 		try
 		{
-			// Php.g:567:16: ( 'while' )
-			DebugEnterAlt(1);
-			// Php.g:567:18: 'while'
 			{
-			DebugLocation(567, 18);
 			Match("while"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("While", 127);
-			LeaveRule("While", 127);
-			LeaveRule_While();
 		}
 	}
 	// $ANTLR end "While"
-
-	partial void EnterRule_Xor();
-	partial void LeaveRule_Xor();
 
 	// $ANTLR start "Xor"
 	[GrammarRule("Xor")]
 	private void mXor()
 	{
-		EnterRule_Xor();
-		EnterRule("Xor", 128);
-		TraceIn("Xor", 128);
 		try
 		{
-			// Php.g:568:14: ( 'xor' )
-			DebugEnterAlt(1);
-			// Php.g:568:16: 'xor'
 			{
-			DebugLocation(568, 16);
 			Match("xor"); if (state.failed) return;
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("Xor", 128);
-			LeaveRule("Xor", 128);
-			LeaveRule_Xor();
 		}
 	}
 	// $ANTLR end "Xor"
 
 	public override void mTokens()
 	{
-		// Php.g:1:8: ( T__130 | T__131 | BodyString | MultilineComment | SinglelineComment | UnixComment | WhiteSpace | OpenCurlyBracket | CloseCurlyBracket | OpenSquareBracket | CloseSquareBracket | OpenRoundBracket | CloseRoundBracket | SemiColon | Comma | Colon | ClassMember | InstanceMember | ArrayAssign | QuestionMark | SuppressWarnings | Ampersand | Pipe | Hat | Tilde | Bang | LogicalAnd | LogicalOr | Plus | Minus | Asterisk | Forwardslash | Percent | Dot | Equals | IncrementOperator | AsignmentOperator | EqualityOperator | ComparisionOperator | ShiftOperator | SingleQuotedString | DoubleQuotedString | HereDoc | Integer | Real | VariableName | UnquotedString )
 		int alt24=47;
-		try { DebugEnterDecision(24, false);
 		try
 		{
 			alt24 = dfa24.Predict(input);
 		}
 		catch (NoViableAltException nvae)
 		{
-			DebugRecognitionException(nvae);
 			throw;
 		}
-		} finally { DebugExitDecision(24); }
 		switch (alt24)
 		{
 		case 1:
-			DebugEnterAlt(1);
-			// Php.g:1:10: T__130
 			{
-			DebugLocation(1, 10);
 			mT__130(); if (state.failed) return;
 
 			}
 			break;
 		case 2:
-			DebugEnterAlt(2);
-			// Php.g:1:17: T__131
 			{
-			DebugLocation(1, 17);
 			mT__131(); if (state.failed) return;
 
 			}
 			break;
 		case 3:
-			DebugEnterAlt(3);
-			// Php.g:1:24: BodyString
 			{
-			DebugLocation(1, 24);
 			mBodyString(); if (state.failed) return;
 
 			}
 			break;
 		case 4:
-			DebugEnterAlt(4);
-			// Php.g:1:35: MultilineComment
 			{
-			DebugLocation(1, 35);
 			mMultilineComment(); if (state.failed) return;
 
 			}
 			break;
 		case 5:
-			DebugEnterAlt(5);
-			// Php.g:1:52: SinglelineComment
 			{
-			DebugLocation(1, 52);
 			mSinglelineComment(); if (state.failed) return;
 
 			}
 			break;
 		case 6:
-			DebugEnterAlt(6);
-			// Php.g:1:70: UnixComment
 			{
-			DebugLocation(1, 70);
 			mUnixComment(); if (state.failed) return;
 
 			}
 			break;
 		case 7:
-			DebugEnterAlt(7);
-			// Php.g:1:82: WhiteSpace
 			{
-			DebugLocation(1, 82);
 			mWhiteSpace(); if (state.failed) return;
 
 			}
 			break;
 		case 8:
-			DebugEnterAlt(8);
-			// Php.g:1:93: OpenCurlyBracket
 			{
-			DebugLocation(1, 93);
 			mOpenCurlyBracket(); if (state.failed) return;
 
 			}
 			break;
 		case 9:
-			DebugEnterAlt(9);
-			// Php.g:1:110: CloseCurlyBracket
 			{
-			DebugLocation(1, 110);
 			mCloseCurlyBracket(); if (state.failed) return;
 
 			}
 			break;
 		case 10:
-			DebugEnterAlt(10);
-			// Php.g:1:128: OpenSquareBracket
 			{
-			DebugLocation(1, 128);
 			mOpenSquareBracket(); if (state.failed) return;
 
 			}
 			break;
 		case 11:
-			DebugEnterAlt(11);
-			// Php.g:1:146: CloseSquareBracket
 			{
-			DebugLocation(1, 146);
 			mCloseSquareBracket(); if (state.failed) return;
 
 			}
 			break;
 		case 12:
-			DebugEnterAlt(12);
-			// Php.g:1:165: OpenRoundBracket
 			{
-			DebugLocation(1, 165);
 			mOpenRoundBracket(); if (state.failed) return;
 
 			}
 			break;
 		case 13:
-			DebugEnterAlt(13);
-			// Php.g:1:182: CloseRoundBracket
 			{
-			DebugLocation(1, 182);
 			mCloseRoundBracket(); if (state.failed) return;
 
 			}
 			break;
 		case 14:
-			DebugEnterAlt(14);
-			// Php.g:1:200: SemiColon
 			{
-			DebugLocation(1, 200);
 			mSemiColon(); if (state.failed) return;
 
 			}
 			break;
 		case 15:
-			DebugEnterAlt(15);
-			// Php.g:1:210: Comma
 			{
-			DebugLocation(1, 210);
 			mComma(); if (state.failed) return;
 
 			}
 			break;
 		case 16:
-			DebugEnterAlt(16);
-			// Php.g:1:216: Colon
 			{
-			DebugLocation(1, 216);
 			mColon(); if (state.failed) return;
 
 			}
 			break;
 		case 17:
-			DebugEnterAlt(17);
-			// Php.g:1:222: ClassMember
 			{
-			DebugLocation(1, 222);
 			mClassMember(); if (state.failed) return;
 
 			}
 			break;
 		case 18:
-			DebugEnterAlt(18);
-			// Php.g:1:234: InstanceMember
 			{
-			DebugLocation(1, 234);
 			mInstanceMember(); if (state.failed) return;
 
 			}
 			break;
 		case 19:
-			DebugEnterAlt(19);
-			// Php.g:1:249: ArrayAssign
 			{
-			DebugLocation(1, 249);
 			mArrayAssign(); if (state.failed) return;
 
 			}
 			break;
 		case 20:
-			DebugEnterAlt(20);
-			// Php.g:1:261: QuestionMark
 			{
-			DebugLocation(1, 261);
 			mQuestionMark(); if (state.failed) return;
 
 			}
 			break;
 		case 21:
-			DebugEnterAlt(21);
-			// Php.g:1:274: SuppressWarnings
 			{
-			DebugLocation(1, 274);
 			mSuppressWarnings(); if (state.failed) return;
 
 			}
 			break;
 		case 22:
-			DebugEnterAlt(22);
-			// Php.g:1:291: Ampersand
 			{
-			DebugLocation(1, 291);
 			mAmpersand(); if (state.failed) return;
 
 			}
 			break;
 		case 23:
-			DebugEnterAlt(23);
-			// Php.g:1:301: Pipe
 			{
-			DebugLocation(1, 301);
 			mPipe(); if (state.failed) return;
 
 			}
 			break;
 		case 24:
-			DebugEnterAlt(24);
-			// Php.g:1:306: Hat
 			{
-			DebugLocation(1, 306);
 			mHat(); if (state.failed) return;
 
 			}
 			break;
 		case 25:
-			DebugEnterAlt(25);
-			// Php.g:1:310: Tilde
 			{
-			DebugLocation(1, 310);
 			mTilde(); if (state.failed) return;
 
 			}
 			break;
 		case 26:
-			DebugEnterAlt(26);
-			// Php.g:1:316: Bang
 			{
-			DebugLocation(1, 316);
 			mBang(); if (state.failed) return;
 
 			}
 			break;
 		case 27:
-			DebugEnterAlt(27);
-			// Php.g:1:321: LogicalAnd
 			{
-			DebugLocation(1, 321);
 			mLogicalAnd(); if (state.failed) return;
 
 			}
 			break;
 		case 28:
-			DebugEnterAlt(28);
-			// Php.g:1:332: LogicalOr
 			{
-			DebugLocation(1, 332);
 			mLogicalOr(); if (state.failed) return;
 
 			}
 			break;
 		case 29:
-			DebugEnterAlt(29);
-			// Php.g:1:342: Plus
 			{
-			DebugLocation(1, 342);
 			mPlus(); if (state.failed) return;
 
 			}
 			break;
 		case 30:
-			DebugEnterAlt(30);
-			// Php.g:1:347: Minus
 			{
-			DebugLocation(1, 347);
 			mMinus(); if (state.failed) return;
 
 			}
 			break;
 		case 31:
-			DebugEnterAlt(31);
-			// Php.g:1:353: Asterisk
 			{
-			DebugLocation(1, 353);
 			mAsterisk(); if (state.failed) return;
 
 			}
 			break;
 		case 32:
-			DebugEnterAlt(32);
-			// Php.g:1:362: Forwardslash
 			{
-			DebugLocation(1, 362);
 			mForwardslash(); if (state.failed) return;
 
 			}
 			break;
 		case 33:
-			DebugEnterAlt(33);
-			// Php.g:1:375: Percent
 			{
-			DebugLocation(1, 375);
 			mPercent(); if (state.failed) return;
 
 			}
 			break;
 		case 34:
-			DebugEnterAlt(34);
-			// Php.g:1:383: Dot
 			{
-			DebugLocation(1, 383);
 			mDot(); if (state.failed) return;
 
 			}
 			break;
 		case 35:
-			DebugEnterAlt(35);
-			// Php.g:1:387: Equals
 			{
-			DebugLocation(1, 387);
 			mEquals(); if (state.failed) return;
 
 			}
 			break;
 		case 36:
-			DebugEnterAlt(36);
-			// Php.g:1:394: IncrementOperator
 			{
-			DebugLocation(1, 394);
 			mIncrementOperator(); if (state.failed) return;
 
 			}
 			break;
 		case 37:
-			DebugEnterAlt(37);
-			// Php.g:1:412: AsignmentOperator
 			{
-			DebugLocation(1, 412);
 			mAsignmentOperator(); if (state.failed) return;
 
 			}
 			break;
 		case 38:
-			DebugEnterAlt(38);
-			// Php.g:1:430: EqualityOperator
 			{
-			DebugLocation(1, 430);
 			mEqualityOperator(); if (state.failed) return;
 
 			}
 			break;
 		case 39:
-			DebugEnterAlt(39);
-			// Php.g:1:447: ComparisionOperator
 			{
-			DebugLocation(1, 447);
 			mComparisionOperator(); if (state.failed) return;
 
 			}
 			break;
 		case 40:
-			DebugEnterAlt(40);
-			// Php.g:1:467: ShiftOperator
 			{
-			DebugLocation(1, 467);
 			mShiftOperator(); if (state.failed) return;
 
 			}
 			break;
 		case 41:
-			DebugEnterAlt(41);
-			// Php.g:1:481: SingleQuotedString
 			{
-			DebugLocation(1, 481);
 			mSingleQuotedString(); if (state.failed) return;
 
 			}
 			break;
 		case 42:
-			DebugEnterAlt(42);
-			// Php.g:1:500: DoubleQuotedString
 			{
-			DebugLocation(1, 500);
 			mDoubleQuotedString(); if (state.failed) return;
 
 			}
 			break;
 		case 43:
-			DebugEnterAlt(43);
-			// Php.g:1:519: HereDoc
 			{
-			DebugLocation(1, 519);
 			mHereDoc(); if (state.failed) return;
 
 			}
 			break;
 		case 44:
-			DebugEnterAlt(44);
-			// Php.g:1:527: Integer
 			{
-			DebugLocation(1, 527);
 			mInteger(); if (state.failed) return;
 
 			}
 			break;
 		case 45:
-			DebugEnterAlt(45);
-			// Php.g:1:535: Real
 			{
-			DebugLocation(1, 535);
 			mReal(); if (state.failed) return;
 
 			}
 			break;
 		case 46:
-			DebugEnterAlt(46);
-			// Php.g:1:540: VariableName
 			{
-			DebugLocation(1, 540);
 			mVariableName(); if (state.failed) return;
 
 			}
 			break;
 		case 47:
-			DebugEnterAlt(47);
-			// Php.g:1:553: UnquotedString
 			{
-			DebugLocation(1, 553);
 			mUnquotedString(); if (state.failed) return;
 
 			}
@@ -6301,24 +4101,13 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 
 	}
 
-	partial void EnterRule_synpred1_Php_fragment();
-	partial void LeaveRule_synpred1_Php_fragment();
-
 	// $ANTLR start synpred1_Php
 	private void synpred1_Php_fragment()
 	{
-		EnterRule_synpred1_Php_fragment();
-		EnterRule("synpred1_Php_fragment", 130);
-		TraceIn("synpred1_Php_fragment", 130);
 		try
 		{
-			// Php.g:443:53: ( '?' ~ '>' )
-			DebugEnterAlt(1);
-			// Php.g:443:55: '?' ~ '>'
 			{
-			DebugLocation(443, 55);
 			Match('?'); if (state.failed) return;
-			DebugLocation(443, 59);
 			if ((input.LA(1)>='\u0000' && input.LA(1)<='=')||(input.LA(1)>='?' && input.LA(1)<='\uFFFF'))
 			{
 				input.Consume();
@@ -6328,42 +4117,26 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 			{
 				if (state.backtracking>0) {state.failed=true; return;}
 				MismatchedSetException mse = new MismatchedSetException(null,input);
-				DebugRecognitionException(mse);
 				Recover(mse);
 				throw mse;
 			}
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("synpred1_Php_fragment", 130);
-			LeaveRule("synpred1_Php_fragment", 130);
-			LeaveRule_synpred1_Php_fragment();
 		}
 	}
 	// $ANTLR end synpred1_Php
 
-	partial void EnterRule_synpred2_Php_fragment();
-	partial void LeaveRule_synpred2_Php_fragment();
-
 	// $ANTLR start synpred2_Php
 	private void synpred2_Php_fragment()
 	{
-		EnterRule_synpred2_Php_fragment();
-		EnterRule("synpred2_Php_fragment", 131);
-		TraceIn("synpred2_Php_fragment", 131);
 		try
 		{
-			// Php.g:444:46: ( '?' ~ '>' )
-			DebugEnterAlt(1);
-			// Php.g:444:48: '?' ~ '>'
 			{
-			DebugLocation(444, 48);
 			Match('?'); if (state.failed) return;
-			DebugLocation(444, 52);
 			if ((input.LA(1)>='\u0000' && input.LA(1)<='=')||(input.LA(1)>='?' && input.LA(1)<='\uFFFF'))
 			{
 				input.Consume();
@@ -6373,20 +4146,15 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 			{
 				if (state.backtracking>0) {state.failed=true; return;}
 				MismatchedSetException mse = new MismatchedSetException(null,input);
-				DebugRecognitionException(mse);
 				Recover(mse);
 				throw mse;
 			}
-
 
 			}
 
 		}
 		finally
 		{
-			TraceOut("synpred2_Php_fragment", 131);
-			LeaveRule("synpred2_Php_fragment", 131);
-			LeaveRule_synpred2_Php_fragment();
 		}
 	}
 	// $ANTLR end synpred2_Php
@@ -6396,7 +4164,6 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 	{
 		bool success = false;
 		state.backtracking++;
-		try { DebugBeginBacktrack(state.backtracking);
 		int start = input.Mark();
 		try
 		{
@@ -6408,13 +4175,11 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 		}
 		success = !state.failed;
 		input.Rewind(start);
-		} finally { DebugEndBacktrack(state.backtracking, success); }
 		state.backtracking--;
 		state.failed=false;
 		return success;
 	}
 	#endregion Synpreds
-
 
 	#region DFA
 	DFA18 dfa18;
@@ -6490,7 +4255,6 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 
 		public override void Error(NoViableAltException nvae)
 		{
-			DebugRecognitionException(nvae);
 		}
 	}
 
@@ -6551,7 +4315,6 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 
 		public override void Error(NoViableAltException nvae)
 		{
-			DebugRecognitionException(nvae);
 		}
 	}
 
@@ -6695,10 +4458,8 @@ public partial class PhpLexer : Antlr.Runtime.Lexer
 
 		public override void Error(NoViableAltException nvae)
 		{
-			DebugRecognitionException(nvae);
 		}
 	}
-
 
 	#endregion
 

@@ -679,7 +679,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
     	    {
     	    return cstNode; 
     	    } 
-            // Php.g:522:5: ( ( Minus | SuppressWarnings | Tilde )=> ( Minus | SuppressWarnings | Tilde ) increment | ( OpenRoundBracket CloseRoundBracket )=> OpenRoundBracket primitiveType CloseRoundBracket negateOrCast | increment )
+            // Php.g:522:5: ( ( Minus | SuppressWarnings | Tilde )=> ( Minus | SuppressWarnings | Tilde ) increment | ( OpenRoundBracket primitiveType CloseRoundBracket )=> OpenRoundBracket primitiveType CloseRoundBracket negateOrCast | increment )
             int alt70 = 3;
             try 
             {
@@ -855,7 +855,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
                     }
                     break;
                 case 2 :
-                    // Php.g:523:7: ( OpenRoundBracket CloseRoundBracket )=> OpenRoundBracket primitiveType CloseRoundBracket negateOrCast
+                    // Php.g:523:7: ( OpenRoundBracket primitiveType CloseRoundBracket )=> OpenRoundBracket primitiveType CloseRoundBracket negateOrCast
                     {
                     	OpenRoundBracket347=(IToken)Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_negateOrCast1963); if (state.failed) return cstNode;
                     	if ( state.backtracking == 0 ) adaptor.Create(cstNode, OpenRoundBracket347, "OpenRoundBracket350");

@@ -1662,7 +1662,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 					int LA45_2 = input.LA(2);
 
-					if ((EvaluatePredicate(synpred298_Php_fragment)))
+					if ((EvaluatePredicate(synpred297_Php_fragment)))
 					{
 						alt45 = 1;
 					}
@@ -1671,7 +1671,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 					int LA45_2 = input.LA(2);
 
-					if ((EvaluatePredicate(synpred298_Php_fragment)))
+					if ((EvaluatePredicate(synpred297_Php_fragment)))
 					{
 						alt45 = 1;
 					}
@@ -1949,7 +1949,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 				int LA53_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred299_Php_fragment)))
+				if ((EvaluatePredicate(synpred298_Php_fragment)))
 				{
 					alt53 = 1;
 				}
@@ -2149,7 +2149,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					{
 					int LA54_2 = input.LA(2);
 
-					if ((EvaluatePredicate(synpred300_Php_fragment)))
+					if ((EvaluatePredicate(synpred299_Php_fragment)))
 					{
 						alt54 = 1;
 					}
@@ -2160,7 +2160,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					{
 					int LA54_2 = input.LA(2);
 
-					if ((EvaluatePredicate(synpred300_Php_fragment)))
+					if ((EvaluatePredicate(synpred299_Php_fragment)))
 					{
 						alt54 = 1;
 					}
@@ -2318,7 +2318,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2338,7 +2338,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2358,7 +2358,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2378,7 +2378,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2398,7 +2398,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2418,7 +2418,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2438,7 +2438,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2458,7 +2458,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2478,7 +2478,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2498,7 +2498,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2518,7 +2518,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2538,7 +2538,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2563,7 +2563,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2584,7 +2584,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2604,7 +2604,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2624,7 +2624,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2644,7 +2644,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2664,7 +2664,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2685,7 +2685,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2705,7 +2705,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2725,7 +2725,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2745,7 +2745,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2765,7 +2765,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2788,7 +2788,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2808,7 +2808,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2828,7 +2828,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2897,7 +2897,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred301_Php_fragment)))
+				if ((EvaluatePredicate(synpred300_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -3019,7 +3019,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 					int LA74_2 = input.LA(2);
 
-					if ((EvaluatePredicate(synpred302_Php_fragment)))
+					if ((EvaluatePredicate(synpred301_Php_fragment)))
 					{
 						alt74 = 1;
 					}
@@ -3094,7 +3094,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 					int LA75_2 = input.LA(2);
 
-					if ((EvaluatePredicate(synpred303_Php_fragment)))
+					if ((EvaluatePredicate(synpred302_Php_fragment)))
 					{
 						alt75 = 1;
 					}
@@ -3169,7 +3169,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 					int LA76_2 = input.LA(2);
 
-					if ((EvaluatePredicate(synpred304_Php_fragment)))
+					if ((EvaluatePredicate(synpred303_Php_fragment)))
 					{
 						alt76 = 1;
 					}
@@ -3244,7 +3244,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 					int LA77_2 = input.LA(2);
 
-					if ((EvaluatePredicate(synpred305_Php_fragment)))
+					if ((EvaluatePredicate(synpred304_Php_fragment)))
 					{
 						alt77 = 1;
 					}
@@ -3319,7 +3319,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 					int LA78_2 = input.LA(2);
 
-					if ((EvaluatePredicate(synpred306_Php_fragment)))
+					if ((EvaluatePredicate(synpred305_Php_fragment)))
 					{
 						alt78 = 1;
 					}
@@ -3392,7 +3392,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 				int LA79_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred307_Php_fragment)))
+				if ((EvaluatePredicate(synpred306_Php_fragment)))
 				{
 					alt79 = 1;
 				}
@@ -3551,7 +3551,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 				int LA108_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred373_Php_fragment)))
+				if ((EvaluatePredicate(synpred372_Php_fragment)))
 				{
 					alt108 = 1;
 				}
@@ -3681,7 +3681,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA112_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred377_Php_fragment)))
+				if ((EvaluatePredicate(synpred376_Php_fragment)))
 				{
 					alt112 = 1;
 				}
@@ -3733,7 +3733,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						int LA110_2 = input.LA(2);
 
-						if ((EvaluatePredicate(synpred374_Php_fragment)))
+						if ((EvaluatePredicate(synpred373_Php_fragment)))
 						{
 							alt110 = 1;
 						}
@@ -3744,7 +3744,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						int LA110_2 = input.LA(2);
 
-						if ((EvaluatePredicate(synpred374_Php_fragment)))
+						if ((EvaluatePredicate(synpred373_Php_fragment)))
 						{
 							alt110 = 1;
 						}
@@ -3755,7 +3755,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						int LA110_2 = input.LA(2);
 
-						if ((EvaluatePredicate(synpred376_Php_fragment)))
+						if ((EvaluatePredicate(synpred375_Php_fragment)))
 						{
 							alt110 = 2;
 						}
@@ -3790,7 +3790,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 							int LA109_2 = input.LA(2);
 
-							if ((EvaluatePredicate(synpred375_Php_fragment)))
+							if ((EvaluatePredicate(synpred374_Php_fragment)))
 							{
 								alt109 = 1;
 							}
@@ -3893,15 +3893,15 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA121_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred381_Php_fragment)))
+				if ((EvaluatePredicate(synpred380_Php_fragment)))
 				{
 					alt121 = 1;
 				}
-				else if ((EvaluatePredicate(synpred385_Php_fragment)))
+				else if ((EvaluatePredicate(synpred384_Php_fragment)))
 				{
 					alt121 = 2;
 				}
-				else if ((EvaluatePredicate(synpred389_Php_fragment)))
+				else if ((EvaluatePredicate(synpred388_Php_fragment)))
 				{
 					alt121 = 3;
 				}
@@ -3917,15 +3917,15 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA121_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred381_Php_fragment)))
+				if ((EvaluatePredicate(synpred380_Php_fragment)))
 				{
 					alt121 = 1;
 				}
-				else if ((EvaluatePredicate(synpred385_Php_fragment)))
+				else if ((EvaluatePredicate(synpred384_Php_fragment)))
 				{
 					alt121 = 2;
 				}
-				else if ((EvaluatePredicate(synpred389_Php_fragment)))
+				else if ((EvaluatePredicate(synpred388_Php_fragment)))
 				{
 					alt121 = 3;
 				}
@@ -3941,15 +3941,15 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA121_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred381_Php_fragment)))
+				if ((EvaluatePredicate(synpred380_Php_fragment)))
 				{
 					alt121 = 1;
 				}
-				else if ((EvaluatePredicate(synpred385_Php_fragment)))
+				else if ((EvaluatePredicate(synpred384_Php_fragment)))
 				{
 					alt121 = 2;
 				}
-				else if ((EvaluatePredicate(synpred389_Php_fragment)))
+				else if ((EvaluatePredicate(synpred388_Php_fragment)))
 				{
 					alt121 = 3;
 				}
@@ -3970,15 +3970,15 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA121_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred381_Php_fragment)))
+				if ((EvaluatePredicate(synpred380_Php_fragment)))
 				{
 					alt121 = 1;
 				}
-				else if ((EvaluatePredicate(synpred385_Php_fragment)))
+				else if ((EvaluatePredicate(synpred384_Php_fragment)))
 				{
 					alt121 = 2;
 				}
-				else if ((EvaluatePredicate(synpred389_Php_fragment)))
+				else if ((EvaluatePredicate(synpred388_Php_fragment)))
 				{
 					alt121 = 3;
 				}
@@ -4058,15 +4058,15 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA121_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred381_Php_fragment)))
+				if ((EvaluatePredicate(synpred380_Php_fragment)))
 				{
 					alt121 = 1;
 				}
-				else if ((EvaluatePredicate(synpred385_Php_fragment)))
+				else if ((EvaluatePredicate(synpred384_Php_fragment)))
 				{
 					alt121 = 2;
 				}
-				else if ((EvaluatePredicate(synpred389_Php_fragment)))
+				else if ((EvaluatePredicate(synpred388_Php_fragment)))
 				{
 					alt121 = 3;
 				}
@@ -4133,7 +4133,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						int LA115_2 = input.LA(2);
 
-						if ((EvaluatePredicate(synpred378_Php_fragment)))
+						if ((EvaluatePredicate(synpred377_Php_fragment)))
 						{
 							alt115 = 1;
 						}
@@ -4144,7 +4144,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						int LA115_2 = input.LA(2);
 
-						if ((EvaluatePredicate(synpred378_Php_fragment)))
+						if ((EvaluatePredicate(synpred377_Php_fragment)))
 						{
 							alt115 = 1;
 						}
@@ -4155,7 +4155,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						int LA115_2 = input.LA(2);
 
-						if ((EvaluatePredicate(synpred380_Php_fragment)))
+						if ((EvaluatePredicate(synpred379_Php_fragment)))
 						{
 							alt115 = 2;
 						}
@@ -4190,7 +4190,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 							int LA114_2 = input.LA(2);
 
-							if ((EvaluatePredicate(synpred379_Php_fragment)))
+							if ((EvaluatePredicate(synpred378_Php_fragment)))
 							{
 								alt114 = 1;
 							}
@@ -4244,7 +4244,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						int LA117_2 = input.LA(2);
 
-						if ((EvaluatePredicate(synpred382_Php_fragment)))
+						if ((EvaluatePredicate(synpred381_Php_fragment)))
 						{
 							alt117 = 1;
 						}
@@ -4255,7 +4255,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						int LA117_2 = input.LA(2);
 
-						if ((EvaluatePredicate(synpred382_Php_fragment)))
+						if ((EvaluatePredicate(synpred381_Php_fragment)))
 						{
 							alt117 = 1;
 						}
@@ -4266,7 +4266,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						int LA117_2 = input.LA(2);
 
-						if ((EvaluatePredicate(synpred384_Php_fragment)))
+						if ((EvaluatePredicate(synpred383_Php_fragment)))
 						{
 							alt117 = 2;
 						}
@@ -4301,7 +4301,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 							int LA116_2 = input.LA(2);
 
-							if ((EvaluatePredicate(synpred383_Php_fragment)))
+							if ((EvaluatePredicate(synpred382_Php_fragment)))
 							{
 								alt116 = 1;
 							}
@@ -4351,7 +4351,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						int LA119_2 = input.LA(2);
 
-						if ((EvaluatePredicate(synpred386_Php_fragment)))
+						if ((EvaluatePredicate(synpred385_Php_fragment)))
 						{
 							alt119 = 1;
 						}
@@ -4362,7 +4362,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						int LA119_2 = input.LA(2);
 
-						if ((EvaluatePredicate(synpred386_Php_fragment)))
+						if ((EvaluatePredicate(synpred385_Php_fragment)))
 						{
 							alt119 = 1;
 						}
@@ -4373,7 +4373,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						int LA119_2 = input.LA(2);
 
-						if ((EvaluatePredicate(synpred388_Php_fragment)))
+						if ((EvaluatePredicate(synpred387_Php_fragment)))
 						{
 							alt119 = 2;
 						}
@@ -4408,7 +4408,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 							int LA118_2 = input.LA(2);
 
-							if ((EvaluatePredicate(synpred387_Php_fragment)))
+							if ((EvaluatePredicate(synpred386_Php_fragment)))
 							{
 								alt118 = 1;
 							}
@@ -6638,8 +6638,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._expression_in_synpred297_Php1103);
-			expression();
+			PushFollow(Follow._conditional_in_synpred297_Php1169);
+			conditional();
 			PopFollow();
 			if (state.failed) return;
 
@@ -6658,26 +6658,6 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._conditional_in_synpred298_Php1169);
-			conditional();
-			PopFollow();
-			if (state.failed) return;
-
-			}
-
-		}
-		finally
-		{
-		}
-	}
-	// $ANTLR end synpred298_Php
-
-	// $ANTLR start synpred299_Php
-	private void synpred299_Php_fragment()
-	{
-		try
-		{
-			{
 			while (true)
 			{
 				int alt155=2;
@@ -6692,7 +6672,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					PushFollow(Follow._casestatement_in_synpred299_Php1246);
+					PushFollow(Follow._casestatement_in_synpred298_Php1246);
 					casestatement();
 					PopFollow();
 					if (state.failed) return;
@@ -6708,7 +6688,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			loop155:
 				;
 
-			PushFollow(Follow._defaultcase_in_synpred299_Php1251);
+			PushFollow(Follow._defaultcase_in_synpred298_Php1251);
 			defaultcase();
 			PopFollow();
 			if (state.failed) return;
@@ -6726,7 +6706,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					PushFollow(Follow._casestatement_in_synpred299_Php1255);
+					PushFollow(Follow._casestatement_in_synpred298_Php1255);
 					casestatement();
 					PopFollow();
 					if (state.failed) return;
@@ -6749,6 +6729,26 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		{
 		}
 	}
+	// $ANTLR end synpred298_Php
+
+	// $ANTLR start synpred299_Php
+	private void synpred299_Php_fragment()
+	{
+		try
+		{
+			{
+			PushFollow(Follow._statement_in_synpred299_Php1292);
+			statement();
+			PopFollow();
+			if (state.failed) return;
+
+			}
+
+		}
+		finally
+		{
+		}
+	}
 	// $ANTLR end synpred299_Php
 
 	// $ANTLR start synpred300_Php
@@ -6757,8 +6757,35 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._statement_in_synpred300_Php1292);
-			statement();
+			PushFollow(Follow._logicalOr_in_synpred300_Php1589);
+			logicalOr();
+			PopFollow();
+			if (state.failed) return;
+			Match(input,QuestionMark,Follow._QuestionMark_in_synpred300_Php1591); if (state.failed) return;
+			int alt162=2;
+			int LA162_1 = input.LA(1);
+
+			if (((LA162_1>=Abstract && LA162_1<=And)||(LA162_1>=ArrayType && LA162_1<=As)||LA162_1==Bang||(LA162_1>=BoolType && LA162_1<=Class)||LA162_1==Clone||(LA162_1>=Const && LA162_1<=Continue)||(LA162_1>=Default && LA162_1<=Die)||LA162_1==Do||(LA162_1>=DoubleQuotedString && LA162_1<=Empty)||(LA162_1>=Eval && LA162_1<=Exit)||(LA162_1>=Extends && LA162_1<=Foreach)||(LA162_1>=Function && LA162_1<=HaltCompiler)||LA162_1==HereDoc||(LA162_1>=If && LA162_1<=IncrementOperator)||(LA162_1>=Instanceof && LA162_1<=List)||LA162_1==Minus||(LA162_1>=Namespace && LA162_1<=Null)||LA162_1==ObjectType||(LA162_1>=OpenRoundBracket && LA162_1<=Or)||(LA162_1>=Plus && LA162_1<=Public)||(LA162_1>=Real && LA162_1<=Return)||LA162_1==SingleQuotedString||(LA162_1>=Static && LA162_1<=Try)||LA162_1==UnquotedString||(LA162_1>=UnsetType && LA162_1<=While)||(LA162_1>=Xor && LA162_1<=131)))
+			{
+				alt162 = 1;
+			}
+			switch (alt162)
+			{
+			case 1:
+				{
+				PushFollow(Follow._expression_in_synpred300_Php1595);
+				expression();
+				PopFollow();
+				if (state.failed) return;
+
+				}
+				break;
+
+			}
+
+			Match(input,Colon,Follow._Colon_in_synpred300_Php1600); if (state.failed) return;
+			PushFollow(Follow._expression_in_synpred300_Php1602);
+			expression();
 			PopFollow();
 			if (state.failed) return;
 
@@ -6777,35 +6804,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._logicalOr_in_synpred301_Php1589);
-			logicalOr();
-			PopFollow();
-			if (state.failed) return;
-			Match(input,QuestionMark,Follow._QuestionMark_in_synpred301_Php1591); if (state.failed) return;
-			int alt162=2;
-			int LA162_1 = input.LA(1);
-
-			if (((LA162_1>=Abstract && LA162_1<=And)||(LA162_1>=ArrayType && LA162_1<=As)||LA162_1==Bang||(LA162_1>=BoolType && LA162_1<=Class)||LA162_1==Clone||(LA162_1>=Const && LA162_1<=Continue)||(LA162_1>=Default && LA162_1<=Die)||LA162_1==Do||(LA162_1>=DoubleQuotedString && LA162_1<=Empty)||(LA162_1>=Eval && LA162_1<=Exit)||(LA162_1>=Extends && LA162_1<=Foreach)||(LA162_1>=Function && LA162_1<=HaltCompiler)||LA162_1==HereDoc||(LA162_1>=If && LA162_1<=IncrementOperator)||(LA162_1>=Instanceof && LA162_1<=List)||LA162_1==Minus||(LA162_1>=Namespace && LA162_1<=Null)||LA162_1==ObjectType||(LA162_1>=OpenRoundBracket && LA162_1<=Or)||(LA162_1>=Plus && LA162_1<=Public)||(LA162_1>=Real && LA162_1<=Return)||LA162_1==SingleQuotedString||(LA162_1>=Static && LA162_1<=Try)||LA162_1==UnquotedString||(LA162_1>=UnsetType && LA162_1<=While)||(LA162_1>=Xor && LA162_1<=131)))
-			{
-				alt162 = 1;
-			}
-			switch (alt162)
-			{
-			case 1:
-				{
-				PushFollow(Follow._expression_in_synpred301_Php1595);
-				expression();
-				PopFollow();
-				if (state.failed) return;
-
-				}
-				break;
-
-			}
-
-			Match(input,Colon,Follow._Colon_in_synpred301_Php1600); if (state.failed) return;
-			PushFollow(Follow._expression_in_synpred301_Php1602);
-			expression();
+			Match(input,LogicalOr,Follow._LogicalOr_in_synpred301_Php1619); if (state.failed) return;
+			PushFollow(Follow._logicalAnd_in_synpred301_Php1621);
+			logicalAnd();
 			PopFollow();
 			if (state.failed) return;
 
@@ -6824,9 +6825,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,LogicalOr,Follow._LogicalOr_in_synpred302_Php1619); if (state.failed) return;
-			PushFollow(Follow._logicalAnd_in_synpred302_Php1621);
-			logicalAnd();
+			Match(input,LogicalAnd,Follow._LogicalAnd_in_synpred302_Php1637); if (state.failed) return;
+			PushFollow(Follow._bitwiseOr_in_synpred302_Php1639);
+			bitwiseOr();
 			PopFollow();
 			if (state.failed) return;
 
@@ -6845,9 +6846,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,LogicalAnd,Follow._LogicalAnd_in_synpred303_Php1637); if (state.failed) return;
-			PushFollow(Follow._bitwiseOr_in_synpred303_Php1639);
-			bitwiseOr();
+			Match(input,Pipe,Follow._Pipe_in_synpred303_Php1655); if (state.failed) return;
+			PushFollow(Follow._bitwiseXor_in_synpred303_Php1657);
+			bitwiseXor();
 			PopFollow();
 			if (state.failed) return;
 
@@ -6866,9 +6867,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Pipe,Follow._Pipe_in_synpred304_Php1655); if (state.failed) return;
-			PushFollow(Follow._bitwiseXor_in_synpred304_Php1657);
-			bitwiseXor();
+			Match(input,Hat,Follow._Hat_in_synpred304_Php1673); if (state.failed) return;
+			PushFollow(Follow._bitwiseAnd_in_synpred304_Php1675);
+			bitwiseAnd();
 			PopFollow();
 			if (state.failed) return;
 
@@ -6887,9 +6888,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Hat,Follow._Hat_in_synpred305_Php1673); if (state.failed) return;
-			PushFollow(Follow._bitwiseAnd_in_synpred305_Php1675);
-			bitwiseAnd();
+			Match(input,Ampersand,Follow._Ampersand_in_synpred305_Php1691); if (state.failed) return;
+			PushFollow(Follow._equalityCheck_in_synpred305_Php1693);
+			equalityCheck();
 			PopFollow();
 			if (state.failed) return;
 
@@ -6908,9 +6909,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Ampersand,Follow._Ampersand_in_synpred306_Php1691); if (state.failed) return;
-			PushFollow(Follow._equalityCheck_in_synpred306_Php1693);
-			equalityCheck();
+			Match(input,EqualityOperator,Follow._EqualityOperator_in_synpred306_Php1709); if (state.failed) return;
+			PushFollow(Follow._comparisionCheck_in_synpred306_Php1711);
+			comparisionCheck();
 			PopFollow();
 			if (state.failed) return;
 
@@ -6929,9 +6930,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,EqualityOperator,Follow._EqualityOperator_in_synpred307_Php1709); if (state.failed) return;
-			PushFollow(Follow._comparisionCheck_in_synpred307_Php1711);
-			comparisionCheck();
+			PushFollow(Follow._expression_in_synpred307_Php2479);
+			expression();
 			PopFollow();
 			if (state.failed) return;
 
@@ -6950,10 +6950,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._expression_in_synpred308_Php2479);
-			expression();
-			PopFollow();
-			if (state.failed) return;
+			Match(input,New,Follow._New_in_synpred308_Php2499); if (state.failed) return;
 
 			}
 
@@ -6970,7 +6967,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,New,Follow._New_in_synpred309_Php2499); if (state.failed) return;
+			Match(input,Clone,Follow._Clone_in_synpred309_Php2503); if (state.failed) return;
 
 			}
 
@@ -6987,7 +6984,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Clone,Follow._Clone_in_synpred310_Php2503); if (state.failed) return;
+			Match(input,Echo,Follow._Echo_in_synpred310_Php2507); if (state.failed) return;
 
 			}
 
@@ -7004,7 +7001,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Echo,Follow._Echo_in_synpred311_Php2507); if (state.failed) return;
+			Match(input,Print,Follow._Print_in_synpred311_Php2511); if (state.failed) return;
 
 			}
 
@@ -7021,7 +7018,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Print,Follow._Print_in_synpred312_Php2511); if (state.failed) return;
+			Match(input,If,Follow._If_in_synpred312_Php2515); if (state.failed) return;
 
 			}
 
@@ -7038,7 +7035,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,If,Follow._If_in_synpred313_Php2515); if (state.failed) return;
+			Match(input,Else,Follow._Else_in_synpred313_Php2519); if (state.failed) return;
 
 			}
 
@@ -7055,7 +7052,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Else,Follow._Else_in_synpred314_Php2519); if (state.failed) return;
+			Match(input,ElseIf,Follow._ElseIf_in_synpred314_Php2523); if (state.failed) return;
 
 			}
 
@@ -7072,7 +7069,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,ElseIf,Follow._ElseIf_in_synpred315_Php2523); if (state.failed) return;
+			Match(input,For,Follow._For_in_synpred315_Php2527); if (state.failed) return;
 
 			}
 
@@ -7089,7 +7086,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,For,Follow._For_in_synpred316_Php2527); if (state.failed) return;
+			Match(input,Foreach,Follow._Foreach_in_synpred316_Php2531); if (state.failed) return;
 
 			}
 
@@ -7106,7 +7103,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Foreach,Follow._Foreach_in_synpred317_Php2531); if (state.failed) return;
+			Match(input,While,Follow._While_in_synpred317_Php2535); if (state.failed) return;
 
 			}
 
@@ -7123,7 +7120,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,While,Follow._While_in_synpred318_Php2535); if (state.failed) return;
+			Match(input,Do,Follow._Do_in_synpred318_Php2539); if (state.failed) return;
 
 			}
 
@@ -7140,7 +7137,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Do,Follow._Do_in_synpred319_Php2539); if (state.failed) return;
+			Match(input,Try,Follow._Try_in_synpred319_Php2543); if (state.failed) return;
 
 			}
 
@@ -7157,7 +7154,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Try,Follow._Try_in_synpred320_Php2543); if (state.failed) return;
+			Match(input,Catch,Follow._Catch_in_synpred320_Php2557); if (state.failed) return;
 
 			}
 
@@ -7174,7 +7171,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Catch,Follow._Catch_in_synpred321_Php2557); if (state.failed) return;
+			Match(input,Finally,Follow._Finally_in_synpred321_Php2561); if (state.failed) return;
 
 			}
 
@@ -7191,7 +7188,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Finally,Follow._Finally_in_synpred322_Php2561); if (state.failed) return;
+			Match(input,Switch,Follow._Switch_in_synpred322_Php2565); if (state.failed) return;
 
 			}
 
@@ -7208,7 +7205,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Switch,Follow._Switch_in_synpred323_Php2565); if (state.failed) return;
+			Match(input,Case,Follow._Case_in_synpred323_Php2569); if (state.failed) return;
 
 			}
 
@@ -7225,7 +7222,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Case,Follow._Case_in_synpred324_Php2569); if (state.failed) return;
+			Match(input,Default,Follow._Default_in_synpred324_Php2573); if (state.failed) return;
 
 			}
 
@@ -7242,7 +7239,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Default,Follow._Default_in_synpred325_Php2573); if (state.failed) return;
+			Match(input,Namespace,Follow._Namespace_in_synpred325_Php2577); if (state.failed) return;
 
 			}
 
@@ -7259,7 +7256,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Namespace,Follow._Namespace_in_synpred326_Php2577); if (state.failed) return;
+			Match(input,Function,Follow._Function_in_synpred326_Php2581); if (state.failed) return;
 
 			}
 
@@ -7276,7 +7273,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Function,Follow._Function_in_synpred327_Php2581); if (state.failed) return;
+			Match(input,Break,Follow._Break_in_synpred327_Php2585); if (state.failed) return;
 
 			}
 
@@ -7293,7 +7290,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Break,Follow._Break_in_synpred328_Php2585); if (state.failed) return;
+			Match(input,Continue,Follow._Continue_in_synpred328_Php2589); if (state.failed) return;
 
 			}
 
@@ -7310,7 +7307,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Continue,Follow._Continue_in_synpred329_Php2589); if (state.failed) return;
+			Match(input,Goto,Follow._Goto_in_synpred329_Php2603); if (state.failed) return;
 
 			}
 
@@ -7327,7 +7324,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Goto,Follow._Goto_in_synpred330_Php2603); if (state.failed) return;
+			Match(input,Return,Follow._Return_in_synpred330_Php2607); if (state.failed) return;
 
 			}
 
@@ -7344,7 +7341,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Return,Follow._Return_in_synpred331_Php2607); if (state.failed) return;
+			Match(input,Throw,Follow._Throw_in_synpred331_Php2611); if (state.failed) return;
 
 			}
 
@@ -7361,7 +7358,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Throw,Follow._Throw_in_synpred332_Php2611); if (state.failed) return;
+			Match(input,Global,Follow._Global_in_synpred332_Php2615); if (state.failed) return;
 
 			}
 
@@ -7378,7 +7375,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Global,Follow._Global_in_synpred333_Php2615); if (state.failed) return;
+			Match(input,Static,Follow._Static_in_synpred333_Php2619); if (state.failed) return;
 
 			}
 
@@ -7395,7 +7392,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Static,Follow._Static_in_synpred334_Php2619); if (state.failed) return;
+			Match(input,And,Follow._And_in_synpred334_Php2623); if (state.failed) return;
 
 			}
 
@@ -7412,7 +7409,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,And,Follow._And_in_synpred335_Php2623); if (state.failed) return;
+			Match(input,Or,Follow._Or_in_synpred335_Php2627); if (state.failed) return;
 
 			}
 
@@ -7429,7 +7426,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Or,Follow._Or_in_synpred336_Php2627); if (state.failed) return;
+			Match(input,Xor,Follow._Xor_in_synpred336_Php2631); if (state.failed) return;
 
 			}
 
@@ -7446,7 +7443,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Xor,Follow._Xor_in_synpred337_Php2631); if (state.failed) return;
+			Match(input,Instanceof,Follow._Instanceof_in_synpred337_Php2635); if (state.failed) return;
 
 			}
 
@@ -7463,7 +7460,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Instanceof,Follow._Instanceof_in_synpred338_Php2635); if (state.failed) return;
+			Match(input,Null,Follow._Null_in_synpred338_Php2639); if (state.failed) return;
 
 			}
 
@@ -7480,7 +7477,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Null,Follow._Null_in_synpred339_Php2639); if (state.failed) return;
+			Match(input,List,Follow._List_in_synpred339_Php2643); if (state.failed) return;
 
 			}
 
@@ -7497,7 +7494,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,List,Follow._List_in_synpred340_Php2643); if (state.failed) return;
+			Match(input,Class,Follow._Class_in_synpred340_Php2657); if (state.failed) return;
 
 			}
 
@@ -7514,7 +7511,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Class,Follow._Class_in_synpred341_Php2657); if (state.failed) return;
+			Match(input,Interface,Follow._Interface_in_synpred341_Php2661); if (state.failed) return;
 
 			}
 
@@ -7531,7 +7528,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Interface,Follow._Interface_in_synpred342_Php2661); if (state.failed) return;
+			Match(input,Extends,Follow._Extends_in_synpred342_Php2665); if (state.failed) return;
 
 			}
 
@@ -7548,7 +7545,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Extends,Follow._Extends_in_synpred343_Php2665); if (state.failed) return;
+			Match(input,Implements,Follow._Implements_in_synpred343_Php2669); if (state.failed) return;
 
 			}
 
@@ -7565,7 +7562,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Implements,Follow._Implements_in_synpred344_Php2669); if (state.failed) return;
+			Match(input,Abstract,Follow._Abstract_in_synpred344_Php2673); if (state.failed) return;
 
 			}
 
@@ -7582,7 +7579,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Abstract,Follow._Abstract_in_synpred345_Php2673); if (state.failed) return;
+			Match(input,Var,Follow._Var_in_synpred345_Php2677); if (state.failed) return;
 
 			}
 
@@ -7599,7 +7596,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Var,Follow._Var_in_synpred346_Php2677); if (state.failed) return;
+			Match(input,Const,Follow._Const_in_synpred346_Php2681); if (state.failed) return;
 
 			}
 
@@ -7616,7 +7613,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Const,Follow._Const_in_synpred347_Php2681); if (state.failed) return;
+			Match(input,As,Follow._As_in_synpred347_Php2685); if (state.failed) return;
 
 			}
 
@@ -7633,7 +7630,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,As,Follow._As_in_synpred348_Php2685); if (state.failed) return;
+			Match(input,Require,Follow._Require_in_synpred348_Php2689); if (state.failed) return;
 
 			}
 
@@ -7650,7 +7647,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Require,Follow._Require_in_synpred349_Php2689); if (state.failed) return;
+			Match(input,RequireOnce,Follow._RequireOnce_in_synpred349_Php2703); if (state.failed) return;
 
 			}
 
@@ -7667,7 +7664,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,RequireOnce,Follow._RequireOnce_in_synpred350_Php2703); if (state.failed) return;
+			Match(input,Include,Follow._Include_in_synpred350_Php2707); if (state.failed) return;
 
 			}
 
@@ -7684,7 +7681,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Include,Follow._Include_in_synpred351_Php2707); if (state.failed) return;
+			Match(input,IncludeOnce,Follow._IncludeOnce_in_synpred351_Php2711); if (state.failed) return;
 
 			}
 
@@ -7701,7 +7698,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,IncludeOnce,Follow._IncludeOnce_in_synpred352_Php2711); if (state.failed) return;
+			Match(input,Public,Follow._Public_in_synpred352_Php2715); if (state.failed) return;
 
 			}
 
@@ -7718,7 +7715,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Public,Follow._Public_in_synpred353_Php2715); if (state.failed) return;
+			Match(input,Private,Follow._Private_in_synpred353_Php2719); if (state.failed) return;
 
 			}
 
@@ -7735,7 +7732,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Private,Follow._Private_in_synpred354_Php2719); if (state.failed) return;
+			Match(input,Protected,Follow._Protected_in_synpred354_Php2723); if (state.failed) return;
 
 			}
 
@@ -7752,7 +7749,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Protected,Follow._Protected_in_synpred355_Php2723); if (state.failed) return;
+			Match(input,True,Follow._True_in_synpred355_Php2727); if (state.failed) return;
 
 			}
 
@@ -7769,7 +7766,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,True,Follow._True_in_synpred356_Php2727); if (state.failed) return;
+			Match(input,False,Follow._False_in_synpred356_Php2731); if (state.failed) return;
 
 			}
 
@@ -7786,7 +7783,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,False,Follow._False_in_synpred357_Php2731); if (state.failed) return;
+			Match(input,HaltCompiler,Follow._HaltCompiler_in_synpred357_Php2745); if (state.failed) return;
 
 			}
 
@@ -7803,7 +7800,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,HaltCompiler,Follow._HaltCompiler_in_synpred358_Php2745); if (state.failed) return;
+			Match(input,Die,Follow._Die_in_synpred358_Php2749); if (state.failed) return;
 
 			}
 
@@ -7820,7 +7817,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Die,Follow._Die_in_synpred359_Php2749); if (state.failed) return;
+			Match(input,Empty,Follow._Empty_in_synpred359_Php2753); if (state.failed) return;
 
 			}
 
@@ -7837,7 +7834,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Empty,Follow._Empty_in_synpred360_Php2753); if (state.failed) return;
+			Match(input,Exit,Follow._Exit_in_synpred360_Php2757); if (state.failed) return;
 
 			}
 
@@ -7854,7 +7851,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Exit,Follow._Exit_in_synpred361_Php2757); if (state.failed) return;
+			Match(input,Eval,Follow._Eval_in_synpred361_Php2761); if (state.failed) return;
 
 			}
 
@@ -7871,7 +7868,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Eval,Follow._Eval_in_synpred362_Php2761); if (state.failed) return;
+			Match(input,Isset,Follow._Isset_in_synpred362_Php2765); if (state.failed) return;
 
 			}
 
@@ -7888,7 +7885,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Isset,Follow._Isset_in_synpred363_Php2765); if (state.failed) return;
+			Match(input,IntType,Follow._IntType_in_synpred363_Php2769); if (state.failed) return;
 
 			}
 
@@ -7905,7 +7902,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,IntType,Follow._IntType_in_synpred364_Php2769); if (state.failed) return;
+			Match(input,IntegerType,Follow._IntegerType_in_synpred364_Php2773); if (state.failed) return;
 
 			}
 
@@ -7922,7 +7919,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,IntegerType,Follow._IntegerType_in_synpred365_Php2773); if (state.failed) return;
+			Match(input,BoolType,Follow._BoolType_in_synpred365_Php2777); if (state.failed) return;
 
 			}
 
@@ -7939,7 +7936,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,BoolType,Follow._BoolType_in_synpred366_Php2777); if (state.failed) return;
+			Match(input,BooleanType,Follow._BooleanType_in_synpred366_Php2791); if (state.failed) return;
 
 			}
 
@@ -7956,7 +7953,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,BooleanType,Follow._BooleanType_in_synpred367_Php2791); if (state.failed) return;
+			Match(input,FloatType,Follow._FloatType_in_synpred367_Php2795); if (state.failed) return;
 
 			}
 
@@ -7973,7 +7970,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,FloatType,Follow._FloatType_in_synpred368_Php2795); if (state.failed) return;
+			Match(input,DoubleType,Follow._DoubleType_in_synpred368_Php2799); if (state.failed) return;
 
 			}
 
@@ -7990,7 +7987,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,DoubleType,Follow._DoubleType_in_synpred369_Php2799); if (state.failed) return;
+			Match(input,RealType,Follow._RealType_in_synpred369_Php2803); if (state.failed) return;
 
 			}
 
@@ -8007,7 +8004,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,RealType,Follow._RealType_in_synpred370_Php2803); if (state.failed) return;
+			Match(input,StringType,Follow._StringType_in_synpred370_Php2807); if (state.failed) return;
 
 			}
 
@@ -8024,7 +8021,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,StringType,Follow._StringType_in_synpred371_Php2807); if (state.failed) return;
+			Match(input,ObjectType,Follow._ObjectType_in_synpred371_Php2811); if (state.failed) return;
 
 			}
 
@@ -8041,7 +8038,10 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,ObjectType,Follow._ObjectType_in_synpred372_Php2811); if (state.failed) return;
+			PushFollow(Follow._functionArguments_in_synpred372_Php2834);
+			functionArguments();
+			PopFollow();
+			if (state.failed) return;
 
 			}
 
@@ -8058,8 +8058,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._functionArguments_in_synpred373_Php2834);
-			functionArguments();
+			PushFollow(Follow._indexer_in_synpred373_Php2856);
+			indexer();
 			PopFollow();
 			if (state.failed) return;
 
@@ -8078,8 +8078,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._indexer_in_synpred374_Php2856);
-			indexer();
+			PushFollow(Follow._functionArguments_in_synpred374_Php2864);
+			functionArguments();
 			PopFollow();
 			if (state.failed) return;
 
@@ -8098,27 +8098,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._functionArguments_in_synpred375_Php2864);
-			functionArguments();
-			PopFollow();
-			if (state.failed) return;
-
-			}
-
-		}
-		finally
-		{
-		}
-	}
-	// $ANTLR end synpred375_Php
-
-	// $ANTLR start synpred376_Php
-	private void synpred376_Php_fragment()
-	{
-		try
-		{
-			{
-			PushFollow(Follow._memberAccess_in_synpred376_Php2860);
+			PushFollow(Follow._memberAccess_in_synpred375_Php2860);
 			memberAccess();
 			PopFollow();
 			if (state.failed) return;
@@ -8133,7 +8113,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				PushFollow(Follow._functionArguments_in_synpred376_Php2864);
+				PushFollow(Follow._functionArguments_in_synpred375_Php2864);
 				functionArguments();
 				PopFollow();
 				if (state.failed) return;
@@ -8150,19 +8130,19 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		{
 		}
 	}
-	// $ANTLR end synpred376_Php
+	// $ANTLR end synpred375_Php
 
-	// $ANTLR start synpred377_Php
-	private void synpred377_Php_fragment()
+	// $ANTLR start synpred376_Php
+	private void synpred376_Php_fragment()
 	{
 		try
 		{
 			{
-			PushFollow(Follow._constantOrStaticAccessor_in_synpred377_Php2850);
+			PushFollow(Follow._constantOrStaticAccessor_in_synpred376_Php2850);
 			constantOrStaticAccessor();
 			PopFollow();
 			if (state.failed) return;
-			PushFollow(Follow._functionArguments_in_synpred377_Php2852);
+			PushFollow(Follow._functionArguments_in_synpred376_Php2852);
 			functionArguments();
 			PopFollow();
 			if (state.failed) return;
@@ -8184,7 +8164,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					PushFollow(Follow._indexer_in_synpred377_Php2856);
+					PushFollow(Follow._indexer_in_synpred376_Php2856);
 					indexer();
 					PopFollow();
 					if (state.failed) return;
@@ -8193,7 +8173,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					break;
 				case 2:
 					{
-					PushFollow(Follow._memberAccess_in_synpred377_Php2860);
+					PushFollow(Follow._memberAccess_in_synpred376_Php2860);
 					memberAccess();
 					PopFollow();
 					if (state.failed) return;
@@ -8208,7 +8188,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					{
 					case 1:
 						{
-						PushFollow(Follow._functionArguments_in_synpred377_Php2864);
+						PushFollow(Follow._functionArguments_in_synpred376_Php2864);
 						functionArguments();
 						PopFollow();
 						if (state.failed) return;
@@ -8236,6 +8216,26 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		{
 		}
 	}
+	// $ANTLR end synpred376_Php
+
+	// $ANTLR start synpred377_Php
+	private void synpred377_Php_fragment()
+	{
+		try
+		{
+			{
+			PushFollow(Follow._indexer_in_synpred377_Php2913);
+			indexer();
+			PopFollow();
+			if (state.failed) return;
+
+			}
+
+		}
+		finally
+		{
+		}
+	}
 	// $ANTLR end synpred377_Php
 
 	// $ANTLR start synpred378_Php
@@ -8244,8 +8244,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._indexer_in_synpred378_Php2913);
-			indexer();
+			PushFollow(Follow._functionArguments_in_synpred378_Php2921);
+			functionArguments();
 			PopFollow();
 			if (state.failed) return;
 
@@ -8264,27 +8264,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._functionArguments_in_synpred379_Php2921);
-			functionArguments();
-			PopFollow();
-			if (state.failed) return;
-
-			}
-
-		}
-		finally
-		{
-		}
-	}
-	// $ANTLR end synpred379_Php
-
-	// $ANTLR start synpred380_Php
-	private void synpred380_Php_fragment()
-	{
-		try
-		{
-			{
-			PushFollow(Follow._memberAccess_in_synpred380_Php2917);
+			PushFollow(Follow._memberAccess_in_synpred379_Php2917);
 			memberAccess();
 			PopFollow();
 			if (state.failed) return;
@@ -8299,7 +8279,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				PushFollow(Follow._functionArguments_in_synpred380_Php2921);
+				PushFollow(Follow._functionArguments_in_synpred379_Php2921);
 				functionArguments();
 				PopFollow();
 				if (state.failed) return;
@@ -8316,15 +8296,15 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		{
 		}
 	}
-	// $ANTLR end synpred380_Php
+	// $ANTLR end synpred379_Php
 
-	// $ANTLR start synpred381_Php
-	private void synpred381_Php_fragment()
+	// $ANTLR start synpred380_Php
+	private void synpred380_Php_fragment()
 	{
 		try
 		{
 			{
-			PushFollow(Follow._variableOrStaticAccessor_in_synpred381_Php2902);
+			PushFollow(Follow._variableOrStaticAccessor_in_synpred380_Php2902);
 			variableOrStaticAccessor();
 			PopFollow();
 			if (state.failed) return;
@@ -8339,7 +8319,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				PushFollow(Follow._functionArguments_in_synpred381_Php2906);
+				PushFollow(Follow._functionArguments_in_synpred380_Php2906);
 				functionArguments();
 				PopFollow();
 				if (state.failed) return;
@@ -8367,7 +8347,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					PushFollow(Follow._indexer_in_synpred381_Php2913);
+					PushFollow(Follow._indexer_in_synpred380_Php2913);
 					indexer();
 					PopFollow();
 					if (state.failed) return;
@@ -8376,7 +8356,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					break;
 				case 2:
 					{
-					PushFollow(Follow._memberAccess_in_synpred381_Php2917);
+					PushFollow(Follow._memberAccess_in_synpred380_Php2917);
 					memberAccess();
 					PopFollow();
 					if (state.failed) return;
@@ -8391,7 +8371,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					{
 					case 1:
 						{
-						PushFollow(Follow._functionArguments_in_synpred381_Php2921);
+						PushFollow(Follow._functionArguments_in_synpred380_Php2921);
 						functionArguments();
 						PopFollow();
 						if (state.failed) return;
@@ -8419,6 +8399,26 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		{
 		}
 	}
+	// $ANTLR end synpred380_Php
+
+	// $ANTLR start synpred381_Php
+	private void synpred381_Php_fragment()
+	{
+		try
+		{
+			{
+			PushFollow(Follow._indexer_in_synpred381_Php2941);
+			indexer();
+			PopFollow();
+			if (state.failed) return;
+
+			}
+
+		}
+		finally
+		{
+		}
+	}
 	// $ANTLR end synpred381_Php
 
 	// $ANTLR start synpred382_Php
@@ -8427,8 +8427,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._indexer_in_synpred382_Php2941);
-			indexer();
+			PushFollow(Follow._functionArguments_in_synpred382_Php2949);
+			functionArguments();
 			PopFollow();
 			if (state.failed) return;
 
@@ -8447,27 +8447,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._functionArguments_in_synpred383_Php2949);
-			functionArguments();
-			PopFollow();
-			if (state.failed) return;
-
-			}
-
-		}
-		finally
-		{
-		}
-	}
-	// $ANTLR end synpred383_Php
-
-	// $ANTLR start synpred384_Php
-	private void synpred384_Php_fragment()
-	{
-		try
-		{
-			{
-			PushFollow(Follow._memberAccess_in_synpred384_Php2945);
+			PushFollow(Follow._memberAccess_in_synpred383_Php2945);
 			memberAccess();
 			PopFollow();
 			if (state.failed) return;
@@ -8482,7 +8462,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				PushFollow(Follow._functionArguments_in_synpred384_Php2949);
+				PushFollow(Follow._functionArguments_in_synpred383_Php2949);
 				functionArguments();
 				PopFollow();
 				if (state.failed) return;
@@ -8499,19 +8479,19 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		{
 		}
 	}
-	// $ANTLR end synpred384_Php
+	// $ANTLR end synpred383_Php
 
-	// $ANTLR start synpred385_Php
-	private void synpred385_Php_fragment()
+	// $ANTLR start synpred384_Php
+	private void synpred384_Php_fragment()
 	{
 		try
 		{
 			{
-			PushFollow(Follow._constantOrStaticAccessor_in_synpred385_Php2935);
+			PushFollow(Follow._constantOrStaticAccessor_in_synpred384_Php2935);
 			constantOrStaticAccessor();
 			PopFollow();
 			if (state.failed) return;
-			PushFollow(Follow._functionArguments_in_synpred385_Php2937);
+			PushFollow(Follow._functionArguments_in_synpred384_Php2937);
 			functionArguments();
 			PopFollow();
 			if (state.failed) return;
@@ -8533,7 +8513,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					PushFollow(Follow._indexer_in_synpred385_Php2941);
+					PushFollow(Follow._indexer_in_synpred384_Php2941);
 					indexer();
 					PopFollow();
 					if (state.failed) return;
@@ -8542,7 +8522,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					break;
 				case 2:
 					{
-					PushFollow(Follow._memberAccess_in_synpred385_Php2945);
+					PushFollow(Follow._memberAccess_in_synpred384_Php2945);
 					memberAccess();
 					PopFollow();
 					if (state.failed) return;
@@ -8557,7 +8537,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					{
 					case 1:
 						{
-						PushFollow(Follow._functionArguments_in_synpred385_Php2949);
+						PushFollow(Follow._functionArguments_in_synpred384_Php2949);
 						functionArguments();
 						PopFollow();
 						if (state.failed) return;
@@ -8585,6 +8565,26 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		{
 		}
 	}
+	// $ANTLR end synpred384_Php
+
+	// $ANTLR start synpred385_Php
+	private void synpred385_Php_fragment()
+	{
+		try
+		{
+			{
+			PushFollow(Follow._indexer_in_synpred385_Php2967);
+			indexer();
+			PopFollow();
+			if (state.failed) return;
+
+			}
+
+		}
+		finally
+		{
+		}
+	}
 	// $ANTLR end synpred385_Php
 
 	// $ANTLR start synpred386_Php
@@ -8593,8 +8593,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._indexer_in_synpred386_Php2967);
-			indexer();
+			PushFollow(Follow._functionArguments_in_synpred386_Php2975);
+			functionArguments();
 			PopFollow();
 			if (state.failed) return;
 
@@ -8613,27 +8613,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._functionArguments_in_synpred387_Php2975);
-			functionArguments();
-			PopFollow();
-			if (state.failed) return;
-
-			}
-
-		}
-		finally
-		{
-		}
-	}
-	// $ANTLR end synpred387_Php
-
-	// $ANTLR start synpred388_Php
-	private void synpred388_Php_fragment()
-	{
-		try
-		{
-			{
-			PushFollow(Follow._memberAccess_in_synpred388_Php2971);
+			PushFollow(Follow._memberAccess_in_synpred387_Php2971);
 			memberAccess();
 			PopFollow();
 			if (state.failed) return;
@@ -8648,7 +8628,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				PushFollow(Follow._functionArguments_in_synpred388_Php2975);
+				PushFollow(Follow._functionArguments_in_synpred387_Php2975);
 				functionArguments();
 				PopFollow();
 				if (state.failed) return;
@@ -8665,15 +8645,15 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		{
 		}
 	}
-	// $ANTLR end synpred388_Php
+	// $ANTLR end synpred387_Php
 
-	// $ANTLR start synpred389_Php
-	private void synpred389_Php_fragment()
+	// $ANTLR start synpred388_Php
+	private void synpred388_Php_fragment()
 	{
 		try
 		{
 			{
-			PushFollow(Follow._constantOrStaticAccessor_in_synpred389_Php2963);
+			PushFollow(Follow._constantOrStaticAccessor_in_synpred388_Php2963);
 			constantOrStaticAccessor();
 			PopFollow();
 			if (state.failed) return;
@@ -8696,7 +8676,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					PushFollow(Follow._indexer_in_synpred389_Php2967);
+					PushFollow(Follow._indexer_in_synpred388_Php2967);
 					indexer();
 					PopFollow();
 					if (state.failed) return;
@@ -8705,7 +8685,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					break;
 				case 2:
 					{
-					PushFollow(Follow._memberAccess_in_synpred389_Php2971);
+					PushFollow(Follow._memberAccess_in_synpred388_Php2971);
 					memberAccess();
 					PopFollow();
 					if (state.failed) return;
@@ -8720,7 +8700,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					{
 					case 1:
 						{
-						PushFollow(Follow._functionArguments_in_synpred389_Php2975);
+						PushFollow(Follow._functionArguments_in_synpred388_Php2975);
 						functionArguments();
 						PopFollow();
 						if (state.failed) return;
@@ -8753,7 +8733,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		{
 		}
 	}
-	// $ANTLR end synpred389_Php
+	// $ANTLR end synpred388_Php
 
 	private int SpecialStateTransition58(DFA dfa, int s, IIntStream _input)
 	{
@@ -9306,539 +9286,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 0:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
+				if ((EvaluatePredicate(synpred165_Php_fragment))) {s = 82;}
 
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 1:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 2:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 3:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 4:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 5:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 6:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 7:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 8:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 9:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 10:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 11:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 12:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 13:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 14:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 15:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 16:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 17:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 18:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 19:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 20:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 21:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 22:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 23:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 24:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 25:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 26:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 27:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 28:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 29:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 30:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 31:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 32:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 33:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 34:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 35:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 36:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 37:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 38:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 39:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 40:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 41:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 42:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 43:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 44:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 45:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 46:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 47:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 48:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 49:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 50:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 51:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 52:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
-
-				input.Seek(index60_1);
-				break;
-			}
-		case 53:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred297_Php_fragment))) {s = 60;}
-
-				else if ((( input.LA(1) == BodyString ))) {s = 28;}
+				else if ((true)) {s = 2;}
 
 				input.Seek(index60_1);
 				break;
@@ -9869,9 +9319,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 0:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred330_Php_fragment))) {s = 94;}
+				else if ((EvaluatePredicate(synpred329_Php_fragment))) {s = 94;}
 
 				input.Seek(index123_1);
 				break;
@@ -9879,9 +9329,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 1:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred314_Php_fragment))) {s = 79;}
+				else if ((EvaluatePredicate(synpred313_Php_fragment))) {s = 79;}
 
 				input.Seek(index123_1);
 				break;
@@ -9889,9 +9339,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 2:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred353_Php_fragment))) {s = 111;}
+				else if ((EvaluatePredicate(synpred352_Php_fragment))) {s = 111;}
 
 				input.Seek(index123_1);
 				break;
@@ -9899,9 +9349,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 3:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred323_Php_fragment))) {s = 88;}
+				else if ((EvaluatePredicate(synpred322_Php_fragment))) {s = 88;}
 
 				input.Seek(index123_1);
 				break;
@@ -9909,9 +9359,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 4:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred346_Php_fragment))) {s = 108;}
+				else if ((EvaluatePredicate(synpred345_Php_fragment))) {s = 108;}
 
 				input.Seek(index123_1);
 				break;
@@ -9919,9 +9369,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 5:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred369_Php_fragment))) {s = 128;}
+				else if ((EvaluatePredicate(synpred368_Php_fragment))) {s = 128;}
 
 				input.Seek(index123_1);
 				break;
@@ -9929,9 +9379,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 6:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred328_Php_fragment))) {s = 92;}
+				else if ((EvaluatePredicate(synpred327_Php_fragment))) {s = 92;}
 
 				input.Seek(index123_1);
 				break;
@@ -9939,9 +9389,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 7:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred316_Php_fragment))) {s = 81;}
+				else if ((EvaluatePredicate(synpred315_Php_fragment))) {s = 81;}
 
 				input.Seek(index123_1);
 				break;
@@ -9949,9 +9399,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 8:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred321_Php_fragment))) {s = 86;}
+				else if ((EvaluatePredicate(synpred320_Php_fragment))) {s = 86;}
 
 				input.Seek(index123_1);
 				break;
@@ -9959,9 +9409,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 9:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred344_Php_fragment))) {s = 106;}
+				else if ((EvaluatePredicate(synpred343_Php_fragment))) {s = 106;}
 
 				input.Seek(index123_1);
 				break;
@@ -9969,9 +9419,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 10:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred367_Php_fragment))) {s = 126;}
+				else if ((EvaluatePredicate(synpred366_Php_fragment))) {s = 126;}
 
 				input.Seek(index123_1);
 				break;
@@ -9979,9 +9429,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 11:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred363_Php_fragment))) {s = 123;}
+				else if ((EvaluatePredicate(synpred362_Php_fragment))) {s = 123;}
 
 				input.Seek(index123_1);
 				break;
@@ -9989,9 +9439,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 12:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred337_Php_fragment))) {s = 101;}
+				else if ((EvaluatePredicate(synpred336_Php_fragment))) {s = 101;}
 
 				input.Seek(index123_1);
 				break;
@@ -9999,9 +9449,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 13:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred364_Php_fragment))) {s = 117;}
+				else if ((EvaluatePredicate(synpred363_Php_fragment))) {s = 117;}
 
 				input.Seek(index123_1);
 				break;
@@ -10009,9 +9459,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 14:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred360_Php_fragment))) {s = 120;}
+				else if ((EvaluatePredicate(synpred359_Php_fragment))) {s = 120;}
 
 				input.Seek(index123_1);
 				break;
@@ -10019,9 +9469,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 15:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred318_Php_fragment))) {s = 83;}
+				else if ((EvaluatePredicate(synpred317_Php_fragment))) {s = 83;}
 
 				input.Seek(index123_1);
 				break;
@@ -10029,9 +9479,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 16:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred341_Php_fragment))) {s = 103;}
+				else if ((EvaluatePredicate(synpred340_Php_fragment))) {s = 103;}
 
 				input.Seek(index123_1);
 				break;
@@ -10039,9 +9489,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 17:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred334_Php_fragment))) {s = 98;}
+				else if ((EvaluatePredicate(synpred333_Php_fragment))) {s = 98;}
 
 				input.Seek(index123_1);
 				break;
@@ -10049,9 +9499,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 18:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred350_Php_fragment))) {s = 112;}
+				else if ((EvaluatePredicate(synpred349_Php_fragment))) {s = 112;}
 
 				input.Seek(index123_1);
 				break;
@@ -10059,7 +9509,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 19:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
 				else if ((true)) {s = 132;}
 
@@ -10069,9 +9519,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 20:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred339_Php_fragment))) {s = 74;}
+				else if ((EvaluatePredicate(synpred338_Php_fragment))) {s = 74;}
 
 				input.Seek(index123_1);
 				break;
@@ -10079,9 +9529,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 21:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred320_Php_fragment))) {s = 85;}
+				else if ((EvaluatePredicate(synpred319_Php_fragment))) {s = 85;}
 
 				input.Seek(index123_1);
 				break;
@@ -10089,9 +9539,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 22:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred358_Php_fragment))) {s = 72;}
+				else if ((EvaluatePredicate(synpred357_Php_fragment))) {s = 72;}
 
 				input.Seek(index123_1);
 				break;
@@ -10099,9 +9549,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 23:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred355_Php_fragment))) {s = 116;}
+				else if ((EvaluatePredicate(synpred354_Php_fragment))) {s = 116;}
 
 				input.Seek(index123_1);
 				break;
@@ -10109,9 +9559,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 24:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred332_Php_fragment))) {s = 96;}
+				else if ((EvaluatePredicate(synpred331_Php_fragment))) {s = 96;}
 
 				input.Seek(index123_1);
 				break;
@@ -10119,9 +9569,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 25:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred352_Php_fragment))) {s = 114;}
+				else if ((EvaluatePredicate(synpred351_Php_fragment))) {s = 114;}
 
 				input.Seek(index123_1);
 				break;
@@ -10129,9 +9579,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 26:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred325_Php_fragment))) {s = 90;}
+				else if ((EvaluatePredicate(synpred324_Php_fragment))) {s = 90;}
 
 				input.Seek(index123_1);
 				break;
@@ -10139,9 +9589,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 27:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred356_Php_fragment))) {s = 73;}
+				else if ((EvaluatePredicate(synpred355_Php_fragment))) {s = 73;}
 
 				input.Seek(index123_1);
 				break;
@@ -10149,9 +9599,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 28:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred310_Php_fragment))) {s = 70;}
+				else if ((EvaluatePredicate(synpred309_Php_fragment))) {s = 70;}
 
 				input.Seek(index123_1);
 				break;
@@ -10159,9 +9609,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 29:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred371_Php_fragment))) {s = 130;}
+				else if ((EvaluatePredicate(synpred370_Php_fragment))) {s = 130;}
 
 				input.Seek(index123_1);
 				break;
@@ -10169,9 +9619,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 30:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred311_Php_fragment))) {s = 76;}
+				else if ((EvaluatePredicate(synpred310_Php_fragment))) {s = 76;}
 
 				input.Seek(index123_1);
 				break;
@@ -10179,9 +9629,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 31:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred348_Php_fragment))) {s = 110;}
+				else if ((EvaluatePredicate(synpred347_Php_fragment))) {s = 110;}
 
 				input.Seek(index123_1);
 				break;
@@ -10189,9 +9639,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 32:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred309_Php_fragment))) {s = 69;}
+				else if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 69;}
 
 				input.Seek(index123_1);
 				break;
@@ -10199,9 +9649,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 33:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred345_Php_fragment))) {s = 107;}
+				else if ((EvaluatePredicate(synpred344_Php_fragment))) {s = 107;}
 
 				input.Seek(index123_1);
 				break;
@@ -10209,9 +9659,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 34:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred368_Php_fragment))) {s = 127;}
+				else if ((EvaluatePredicate(synpred367_Php_fragment))) {s = 127;}
 
 				input.Seek(index123_1);
 				break;
@@ -10219,9 +9669,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 35:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred338_Php_fragment))) {s = 102;}
+				else if ((EvaluatePredicate(synpred337_Php_fragment))) {s = 102;}
 
 				input.Seek(index123_1);
 				break;
@@ -10229,9 +9679,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 36:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred331_Php_fragment))) {s = 95;}
+				else if ((EvaluatePredicate(synpred330_Php_fragment))) {s = 95;}
 
 				input.Seek(index123_1);
 				break;
@@ -10239,9 +9689,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 37:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred354_Php_fragment))) {s = 115;}
+				else if ((EvaluatePredicate(synpred353_Php_fragment))) {s = 115;}
 
 				input.Seek(index123_1);
 				break;
@@ -10249,9 +9699,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 38:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred313_Php_fragment))) {s = 78;}
+				else if ((EvaluatePredicate(synpred312_Php_fragment))) {s = 78;}
 
 				input.Seek(index123_1);
 				break;
@@ -10259,9 +9709,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 39:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred366_Php_fragment))) {s = 125;}
+				else if ((EvaluatePredicate(synpred365_Php_fragment))) {s = 125;}
 
 				input.Seek(index123_1);
 				break;
@@ -10269,9 +9719,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 40:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred362_Php_fragment))) {s = 122;}
+				else if ((EvaluatePredicate(synpred361_Php_fragment))) {s = 122;}
 
 				input.Seek(index123_1);
 				break;
@@ -10279,9 +9729,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 41:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred343_Php_fragment))) {s = 105;}
+				else if ((EvaluatePredicate(synpred342_Php_fragment))) {s = 105;}
 
 				input.Seek(index123_1);
 				break;
@@ -10289,9 +9739,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 42:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred336_Php_fragment))) {s = 100;}
+				else if ((EvaluatePredicate(synpred335_Php_fragment))) {s = 100;}
 
 				input.Seek(index123_1);
 				break;
@@ -10299,9 +9749,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 43:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred329_Php_fragment))) {s = 93;}
+				else if ((EvaluatePredicate(synpred328_Php_fragment))) {s = 93;}
 
 				input.Seek(index123_1);
 				break;
@@ -10309,9 +9759,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 44:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred315_Php_fragment))) {s = 80;}
+				else if ((EvaluatePredicate(synpred314_Php_fragment))) {s = 80;}
 
 				input.Seek(index123_1);
 				break;
@@ -10319,9 +9769,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 45:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred322_Php_fragment))) {s = 87;}
+				else if ((EvaluatePredicate(synpred321_Php_fragment))) {s = 87;}
 
 				input.Seek(index123_1);
 				break;
@@ -10329,9 +9779,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 46:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred357_Php_fragment))) {s = 118;}
+				else if ((EvaluatePredicate(synpred356_Php_fragment))) {s = 118;}
 
 				input.Seek(index123_1);
 				break;
@@ -10339,9 +9789,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 47:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred326_Php_fragment))) {s = 91;}
+				else if ((EvaluatePredicate(synpred325_Php_fragment))) {s = 91;}
 
 				input.Seek(index123_1);
 				break;
@@ -10349,9 +9799,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 48:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred340_Php_fragment))) {s = 68;}
+				else if ((EvaluatePredicate(synpred339_Php_fragment))) {s = 68;}
 
 				input.Seek(index123_1);
 				break;
@@ -10359,9 +9809,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 49:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred365_Php_fragment))) {s = 124;}
+				else if ((EvaluatePredicate(synpred364_Php_fragment))) {s = 124;}
 
 				input.Seek(index123_1);
 				break;
@@ -10369,9 +9819,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 50:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred361_Php_fragment))) {s = 121;}
+				else if ((EvaluatePredicate(synpred360_Php_fragment))) {s = 121;}
 
 				input.Seek(index123_1);
 				break;
@@ -10379,9 +9829,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 51:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred349_Php_fragment))) {s = 75;}
+				else if ((EvaluatePredicate(synpred348_Php_fragment))) {s = 75;}
 
 				input.Seek(index123_1);
 				break;
@@ -10389,9 +9839,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 52:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred317_Php_fragment))) {s = 82;}
+				else if ((EvaluatePredicate(synpred316_Php_fragment))) {s = 82;}
 
 				input.Seek(index123_1);
 				break;
@@ -10399,9 +9849,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 53:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred342_Php_fragment))) {s = 104;}
+				else if ((EvaluatePredicate(synpred341_Php_fragment))) {s = 104;}
 
 				input.Seek(index123_1);
 				break;
@@ -10409,9 +9859,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 54:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred335_Php_fragment))) {s = 99;}
+				else if ((EvaluatePredicate(synpred334_Php_fragment))) {s = 99;}
 
 				input.Seek(index123_1);
 				break;
@@ -10419,9 +9869,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 55:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred372_Php_fragment))) {s = 131;}
+				else if ((EvaluatePredicate(synpred371_Php_fragment))) {s = 131;}
 
 				input.Seek(index123_1);
 				break;
@@ -10429,9 +9879,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 56:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred324_Php_fragment))) {s = 89;}
+				else if ((EvaluatePredicate(synpred323_Php_fragment))) {s = 89;}
 
 				input.Seek(index123_1);
 				break;
@@ -10439,9 +9889,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 57:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred347_Php_fragment))) {s = 109;}
+				else if ((EvaluatePredicate(synpred346_Php_fragment))) {s = 109;}
 
 				input.Seek(index123_1);
 				break;
@@ -10449,9 +9899,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 58:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred370_Php_fragment))) {s = 129;}
+				else if ((EvaluatePredicate(synpred369_Php_fragment))) {s = 129;}
 
 				input.Seek(index123_1);
 				break;
@@ -10459,9 +9909,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 59:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred312_Php_fragment))) {s = 77;}
+				else if ((EvaluatePredicate(synpred311_Php_fragment))) {s = 77;}
 
 				input.Seek(index123_1);
 				break;
@@ -10469,9 +9919,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 60:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred359_Php_fragment))) {s = 119;}
+				else if ((EvaluatePredicate(synpred358_Php_fragment))) {s = 119;}
 
 				input.Seek(index123_1);
 				break;
@@ -10479,9 +9929,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 61:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred319_Php_fragment))) {s = 84;}
+				else if ((EvaluatePredicate(synpred318_Php_fragment))) {s = 84;}
 
 				input.Seek(index123_1);
 				break;
@@ -10489,9 +9939,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 62:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred327_Php_fragment))) {s = 71;}
+				else if ((EvaluatePredicate(synpred326_Php_fragment))) {s = 71;}
 
 				input.Seek(index123_1);
 				break;
@@ -10499,9 +9949,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 63:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred351_Php_fragment))) {s = 113;}
+				else if ((EvaluatePredicate(synpred350_Php_fragment))) {s = 113;}
 
 				input.Seek(index123_1);
 				break;
@@ -10509,9 +9959,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 64:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred333_Php_fragment))) {s = 97;}
+				else if ((EvaluatePredicate(synpred332_Php_fragment))) {s = 97;}
 
 				input.Seek(index123_1);
 				break;
@@ -12913,94 +12363,104 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 	private class DFA60 : DFA
 	{
 		private const string DFA60_eotS =
-			"\x3D\xFFFF";
+			"\x53\xFFFF";
 		private const string DFA60_eofS =
-			"\x1\x1C\x3C\xFFFF";
+			"\x1\x2\x52\xFFFF";
 		private const string DFA60_minS =
-			"\x1\x4\x1B\x0\x2\xFFFF\x1\x0\x2\xFFFF\x18\x0\x1\xFFFF\x2\x0\x1\xFFFF";
+			"\x1\x4\x1\x0\x51\xFFFF";
 		private const string DFA60_maxS =
-			"\x1\x83\x1B\x0\x2\xFFFF\x1\x0\x2\xFFFF\x18\x0\x1\xFFFF\x2\x0\x1\xFFFF";
+			"\x1\x83\x1\x0\x51\xFFFF";
 		private const string DFA60_acceptS =
-			"\x1C\xFFFF\x1\x2\x1F\xFFFF\x1\x1";
+			"\x2\xFFFF\x1\x2\x4F\xFFFF\x1\x1";
 		private const string DFA60_specialS =
-			"\x1\xFFFF\x1\x0\x1\x1\x1\x2\x1\x3\x1\x4\x1\x5\x1\x6\x1\x7\x1\x8\x1\x9\x1"+
-			"\xA\x1\xB\x1\xC\x1\xD\x1\xE\x1\xF\x1\x10\x1\x11\x1\x12\x1\x13\x1\x14\x1"+
-			"\x15\x1\x16\x1\x17\x1\x18\x1\x19\x1\x1A\x2\xFFFF\x1\x1B\x2\xFFFF\x1\x1C"+
-			"\x1\x1D\x1\x1E\x1\x1F\x1\x20\x1\x21\x1\x22\x1\x23\x1\x24\x1\x25\x1\x26"+
-			"\x1\x27\x1\x28\x1\x29\x1\x2A\x1\x2B\x1\x2C\x1\x2D\x1\x2E\x1\x2F\x1\x30"+
-			"\x1\x31\x1\x32\x1\x33\x1\xFFFF\x1\x34\x1\x35\x1\xFFFF";
+			"\x1\xFFFF\x1\x0\x51\xFFFF";
 		private static readonly string[] DFA60_transitionS =
 			{
-				"\x1\x1E\x1\xC\x1\x3B\x1\xFFFF\x1\x19\x1\x3B\x2\xFFFF\x1\x6\x1\x1C\x2"+
-				"\xFFFF\x2\x3B\x1\x31\x1\x3A\x1\x3B\x1\x21\x1\xFFFF\x1\xA\x1\x1C\x5\xFFFF"+
-				"\x1\x30\x1\x32\x2\xFFFF\x1\x38\x1\xD\x1\xFFFF\x1\x26\x1\xFFFF\x1\x11\x1"+
-				"\x3B\x1\x2C\x1\x37\x1\x36\x1\xD\x4\xFFFF\x2\xD\x1\xFFFF\x1\x3B\x1\xE\x3"+
-				"\x3B\x1\x27\x1\x28\x1\xFFFF\x1\xB\x1\x2E\x1\x33\x1\xD\x1\xFFFF\x1\x12\x2"+
-				"\xFFFF\x1\x24\x1\x3B\x2\x18\x1\x9\x1\xFFFF\x2\x3B\x1\x15\x1\x3B\x1\x22"+
-				"\x1\xD\x1\x1\x2\xFFFF\x1\x7\x1\xFFFF\x1\x23\x1\x5\x1\x17\x1\xFFFF\x1\x3B"+
-				"\x1\xFFFF\x1\x1C\x1\x8\x1\x1A\x1\x3B\x2\xFFFF\x1\x14\x1\x2D\x3\x3B\x1"+
-				"\xFFFF\x1\x16\x1\x3B\x2\x18\x1\x34\x1\x1C\x1\xFFFF\x1\x10\x1\xFFFF\x1"+
-				"\x2F\x1\x3B\x1\x13\x1\x29\x1\x35\x1\x13\x1\xE\x1\x2A\x1\xFFFF\x1\x2B\x1"+
-				"\xFFFF\x1\xF\x1\x1B\x1\x3B\x1\x2\x1\x25\x1\xFFFF\x1\x3B\x1\x3\x1\x4",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
+				"\xA\x2\x2\xFFFF\x6\x2\x1\xFFFF\x9\x2\x2\xFFFF\x2\x2\x1\xFFFF\x8\x2\x1"+
+				"\xFFFF\x2\x2\x1\xFFFF\x2\x2\x1\xFFFF\xE\x2\x2\xFFFF\x10\x2\x1\xFFFF\x3"+
+				"\x2\x1\xFFFF\x1\x2\x1\xFFFF\x1\x2\x1\x1\x12\x2\x1\xFFFF\x8\x2\x1\xFFFF"+
+				"\x1\x2\x1\xFFFF\x5\x2\x1\xFFFF\x3\x2",
 				"\x1\xFFFF",
 				"",
 				"",
-				"\x1\xFFFF",
 				"",
 				"",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
 				"",
-				"\x1\xFFFF",
-				"\x1\xFFFF",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
 				""
 			};
 
@@ -13036,7 +12496,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			this.transition = DFA60_transition;
 		}
 
-		public override string Description { get { return "225:16: ( expression )?"; } }
+		public override string Description { get { return "319:18: ( functionArguments )?"; } }
 
 		public override void Error(NoViableAltException nvae)
 		{
@@ -13347,7 +12807,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _Abstract_in_classModifier864 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Abstract_in_fieldModifier877 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Abstract_in_memberAccess2470 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Abstract_in_synpred345_Php2673 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Abstract_in_synpred344_Php2673 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _accessModifier_in_fieldModifier873 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _addition_in_bitWiseShift1835 = new BitSet(new ulong[]{0x2UL,0x200000000000UL});
 		public static readonly BitSet _addition_in_bitWiseShift1840 = new BitSet(new ulong[]{0x2UL,0x200000000000UL});
@@ -13357,10 +12817,10 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _Ampersand_in_functionDefinition1448 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
 		public static readonly BitSet _Ampersand_in_interfaceMember561 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
 		public static readonly BitSet _Ampersand_in_paramName1523 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL});
-		public static readonly BitSet _Ampersand_in_synpred306_Php1691 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _Ampersand_in_synpred305_Php1691 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _And_in_memberAccess2450 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _And_in_synpred119_Php1512 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _And_in_synpred335_Php2623 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _And_in_synpred334_Php2623 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _And_in_weakLogicalAnd1607 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _anonymousFunctionDefinition_in_atomOrReference2146 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _anonymousFunctionDefinition_in_synpred169_Php2181 = new BitSet(new ulong[]{0x2UL});
@@ -13377,7 +12837,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _As_in_qualifiedNameWithAs355 = new BitSet(new ulong[]{0x0UL,0x200000000000000UL});
 		public static readonly BitSet _As_in_statement381 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _As_in_synpred292_Php381 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _As_in_synpred348_Php2685 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _As_in_synpred347_Php2685 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _assignment_in_assignment1632 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _assignment_in_increment2061 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _assignment_in_synpred119_Php1514 = new BitSet(new ulong[]{0x2UL});
@@ -13402,24 +12862,24 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _Bang_in_logicalNot1910 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _bitwiseAnd_in_bitwiseXor1669 = new BitSet(new ulong[]{0x2UL,0x1UL});
 		public static readonly BitSet _bitwiseAnd_in_bitwiseXor1675 = new BitSet(new ulong[]{0x2UL,0x1UL});
-		public static readonly BitSet _bitwiseAnd_in_synpred305_Php1675 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _bitwiseAnd_in_synpred304_Php1675 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _bitwiseOr_in_logicalAnd1633 = new BitSet(new ulong[]{0x2UL,0x20000UL});
 		public static readonly BitSet _bitwiseOr_in_logicalAnd1639 = new BitSet(new ulong[]{0x2UL,0x20000UL});
-		public static readonly BitSet _bitwiseOr_in_synpred303_Php1639 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _bitwiseOr_in_synpred302_Php1639 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _bitWiseShift_in_comparisionCheck1817 = new BitSet(new ulong[]{0x20000002UL});
 		public static readonly BitSet _bitWiseShift_in_comparisionCheck1822 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _bitwiseXor_in_bitwiseOr1651 = new BitSet(new ulong[]{0x2UL,0x100000000UL});
 		public static readonly BitSet _bitwiseXor_in_bitwiseOr1657 = new BitSet(new ulong[]{0x2UL,0x100000000UL});
-		public static readonly BitSet _bitwiseXor_in_synpred304_Php1657 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _bitwiseXor_in_synpred303_Php1657 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _BodyString_in_prog327 = new BitSet(new ulong[]{0x0UL,0x200000UL});
 		public static readonly BitSet _BodyString_in_statement226 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _BodyString_in_synpred1_Php110 = new BitSet(new ulong[]{0x0UL,0x200000UL});
 		public static readonly BitSet _boolean_in_atom2295 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _boolean_in_synpred189_Php2371 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _BooleanType_in_memberAccess2525 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _BooleanType_in_synpred367_Php2791 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _BooleanType_in_synpred366_Php2791 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _BoolType_in_memberAccess2521 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _BoolType_in_synpred366_Php2777 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _BoolType_in_synpred365_Php2777 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _bracketedBlock_in_anonymousFunctionDefinition1435 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _bracketedBlock_in_classMember685 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _bracketedBlock_in_functionDefinition1455 = new BitSet(new ulong[]{0x2UL});
@@ -13432,25 +12892,25 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _bracketedBlock_in_tryStatement1120 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Break_in_memberAccess2436 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Break_in_simpleStatement1195 = new BitSet(new ulong[]{0x2UL,0x1000UL});
-		public static readonly BitSet _Break_in_synpred328_Php2585 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Break_in_synpred327_Php2585 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Break_in_synpred83_Php1047 = new BitSet(new ulong[]{0x2UL,0x1000UL});
 		public static readonly BitSet _Case_in_casestatement1276 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _Case_in_memberAccess2428 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Case_in_synpred324_Php2569 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Case_in_synpred323_Php2569 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _cases_in_statement405 = new BitSet(new ulong[]{0x1000000UL});
 		public static readonly BitSet _cases_in_synpred293_Php405 = new BitSet(new ulong[]{0x1000000UL});
 		public static readonly BitSet _casestatement_in_cases1246 = new BitSet(new ulong[]{0x400080000UL});
 		public static readonly BitSet _casestatement_in_cases1255 = new BitSet(new ulong[]{0x80002UL});
 		public static readonly BitSet _casestatement_in_cases1264 = new BitSet(new ulong[]{0x80002UL});
-		public static readonly BitSet _casestatement_in_synpred299_Php1246 = new BitSet(new ulong[]{0x400080000UL});
-		public static readonly BitSet _casestatement_in_synpred299_Php1255 = new BitSet(new ulong[]{0x80002UL});
+		public static readonly BitSet _casestatement_in_synpred298_Php1246 = new BitSet(new ulong[]{0x400080000UL});
+		public static readonly BitSet _casestatement_in_synpred298_Php1255 = new BitSet(new ulong[]{0x80002UL});
 		public static readonly BitSet _Catch_in_memberAccess2422 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Catch_in_synpred321_Php2557 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Catch_in_synpred320_Php2557 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Catch_in_synpred71_Php900 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
 		public static readonly BitSet _Catch_in_tryStatement1100 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
 		public static readonly BitSet _Class_in_classDefinition594 = new BitSet(new ulong[]{0x0UL,0x200000000000000UL});
 		public static readonly BitSet _Class_in_memberAccess2462 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Class_in_synpred341_Php2657 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Class_in_synpred340_Php2657 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _classDefinition_in_statement264 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _classDefinition_in_synpred10_Php264 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _classMember_in_classDefinition641 = new BitSet(new ulong[]{0x1000000041000010UL,0x7001003800000000UL});
@@ -13461,7 +12921,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _Clone_in_memberAccess2400 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Clone_in_newOrClone2120 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xF2DB0F3C42E1ECF0UL,0xEUL});
 		public static readonly BitSet _Clone_in_synpred167_Php2144 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xF2DB0F3C42E1ECF0UL,0xEUL});
-		public static readonly BitSet _Clone_in_synpred310_Php2503 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Clone_in_synpred309_Php2503 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _CloseCurlyBracket_in_bracketedBlock473 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _CloseCurlyBracket_in_classDefinition646 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _CloseCurlyBracket_in_indexer2458 = new BitSet(new ulong[]{0x2UL});
@@ -13497,7 +12957,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _CloseSquareBracket_in_indexer2446 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Colon_in_statement425 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Colon_in_synpred295_Php425 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Colon_in_synpred301_Php1600 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _Colon_in_synpred300_Php1600 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _Colon_in_ternary1600 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _Comma_in_arrayDeclaration2180 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _Comma_in_arrayDeclaration2186 = new BitSet(new ulong[]{0x2000000UL});
@@ -13528,17 +12988,17 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _commaList_in_synpred73_Php949 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _comparisionCheck_in_equalityCheck1705 = new BitSet(new ulong[]{0x400000000002UL});
 		public static readonly BitSet _comparisionCheck_in_equalityCheck1711 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _comparisionCheck_in_synpred307_Php1711 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _comparisionCheck_in_synpred306_Php1711 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _ComparisionOperator_in_comparisionCheck1820 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _ComparisionOperator_in_synpred134_Php1729 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _conditional_in_conditional1169 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _conditional_in_statement308 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _conditional_in_synpred15_Php308 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _conditional_in_synpred289_Php308 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _conditional_in_synpred298_Php1169 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _conditional_in_synpred297_Php1169 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Const_in_constDefinition755 = new BitSet(new ulong[]{0x0UL,0x200000000000000UL});
 		public static readonly BitSet _Const_in_memberAccess2474 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Const_in_synpred347_Php2681 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Const_in_synpred346_Php2681 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _constantOrFunctionCall_in_atomOrReference2151 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _constantOrFunctionCall_in_synpred170_Php2189 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _constantOrStaticAccessor_in_atom2317 = new BitSet(new ulong[]{0x2UL});
@@ -13549,48 +13009,48 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _constantOrStaticAccessor_in_newOrClone2104 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _constantOrStaticAccessor_in_synpred164_Php2117 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _constantOrStaticAccessor_in_synpred285_Php2681 = new BitSet(new ulong[]{0x0UL,0x38000200UL});
-		public static readonly BitSet _constantOrStaticAccessor_in_synpred377_Php2850 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _constantOrStaticAccessor_in_synpred385_Php2935 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _constantOrStaticAccessor_in_synpred389_Php2963 = new BitSet(new ulong[]{0x0UL,0x28000200UL});
+		public static readonly BitSet _constantOrStaticAccessor_in_synpred376_Php2850 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
+		public static readonly BitSet _constantOrStaticAccessor_in_synpred384_Php2935 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
+		public static readonly BitSet _constantOrStaticAccessor_in_synpred388_Php2963 = new BitSet(new ulong[]{0x0UL,0x28000200UL});
 		public static readonly BitSet _constDefinition_in_classMember719 = new BitSet(new ulong[]{0x0UL,0x100000000000UL});
 		public static readonly BitSet _constDefinition_in_interfaceMember540 = new BitSet(new ulong[]{0x0UL,0x100000000000UL});
 		public static readonly BitSet _constDefinition_in_simpleStatement1190 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _constDefinition_in_synpred81_Php1037 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Continue_in_memberAccess2438 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Continue_in_simpleStatement1203 = new BitSet(new ulong[]{0x2UL,0x1000UL});
-		public static readonly BitSet _Continue_in_synpred329_Php2589 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Continue_in_synpred328_Php2589 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Continue_in_synpred85_Php1066 = new BitSet(new ulong[]{0x2UL,0x1000UL});
 		public static readonly BitSet _Default_in_defaultcase1403 = new BitSet(new ulong[]{0x8000000UL,0x100000000000UL});
 		public static readonly BitSet _Default_in_memberAccess2430 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Default_in_synpred325_Php2573 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Default_in_synpred324_Php2573 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _defaultcase_in_cases1251 = new BitSet(new ulong[]{0x80002UL});
-		public static readonly BitSet _defaultcase_in_synpred299_Php1251 = new BitSet(new ulong[]{0x80002UL});
+		public static readonly BitSet _defaultcase_in_synpred298_Php1251 = new BitSet(new ulong[]{0x80002UL});
 		public static readonly BitSet _Die_in_memberAccess2498 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Die_in_synpred359_Php2749 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Die_in_synpred358_Php2749 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Do_in_memberAccess2418 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Do_in_statement335 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
 		public static readonly BitSet _Do_in_synpred290_Php335 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
-		public static readonly BitSet _Do_in_synpred319_Php2539 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Do_in_synpred318_Php2539 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _DoubleQuotedString_in_atom2261 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _DoubleType_in_memberAccess2533 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _DoubleType_in_synpred369_Php2799 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _DoubleType_in_synpred368_Php2799 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Echo_in_memberAccess2402 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Echo_in_simpleStatement1133 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _Echo_in_synpred311_Php2507 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Echo_in_synpred310_Php2507 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Echo_in_synpred73_Php947 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _Else_in_conditional1180 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
 		public static readonly BitSet _Else_in_memberAccess2408 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Else_in_synpred314_Php2519 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Else_in_synpred313_Php2519 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _ElseIf_in_conditional1157 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
 		public static readonly BitSet _ElseIf_in_memberAccess2410 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _ElseIf_in_synpred315_Php2523 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _ElseIf_in_synpred314_Php2523 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Empty_in_memberAccess2500 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Empty_in_synpred360_Php2753 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Empty_in_synpred359_Php2753 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _equalityCheck_in_bitwiseAnd1687 = new BitSet(new ulong[]{0x22UL});
 		public static readonly BitSet _equalityCheck_in_bitwiseAnd1693 = new BitSet(new ulong[]{0x22UL});
-		public static readonly BitSet _equalityCheck_in_synpred306_Php1693 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _equalityCheck_in_synpred305_Php1693 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _EqualityOperator_in_equalityCheck1709 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _EqualityOperator_in_synpred307_Php1709 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _EqualityOperator_in_synpred306_Php1709 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _Equals_in_constDefinition759 = new BitSet(new ulong[]{0xF7F61FACC0BF0350UL,0xF2DB4FBE62E9FCF2UL,0xEUL});
 		public static readonly BitSet _Equals_in_constDefinition769 = new BitSet(new ulong[]{0xF7F61FACC0BF0350UL,0xF2DB4FBE62E9FCF2UL,0xEUL});
 		public static readonly BitSet _Equals_in_fieldDefinition832 = new BitSet(new ulong[]{0xF7F61FACC0BF0350UL,0xF2DB4FBE62E9FCF2UL,0xEUL});
@@ -13603,9 +13063,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _Equals_in_varDefinition789 = new BitSet(new ulong[]{0xF7F61FACC0BF0350UL,0xF2DB4FBE62E9FCF2UL,0xEUL});
 		public static readonly BitSet _Equals_in_varDefinition804 = new BitSet(new ulong[]{0xF7F61FACC0BF0350UL,0xF2DB4FBE62E9FCF2UL,0xEUL});
 		public static readonly BitSet _Eval_in_memberAccess2504 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Eval_in_synpred362_Php2761 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Eval_in_synpred361_Php2761 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Exit_in_memberAccess2502 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Exit_in_synpred361_Php2757 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Exit_in_synpred360_Php2757 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _expression_in_arrayEntry2229 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _expression_in_atom2312 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _expression_in_casestatement1278 = new BitSet(new ulong[]{0x8000000UL,0x100000000000UL});
@@ -13636,10 +13096,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _expression_in_synpred290_Php343 = new BitSet(new ulong[]{0x2000000UL});
 		public static readonly BitSet _expression_in_synpred292_Php379 = new BitSet(new ulong[]{0x200UL});
 		public static readonly BitSet _expression_in_synpred293_Php399 = new BitSet(new ulong[]{0x2000000UL});
-		public static readonly BitSet _expression_in_synpred297_Php1103 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _expression_in_synpred301_Php1595 = new BitSet(new ulong[]{0x8000000UL});
-		public static readonly BitSet _expression_in_synpred301_Php1602 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _expression_in_synpred308_Php2479 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _expression_in_synpred300_Php1595 = new BitSet(new ulong[]{0x8000000UL});
+		public static readonly BitSet _expression_in_synpred300_Php1602 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _expression_in_synpred307_Php2479 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _expression_in_synpred74_Php963 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _expression_in_synpred88_Php1103 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _expression_in_synpred90_Php1132 = new BitSet(new ulong[]{0x2UL});
@@ -13649,29 +13108,29 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _Extends_in_classDefinition600 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
 		public static readonly BitSet _Extends_in_interfaceDefinition492 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
 		public static readonly BitSet _Extends_in_memberAccess2466 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Extends_in_synpred343_Php2665 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Extends_in_synpred342_Php2665 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _False_in_memberAccess2494 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _False_in_synpred357_Php2731 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _False_in_synpred356_Php2731 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _fieldDefinition_in_classMember709 = new BitSet(new ulong[]{0x0UL,0x100000000000UL});
 		public static readonly BitSet _fieldModifier_in_classMember665 = new BitSet(new ulong[]{0x1000000000000010UL,0x1003800000000UL});
 		public static readonly BitSet _fieldModifier_in_fieldDefinition823 = new BitSet(new ulong[]{0x10UL,0x4001003800000000UL});
 		public static readonly BitSet _fieldModifier_in_interfaceMember552 = new BitSet(new ulong[]{0x1000000000000010UL,0x1003800000000UL});
 		public static readonly BitSet _Finally_in_memberAccess2424 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Finally_in_synpred322_Php2561 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Finally_in_synpred321_Php2561 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Finally_in_synpred72_Php923 = new BitSet(new ulong[]{0x0UL,0x8000000UL});
 		public static readonly BitSet _Finally_in_tryStatement1118 = new BitSet(new ulong[]{0x0UL,0x8000000UL});
 		public static readonly BitSet _FloatType_in_memberAccess2529 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _FloatType_in_synpred368_Php2795 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _FloatType_in_synpred367_Php2795 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _For_in_memberAccess2412 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _For_in_statement355 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
 		public static readonly BitSet _For_in_synpred291_Php355 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _For_in_synpred316_Php2527 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _For_in_synpred315_Php2527 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _forCondition_in_statement361 = new BitSet(new ulong[]{0xF7F61FACC2BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _forCondition_in_synpred291_Php361 = new BitSet(new ulong[]{0xF7F61FACC2BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _Foreach_in_memberAccess2414 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Foreach_in_statement375 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
 		public static readonly BitSet _Foreach_in_synpred292_Php375 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _Foreach_in_synpred317_Php2531 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Foreach_in_synpred316_Php2531 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _forInit_in_statement359 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF5FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _forInit_in_synpred291_Php359 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF5FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _forUpdate_in_statement363 = new BitSet(new ulong[]{0x2000000UL});
@@ -13681,7 +13140,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _Function_in_functionDefinition1446 = new BitSet(new ulong[]{0xF7F61F2CC0BF0270UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
 		public static readonly BitSet _Function_in_interfaceMember557 = new BitSet(new ulong[]{0xF7F61F2CC0BF0270UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
 		public static readonly BitSet _Function_in_memberAccess2434 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Function_in_synpred327_Php2581 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Function_in_synpred326_Php2581 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _functionArguments_in_constantOrFunctionCall2852 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
 		public static readonly BitSet _functionArguments_in_constantOrFunctionCall2864 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
 		public static readonly BitSet _functionArguments_in_constantOrFunctionCall2882 = new BitSet(new ulong[]{0x2UL});
@@ -13700,22 +13159,22 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _functionArguments_in_synpred282_Php2705 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _functionArguments_in_synpred285_Php2687 = new BitSet(new ulong[]{0x0UL,0x28000200UL});
 		public static readonly BitSet _functionArguments_in_synpred285_Php2705 = new BitSet(new ulong[]{0x0UL,0x28000200UL});
-		public static readonly BitSet _functionArguments_in_synpred373_Php2834 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _functionArguments_in_synpred372_Php2834 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _functionArguments_in_synpred374_Php2864 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _functionArguments_in_synpred375_Php2864 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _functionArguments_in_synpred376_Php2864 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _functionArguments_in_synpred377_Php2852 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _functionArguments_in_synpred377_Php2864 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _functionArguments_in_synpred376_Php2852 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _functionArguments_in_synpred376_Php2864 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _functionArguments_in_synpred378_Php2921 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _functionArguments_in_synpred379_Php2921 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _functionArguments_in_synpred380_Php2921 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _functionArguments_in_synpred381_Php2906 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _functionArguments_in_synpred381_Php2921 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _functionArguments_in_synpred380_Php2906 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _functionArguments_in_synpred380_Php2921 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _functionArguments_in_synpred382_Php2949 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _functionArguments_in_synpred383_Php2949 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _functionArguments_in_synpred384_Php2949 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _functionArguments_in_synpred385_Php2937 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _functionArguments_in_synpred385_Php2949 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _functionArguments_in_synpred384_Php2937 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _functionArguments_in_synpred384_Php2949 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _functionArguments_in_synpred386_Php2975 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _functionArguments_in_synpred387_Php2975 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _functionArguments_in_synpred388_Php2975 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _functionArguments_in_synpred389_Php2975 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _functionArguments_in_synpred388_Php2975 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
 		public static readonly BitSet _functionArguments_in_synpred58_Php2133 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _functionArguments_in_synpred61_Php2882 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _functionArguments_in_synpred63_Php2906 = new BitSet(new ulong[]{0x2UL});
@@ -13725,30 +13184,30 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _functionDefinition_in_synpred14_Php280 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Global_in_memberAccess2446 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Global_in_simpleStatement1147 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL,0x4UL});
-		public static readonly BitSet _Global_in_synpred333_Php2615 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Global_in_synpred332_Php2615 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Global_in_synpred76_Php975 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL,0x4UL});
 		public static readonly BitSet _Goto_in_memberAccess2440 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Goto_in_simpleStatement1211 = new BitSet(new ulong[]{0x0UL,0x200000000000000UL});
 		public static readonly BitSet _Goto_in_simpleStatement1226 = new BitSet(new ulong[]{0x0UL,0x200000000000000UL});
-		public static readonly BitSet _Goto_in_synpred330_Php2603 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Goto_in_synpred329_Php2603 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Goto_in_synpred86_Php1085 = new BitSet(new ulong[]{0x0UL,0x200000000000000UL});
 		public static readonly BitSet _Goto_in_synpred89_Php1118 = new BitSet(new ulong[]{0x0UL,0x200000000000000UL});
 		public static readonly BitSet _HaltCompiler_in_memberAccess2496 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _HaltCompiler_in_synpred358_Php2745 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _HaltCompiler_in_synpred357_Php2745 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Hat_in_bitwiseXor1673 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _Hat_in_synpred305_Php1673 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _Hat_in_synpred304_Php1673 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _HereDoc_in_atom2266 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _If_in_memberAccess2406 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _If_in_statement296 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
 		public static readonly BitSet _If_in_synpred15_Php296 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _If_in_synpred313_Php2515 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _If_in_synpred312_Php2515 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Implements_in_classDefinition615 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
 		public static readonly BitSet _Implements_in_memberAccess2468 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Implements_in_synpred344_Php2669 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Implements_in_synpred343_Php2669 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Include_in_memberAccess2482 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Include_in_synpred351_Php2707 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Include_in_synpred350_Php2707 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _IncludeOnce_in_memberAccess2484 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _IncludeOnce_in_synpred352_Php2711 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _IncludeOnce_in_synpred351_Php2711 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _increment_in_negateOrCast1958 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _increment_in_negateOrCast1974 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _IncrementOperator_in_increment2037 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xF2DB0F3C42E1ECF0UL,0xEUL});
@@ -13764,20 +13223,20 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _indexer_in_synpred283_Php2713 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _indexer_in_synpred285_Php2695 = new BitSet(new ulong[]{0x0UL,0x28000200UL});
 		public static readonly BitSet _indexer_in_synpred285_Php2713 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _indexer_in_synpred374_Php2856 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _indexer_in_synpred377_Php2856 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _indexer_in_synpred378_Php2913 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _indexer_in_synpred381_Php2913 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _indexer_in_synpred382_Php2941 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _indexer_in_synpred385_Php2941 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _indexer_in_synpred386_Php2967 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _indexer_in_synpred389_Php2967 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _indexer_in_synpred373_Php2856 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _indexer_in_synpred376_Php2856 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _indexer_in_synpred377_Php2913 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _indexer_in_synpred380_Php2913 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _indexer_in_synpred381_Php2941 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _indexer_in_synpred384_Php2941 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _indexer_in_synpred385_Php2967 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _indexer_in_synpred388_Php2967 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
 		public static readonly BitSet _InstanceMember_in_memberAccess2380 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE7AE9FDF2UL,0xEUL});
 		public static readonly BitSet _Instanceof_in_instanceOf1931 = new BitSet(new ulong[]{0xF7F61FACC0BF0370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _instanceOf_in_logicalNot1917 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Instanceof_in_memberAccess2456 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Instanceof_in_synpred143_Php1882 = new BitSet(new ulong[]{0xF7F61FACC0BF0370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _Instanceof_in_synpred338_Php2635 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Instanceof_in_synpred337_Php2635 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Integer_in_atom2278 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Integer_in_simpleStatement1197 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Integer_in_simpleStatement1205 = new BitSet(new ulong[]{0x2UL});
@@ -13785,23 +13244,23 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _Integer_in_synpred83_Php1051 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Integer_in_synpred85_Php1070 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _IntegerType_in_memberAccess2517 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _IntegerType_in_synpred365_Php2773 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _IntegerType_in_synpred364_Php2773 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Interface_in_interfaceDefinition486 = new BitSet(new ulong[]{0x0UL,0x200000000000000UL});
 		public static readonly BitSet _Interface_in_memberAccess2464 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Interface_in_synpred342_Php2661 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Interface_in_synpred341_Php2661 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _interfaceDefinition_in_statement272 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _interfaceDefinition_in_synpred11_Php272 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _interfaceMember_in_interfaceDefinition518 = new BitSet(new ulong[]{0x1000000041000010UL,0x1003800000000UL});
 		public static readonly BitSet _IntType_in_memberAccess2513 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _IntType_in_synpred364_Php2769 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _IntType_in_synpred363_Php2769 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Isset_in_memberAccess2506 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Isset_in_synpred363_Php2765 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Isset_in_synpred362_Php2765 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _keyValuePair_in_arrayEntry2225 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _keyValuePair_in_synpred179_Php2297 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _List_in_listVariables1648 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
 		public static readonly BitSet _List_in_memberAccess2460 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _List_in_synpred125_Php1551 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _List_in_synpred340_Php2643 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _List_in_synpred339_Php2643 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _listVariables_in_assignment1622 = new BitSet(new ulong[]{0x800000000400UL});
 		public static readonly BitSet _listVariables_in_increment2051 = new BitSet(new ulong[]{0x800000000400UL});
 		public static readonly BitSet _listVariables_in_synpred121_Php1526 = new BitSet(new ulong[]{0x800000000400UL});
@@ -13809,14 +13268,14 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _LogicalAnd_in_logicalAnd1637 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _logicalAnd_in_logicalOr1615 = new BitSet(new ulong[]{0x2UL,0x40000UL});
 		public static readonly BitSet _logicalAnd_in_logicalOr1621 = new BitSet(new ulong[]{0x2UL,0x40000UL});
-		public static readonly BitSet _logicalAnd_in_synpred302_Php1621 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _LogicalAnd_in_synpred303_Php1637 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _logicalAnd_in_synpred301_Php1621 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _LogicalAnd_in_synpred302_Php1637 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _logicalNot_in_logicalNot1912 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _logicalNot_in_multiplication1882 = new BitSet(new ulong[]{0x800000000000802UL,0x80000000UL});
 		public static readonly BitSet _logicalNot_in_multiplication1897 = new BitSet(new ulong[]{0x800000000000802UL,0x80000000UL});
 		public static readonly BitSet _LogicalOr_in_logicalOr1619 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _logicalOr_in_synpred301_Php1589 = new BitSet(new ulong[]{0x0UL,0x4000000000UL});
-		public static readonly BitSet _LogicalOr_in_synpred302_Php1619 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _logicalOr_in_synpred300_Php1589 = new BitSet(new ulong[]{0x0UL,0x4000000000UL});
+		public static readonly BitSet _LogicalOr_in_synpred301_Php1619 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _logicalOr_in_ternary1589 = new BitSet(new ulong[]{0x0UL,0x4000000000UL});
 		public static readonly BitSet _logicalOr_in_ternary1606 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _memberAccess_in_constantOrFunctionCall2860 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
@@ -13833,14 +13292,14 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _memberAccess_in_synpred285_Php2699 = new BitSet(new ulong[]{0x0UL,0x28000200UL});
 		public static readonly BitSet _memberAccess_in_synpred285_Php2703 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
 		public static readonly BitSet _memberAccess_in_synpred285_Php2717 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _memberAccess_in_synpred376_Php2860 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
-		public static readonly BitSet _memberAccess_in_synpred377_Php2860 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
-		public static readonly BitSet _memberAccess_in_synpred380_Php2917 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
-		public static readonly BitSet _memberAccess_in_synpred381_Php2917 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
-		public static readonly BitSet _memberAccess_in_synpred384_Php2945 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
-		public static readonly BitSet _memberAccess_in_synpred385_Php2945 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
-		public static readonly BitSet _memberAccess_in_synpred388_Php2971 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
-		public static readonly BitSet _memberAccess_in_synpred389_Php2971 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
+		public static readonly BitSet _memberAccess_in_synpred375_Php2860 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
+		public static readonly BitSet _memberAccess_in_synpred376_Php2860 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
+		public static readonly BitSet _memberAccess_in_synpred379_Php2917 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
+		public static readonly BitSet _memberAccess_in_synpred380_Php2917 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
+		public static readonly BitSet _memberAccess_in_synpred383_Php2945 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
+		public static readonly BitSet _memberAccess_in_synpred384_Php2945 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
+		public static readonly BitSet _memberAccess_in_synpred387_Php2971 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
+		public static readonly BitSet _memberAccess_in_synpred388_Php2971 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
 		public static readonly BitSet _multiplication_in_addition1854 = new BitSet(new ulong[]{0x4000000002UL,0x200080000UL});
 		public static readonly BitSet _multiplication_in_addition1869 = new BitSet(new ulong[]{0x4000000002UL,0x200080000UL});
 		public static readonly BitSet _name_in_increment2039 = new BitSet(new ulong[]{0x2UL});
@@ -13861,7 +13320,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _Namespace_in_memberAccess2432 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Namespace_in_namespaceBlock407 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
 		public static readonly BitSet _Namespace_in_namespaceDefinition392 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
-		public static readonly BitSet _Namespace_in_synpred326_Php2577 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Namespace_in_synpred325_Php2577 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _namespaceBlock_in_statement288 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _namespaceBlock_in_synpred13_Php288 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _namespaceDefinition_in_prog331 = new BitSet(new ulong[]{0xF7F61FACC0BF3372UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
@@ -13875,15 +13334,15 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _New_in_newOrClone2110 = new BitSet(new ulong[]{0x0UL,0x1000000000000UL});
 		public static readonly BitSet _New_in_synpred164_Php2109 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xFADB0F3C42E1ECF0UL,0xEUL});
 		public static readonly BitSet _New_in_synpred166_Php2127 = new BitSet(new ulong[]{0x0UL,0x1000000000000UL});
-		public static readonly BitSet _New_in_synpred309_Php2499 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _New_in_synpred308_Php2499 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _newOrClone_in_increment2066 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _newOrClone_in_synpred162_Php2080 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Null_in_atom2300 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Null_in_memberAccess2458 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Null_in_synpred190_Php2379 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Null_in_synpred339_Php2639 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Null_in_synpred338_Php2639 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _ObjectType_in_memberAccess2548 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _ObjectType_in_synpred372_Php2811 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _ObjectType_in_synpred371_Php2811 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _OpenCurlyBracket_in_bracketedBlock464 = new BitSet(new ulong[]{0xF7F61FACC1BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
 		public static readonly BitSet _OpenCurlyBracket_in_classDefinition637 = new BitSet(new ulong[]{0x1000000041000010UL,0x7001003800000000UL});
 		public static readonly BitSet _OpenCurlyBracket_in_indexer2454 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
@@ -13919,7 +13378,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _OpenSquareBracket_in_indexer2437 = new BitSet(new ulong[]{0xF7F61FACC4BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _Or_in_memberAccess2452 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Or_in_synpred117_Php1476 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _Or_in_synpred336_Php2627 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Or_in_synpred335_Php2627 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Or_in_weakLogicalOr1570 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _paramDef_in_parametersDefinition1469 = new BitSet(new ulong[]{0x12000000UL});
 		public static readonly BitSet _paramDef_in_parametersDefinition1474 = new BitSet(new ulong[]{0x12000000UL});
@@ -13930,7 +13389,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _parametersDefinition_in_interfaceMember568 = new BitSet(new ulong[]{0x0UL,0x100000000000UL});
 		public static readonly BitSet _paramName_in_paramDef1500 = new BitSet(new ulong[]{0x800000000002UL});
 		public static readonly BitSet _Pipe_in_bitwiseOr1655 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _Pipe_in_synpred304_Php1655 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _Pipe_in_synpred303_Php1655 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _predefinedFunctionName_in_constantOrFunctionCall2878 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
 		public static readonly BitSet _predefinedFunctionName_in_nameOrFunctionCall2989 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
 		public static readonly BitSet _primitiveType_in_negateOrCast1965 = new BitSet(new ulong[]{0x2000000UL});
@@ -13939,14 +13398,14 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _primitiveType_in_synpred147_Php1941 = new BitSet(new ulong[]{0x2000000UL});
 		public static readonly BitSet _Print_in_memberAccess2404 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Print_in_simpleStatement1140 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _Print_in_synpred312_Php2511 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Print_in_synpred311_Php2511 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Print_in_synpred74_Php961 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _Private_in_memberAccess2488 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Private_in_synpred354_Php2719 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Private_in_synpred353_Php2719 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Protected_in_memberAccess2490 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Protected_in_synpred355_Php2723 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Protected_in_synpred354_Php2723 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Public_in_memberAccess2486 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Public_in_synpred353_Php2715 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Public_in_synpred352_Php2715 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _qualifiedName_in_classDefinition602 = new BitSet(new ulong[]{0x0UL,0x8000020UL});
 		public static readonly BitSet _qualifiedName_in_classDefinition617 = new BitSet(new ulong[]{0x10000000UL,0x8000000UL});
 		public static readonly BitSet _qualifiedName_in_classDefinition623 = new BitSet(new ulong[]{0x10000000UL,0x8000000UL});
@@ -13970,21 +13429,21 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _qualifiedName_in_variableOrStaticAccessor2740 = new BitSet(new ulong[]{0x400000UL});
 		public static readonly BitSet _qualifiedNameWithAs_in_useStatement372 = new BitSet(new ulong[]{0x10000000UL,0x100000000000UL});
 		public static readonly BitSet _qualifiedNameWithAs_in_useStatement377 = new BitSet(new ulong[]{0x10000000UL,0x100000000000UL});
-		public static readonly BitSet _QuestionMark_in_synpred301_Php1591 = new BitSet(new ulong[]{0xF7F61FACC8BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _QuestionMark_in_synpred300_Php1591 = new BitSet(new ulong[]{0xF7F61FACC8BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _QuestionMark_in_ternary1591 = new BitSet(new ulong[]{0xF7F61FACC8BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _Real_in_atom2290 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Real_in_synpred188_Php2367 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _RealType_in_memberAccess2540 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _RealType_in_synpred370_Php2803 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _RealType_in_synpred369_Php2803 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Require_in_memberAccess2478 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Require_in_synpred349_Php2689 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Require_in_synpred348_Php2689 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _RequireOnce_in_memberAccess2480 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _RequireOnce_in_synpred350_Php2703 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _RequireOnce_in_synpred349_Php2703 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _requireOperator_in_atom2310 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _requireOperator_in_synpred192_Php2387 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _Return_in_memberAccess2442 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Return_in_simpleStatement1218 = new BitSet(new ulong[]{0xF7F61FACC0BF1372UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _Return_in_synpred331_Php2607 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Return_in_synpred330_Php2607 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Return_in_synpred88_Php1099 = new BitSet(new ulong[]{0xF7F61FACC0BF1372UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _SemiColon_in_classMember689 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _SemiColon_in_classMember701 = new BitSet(new ulong[]{0x2UL});
@@ -14028,30 +13487,30 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _statement_in_synpred290_Php337 = new BitSet(new ulong[]{0x0UL,0x8000000000000000UL});
 		public static readonly BitSet _statement_in_synpred291_Php367 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _statement_in_synpred292_Php387 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _statement_in_synpred300_Php1292 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _statement_in_synpred299_Php1292 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _statement_in_synpred3_Php139 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Static_in_fieldModifier881 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Static_in_memberAccess2448 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Static_in_newOrClone2112 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
 		public static readonly BitSet _Static_in_simpleStatement1162 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL});
 		public static readonly BitSet _Static_in_synpred166_Php2129 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
-		public static readonly BitSet _Static_in_synpred334_Php2619 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Static_in_synpred333_Php2619 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Static_in_synpred80_Php998 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL});
 		public static readonly BitSet _StringType_in_memberAccess2544 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _StringType_in_synpred371_Php2807 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _StringType_in_synpred370_Php2807 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Switch_in_memberAccess2426 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Switch_in_statement395 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
 		public static readonly BitSet _Switch_in_synpred293_Php395 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _Switch_in_synpred323_Php2565 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Switch_in_synpred322_Php2565 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _ternary_in_assignment1637 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Throw_in_memberAccess2444 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Throw_in_simpleStatement1233 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _Throw_in_synpred332_Php2611 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Throw_in_synpred331_Php2611 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Throw_in_synpred90_Php1130 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _True_in_memberAccess2492 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _True_in_synpred356_Php2727 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _True_in_synpred355_Php2727 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Try_in_memberAccess2420 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Try_in_synpred320_Php2543 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Try_in_synpred319_Php2543 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Try_in_tryStatement1092 = new BitSet(new ulong[]{0x0UL,0x8000000UL});
 		public static readonly BitSet _tryStatement_in_statement415 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _tryStatement_in_synpred294_Php415 = new BitSet(new ulong[]{0x2UL});
@@ -14073,7 +13532,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _useStatement_in_prog337 = new BitSet(new ulong[]{0xF7F61FACC0BF3372UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
 		public static readonly BitSet _useStatement_in_synpred2_Php135 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Var_in_memberAccess2472 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Var_in_synpred346_Php2677 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Var_in_synpred345_Php2677 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Var_in_varDefinition783 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL});
 		public static readonly BitSet _varDefinition_in_classMember699 = new BitSet(new ulong[]{0x0UL,0x100000000000UL});
 		public static readonly BitSet _variable_in_constantOrStaticAccessor2762 = new BitSet(new ulong[]{0x400000UL});
@@ -14105,7 +13564,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _variableOrStaticAccessor_in_nameOrFunctionCall2902 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
 		public static readonly BitSet _variableOrStaticAccessor_in_synpred278_Php2677 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _variableOrStaticAccessor_in_synpred285_Php2677 = new BitSet(new ulong[]{0x0UL,0x38000200UL});
-		public static readonly BitSet _variableOrStaticAccessor_in_synpred381_Php2902 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
+		public static readonly BitSet _variableOrStaticAccessor_in_synpred380_Php2902 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
 		public static readonly BitSet _variableVariable_in_variable2957 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _variableVariable_in_variableVariable2976 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _weakLogicalAnd_in_synpred118_Php1496 = new BitSet(new ulong[]{0x2UL});
@@ -14120,10 +13579,10 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _While_in_statement339 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
 		public static readonly BitSet _While_in_synpred16_Php319 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
 		public static readonly BitSet _While_in_synpred290_Php339 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _While_in_synpred318_Php2535 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _While_in_synpred317_Php2535 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Xor_in_memberAccess2454 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Xor_in_synpred118_Php1494 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _Xor_in_synpred337_Php2631 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Xor_in_synpred336_Php2631 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Xor_in_weakLogicalXor1588 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 	}
 }
