@@ -77,6 +77,7 @@ class User extends Model implements A, B {
     const MAX = 10;
     private static $count = 0;
     public function __construct(array $items = [], &$ref = null) { $this->items = $items; }
+    public static function count() { return self::$count; }
 }
 function add($a, $b = 2, &$c) { return $a + $b; }
 if ($a == 1) { echo ""one""; } elseif ($a > 2) { echo 'x'; } else { $b = (int)$a; }
@@ -89,6 +90,7 @@ $r = User::create($a)->save();
 $f = function ($x) use ($y) { return $x * $y; };
 ?>
 <p><?= $title ?></p>
+<?php echo 2 ?>
 </body></html>
 ";
 
@@ -104,6 +106,7 @@ $f = function ($x) use ($y) { return $x * $y; };
         Assert.Equal(new[] {
             "BodyString", "namespaceDefinition", "useStatement", "classDefinition", "functionDefinition", "If", "For", "Foreach",
             "While", "Switch", "tryStatement", "simpleStatement", "simpleStatement", "BodyString", "commaList", "BodyString",
+            "simpleStatement",
         }, tree.Children.Select(c => c.Name == "statement" ? c.Children[0].Name : c.Name));
         // "(int)$a" is a cast: the bracketed type, then the operand
         Assert.Contains(Nodes(tree), n => n.Name == "negateOrCast"

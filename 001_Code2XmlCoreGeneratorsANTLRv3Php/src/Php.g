@@ -152,6 +152,7 @@ namespaceDefinition : Namespace qualifiedName SemiColon ;
 namespaceBlock : Namespace qualifiedName bracketedBlock ;
 
 // A BodyString is the text outside PHP code up to the opening tag; after '<?=' an expression follows.
+// A closing tag ends a statement as a semicolon does.
 statement
     : BodyString { expressionFollowsBodyString = ExtensionForParser.endsWith($BodyString.text, "<?="); }
     | { expressionFollowsBodyString }?=> commaList { expressionFollowsBodyString = false; } ( SemiColon )?
@@ -168,7 +169,10 @@ statement
     | Switch OpenRoundBracket expression CloseRoundBracket OpenCurlyBracket cases CloseCurlyBracket
     | tryStatement
     | UnquotedString Colon
-    | simpleStatement ( SemiColon | { input.LA(1) == BodyString }? )
+    | simpleStatement
+      ( SemiColon
+      | BodyString { expressionFollowsBodyString = ExtensionForParser.endsWith($BodyString.text, "<?="); }
+      )
     | SemiColon
     ;
 
@@ -366,6 +370,7 @@ variableOrFunctionCall : name ( functionArguments )? ;
 constantOrFunctionCall
     : constantOrStaticAccessor functionArguments ( indexer | memberAccess ( functionArguments )? )*
     | predefinedFunctionName ( functionArguments )?
+    | ( qualifiedName ClassMember variable )=> variableOrFunctionCall
     ;
 
 nameOrFunctionCall

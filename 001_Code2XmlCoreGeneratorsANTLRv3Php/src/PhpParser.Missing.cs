@@ -18,6 +18,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		int statement_StartIndex = input.Index;
 
 		IToken BodyString2 = default(IToken);
+		IToken BodyString3 = default(IToken);
 
 		try
 		{
@@ -36,7 +37,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				BodyString2=(IToken)Match(input,BodyString,Follow._BodyString_in_statement226); if (state.failed) return cst_0;
+				BodyString2=(IToken)Match(input,BodyString,Follow._BodyString_in_statement227); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, BodyString2, "BodyString2");
 				if (state.backtracking == 0)
 				{
@@ -52,11 +53,11 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					if (state.backtracking>0) {state.failed=true; return cst_0;}
 					throw new FailedPredicateException(input, "statement", " expressionFollowsBodyString ");
 				}
-				PushFollow(Follow._commaList_in_statement239);
-				CstNode commaList30 = commaList();
+				PushFollow(Follow._commaList_in_statement240);
+				CstNode commaList31 = commaList();
 				PopFollow();
 				if (state.failed) return cst_0;
-				if (state.backtracking == 0) adaptor.AddChild(cst_0, commaList30, "commaList30");
+				if (state.backtracking == 0) adaptor.AddChild(cst_0, commaList31, "commaList31");
 				if (state.backtracking == 0)
 				{
 					 expressionFollowsBodyString = false; 
@@ -77,7 +78,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					IToken SemiColon2=(IToken)Match(input,SemiColon,Follow._SemiColon_in_statement245); if (state.failed) return cst_0;
+					IToken SemiColon2=(IToken)Match(input,SemiColon,Follow._SemiColon_in_statement246); if (state.failed) return cst_0;
 					if (state.backtracking == 0) adaptor.Create(cst_0, SemiColon2, "SemiColon2");
 
 					}
@@ -89,72 +90,72 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				break;
 			case 3:
 				{
-				PushFollow(Follow._bracketedBlock_in_statement256);
-				CstNode bracketedBlock31 = bracketedBlock();
+				PushFollow(Follow._bracketedBlock_in_statement257);
+				CstNode bracketedBlock32 = bracketedBlock();
 				PopFollow();
 				if (state.failed) return cst_0;
-				if (state.backtracking == 0) adaptor.AddChild(cst_0, bracketedBlock31, "bracketedBlock31");
+				if (state.backtracking == 0) adaptor.AddChild(cst_0, bracketedBlock32, "bracketedBlock32");
 
 				}
 				break;
 			case 4:
 				{
-				PushFollow(Follow._classDefinition_in_statement264);
-				CstNode classDefinition32 = classDefinition();
+				PushFollow(Follow._classDefinition_in_statement265);
+				CstNode classDefinition33 = classDefinition();
 				PopFollow();
 				if (state.failed) return cst_0;
-				if (state.backtracking == 0) adaptor.AddChild(cst_0, classDefinition32, "classDefinition32");
+				if (state.backtracking == 0) adaptor.AddChild(cst_0, classDefinition33, "classDefinition33");
 
 				}
 				break;
 			case 5:
 				{
-				PushFollow(Follow._interfaceDefinition_in_statement272);
-				CstNode interfaceDefinition33 = interfaceDefinition();
+				PushFollow(Follow._interfaceDefinition_in_statement273);
+				CstNode interfaceDefinition34 = interfaceDefinition();
 				PopFollow();
 				if (state.failed) return cst_0;
-				if (state.backtracking == 0) adaptor.AddChild(cst_0, interfaceDefinition33, "interfaceDefinition33");
+				if (state.backtracking == 0) adaptor.AddChild(cst_0, interfaceDefinition34, "interfaceDefinition34");
 
 				}
 				break;
 			case 6:
 				{
-				PushFollow(Follow._functionDefinition_in_statement280);
-				CstNode functionDefinition34 = functionDefinition();
+				PushFollow(Follow._functionDefinition_in_statement281);
+				CstNode functionDefinition35 = functionDefinition();
 				PopFollow();
 				if (state.failed) return cst_0;
-				if (state.backtracking == 0) adaptor.AddChild(cst_0, functionDefinition34, "functionDefinition34");
+				if (state.backtracking == 0) adaptor.AddChild(cst_0, functionDefinition35, "functionDefinition35");
 
 				}
 				break;
 			case 7:
 				{
-				PushFollow(Follow._namespaceBlock_in_statement288);
-				CstNode namespaceBlock35 = namespaceBlock();
+				PushFollow(Follow._namespaceBlock_in_statement289);
+				CstNode namespaceBlock36 = namespaceBlock();
 				PopFollow();
 				if (state.failed) return cst_0;
-				if (state.backtracking == 0) adaptor.AddChild(cst_0, namespaceBlock35, "namespaceBlock35");
+				if (state.backtracking == 0) adaptor.AddChild(cst_0, namespaceBlock36, "namespaceBlock36");
 
 				}
 				break;
 			case 8:
 				{
-				IToken If3=(IToken)Match(input,If,Follow._If_in_statement296); if (state.failed) return cst_0;
+				IToken If3=(IToken)Match(input,If,Follow._If_in_statement297); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, If3, "If3");
-				IToken OpenRoundBracket4=(IToken)Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_statement298); if (state.failed) return cst_0;
+				IToken OpenRoundBracket4=(IToken)Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_statement299); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, OpenRoundBracket4, "OpenRoundBracket4");
-				PushFollow(Follow._expression_in_statement300);
-				CstNode expression36 = expression();
+				PushFollow(Follow._expression_in_statement301);
+				CstNode expression37 = expression();
 				PopFollow();
 				if (state.failed) return cst_0;
-				if (state.backtracking == 0) adaptor.AddChild(cst_0, expression36, "expression36");
-				IToken CloseRoundBracket5=(IToken)Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_statement302); if (state.failed) return cst_0;
+				if (state.backtracking == 0) adaptor.AddChild(cst_0, expression37, "expression37");
+				IToken CloseRoundBracket5=(IToken)Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_statement303); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, CloseRoundBracket5, "CloseRoundBracket5");
-				PushFollow(Follow._statement_in_statement304);
-				CstNode statement37 = statement();
+				PushFollow(Follow._statement_in_statement305);
+				CstNode statement38 = statement();
 				PopFollow();
 				if (state.failed) return cst_0;
-				if (state.backtracking == 0) adaptor.AddChild(cst_0, statement37, "statement37");
+				if (state.backtracking == 0) adaptor.AddChild(cst_0, statement38, "statement38");
 				int alt6=2;
 				int LA6_1 = input.LA(1);
 
@@ -180,11 +181,11 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					PushFollow(Follow._conditional_in_statement308);
-					CstNode conditional38 = conditional();
+					PushFollow(Follow._conditional_in_statement309);
+					CstNode conditional39 = conditional();
 					PopFollow();
 					if (state.failed) return cst_0;
-					if (state.backtracking == 0) adaptor.AddChild(cst_0, conditional38, "conditional38");
+					if (state.backtracking == 0) adaptor.AddChild(cst_0, conditional39, "conditional39");
 
 					}
 					break;
@@ -195,183 +196,168 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				break;
 			case 9:
 				{
-				IToken While6=(IToken)Match(input,While,Follow._While_in_statement319); if (state.failed) return cst_0;
+				IToken While6=(IToken)Match(input,While,Follow._While_in_statement320); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, While6, "While6");
-				IToken OpenRoundBracket7=(IToken)Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_statement321); if (state.failed) return cst_0;
+				IToken OpenRoundBracket7=(IToken)Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_statement322); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, OpenRoundBracket7, "OpenRoundBracket7");
-				PushFollow(Follow._expression_in_statement323);
-				CstNode expression39 = expression();
+				PushFollow(Follow._expression_in_statement324);
+				CstNode expression40 = expression();
 				PopFollow();
 				if (state.failed) return cst_0;
-				if (state.backtracking == 0) adaptor.AddChild(cst_0, expression39, "expression39");
-				IToken CloseRoundBracket8=(IToken)Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_statement325); if (state.failed) return cst_0;
+				if (state.backtracking == 0) adaptor.AddChild(cst_0, expression40, "expression40");
+				IToken CloseRoundBracket8=(IToken)Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_statement326); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, CloseRoundBracket8, "CloseRoundBracket8");
-				PushFollow(Follow._statement_in_statement327);
-				CstNode statement40 = statement();
+				PushFollow(Follow._statement_in_statement328);
+				CstNode statement41 = statement();
 				PopFollow();
 				if (state.failed) return cst_0;
-				if (state.backtracking == 0) adaptor.AddChild(cst_0, statement40, "statement40");
+				if (state.backtracking == 0) adaptor.AddChild(cst_0, statement41, "statement41");
 
 				}
 				break;
 			case 10:
 				{
-				IToken Do9=(IToken)Match(input,Do,Follow._Do_in_statement335); if (state.failed) return cst_0;
+				IToken Do9=(IToken)Match(input,Do,Follow._Do_in_statement336); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, Do9, "Do9");
-				PushFollow(Follow._statement_in_statement337);
-				CstNode statement41 = statement();
+				PushFollow(Follow._statement_in_statement338);
+				CstNode statement42 = statement();
 				PopFollow();
 				if (state.failed) return cst_0;
-				if (state.backtracking == 0) adaptor.AddChild(cst_0, statement41, "statement41");
-				IToken While10=(IToken)Match(input,While,Follow._While_in_statement339); if (state.failed) return cst_0;
+				if (state.backtracking == 0) adaptor.AddChild(cst_0, statement42, "statement42");
+				IToken While10=(IToken)Match(input,While,Follow._While_in_statement340); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, While10, "While10");
-				IToken OpenRoundBracket11=(IToken)Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_statement341); if (state.failed) return cst_0;
+				IToken OpenRoundBracket11=(IToken)Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_statement342); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, OpenRoundBracket11, "OpenRoundBracket11");
-				PushFollow(Follow._expression_in_statement343);
-				CstNode expression42 = expression();
+				PushFollow(Follow._expression_in_statement344);
+				CstNode expression43 = expression();
 				PopFollow();
 				if (state.failed) return cst_0;
-				if (state.backtracking == 0) adaptor.AddChild(cst_0, expression42, "expression42");
-				IToken CloseRoundBracket12=(IToken)Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_statement345); if (state.failed) return cst_0;
+				if (state.backtracking == 0) adaptor.AddChild(cst_0, expression43, "expression43");
+				IToken CloseRoundBracket12=(IToken)Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_statement346); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, CloseRoundBracket12, "CloseRoundBracket12");
-				IToken SemiColon13=(IToken)Match(input,SemiColon,Follow._SemiColon_in_statement347); if (state.failed) return cst_0;
+				IToken SemiColon13=(IToken)Match(input,SemiColon,Follow._SemiColon_in_statement348); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, SemiColon13, "SemiColon13");
 
 				}
 				break;
 			case 11:
 				{
-				IToken For14=(IToken)Match(input,For,Follow._For_in_statement355); if (state.failed) return cst_0;
+				IToken For14=(IToken)Match(input,For,Follow._For_in_statement356); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, For14, "For14");
-				IToken OpenRoundBracket15=(IToken)Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_statement357); if (state.failed) return cst_0;
+				IToken OpenRoundBracket15=(IToken)Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_statement358); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, OpenRoundBracket15, "OpenRoundBracket15");
-				PushFollow(Follow._forInit_in_statement359);
-				CstNode forInit43 = forInit();
+				PushFollow(Follow._forInit_in_statement360);
+				CstNode forInit44 = forInit();
 				PopFollow();
 				if (state.failed) return cst_0;
-				if (state.backtracking == 0) adaptor.AddChild(cst_0, forInit43, "forInit43");
-				PushFollow(Follow._forCondition_in_statement361);
-				CstNode forCondition44 = forCondition();
+				if (state.backtracking == 0) adaptor.AddChild(cst_0, forInit44, "forInit44");
+				PushFollow(Follow._forCondition_in_statement362);
+				CstNode forCondition45 = forCondition();
 				PopFollow();
 				if (state.failed) return cst_0;
-				if (state.backtracking == 0) adaptor.AddChild(cst_0, forCondition44, "forCondition44");
-				PushFollow(Follow._forUpdate_in_statement363);
-				CstNode forUpdate45 = forUpdate();
+				if (state.backtracking == 0) adaptor.AddChild(cst_0, forCondition45, "forCondition45");
+				PushFollow(Follow._forUpdate_in_statement364);
+				CstNode forUpdate46 = forUpdate();
 				PopFollow();
 				if (state.failed) return cst_0;
-				if (state.backtracking == 0) adaptor.AddChild(cst_0, forUpdate45, "forUpdate45");
-				IToken CloseRoundBracket16=(IToken)Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_statement365); if (state.failed) return cst_0;
+				if (state.backtracking == 0) adaptor.AddChild(cst_0, forUpdate46, "forUpdate46");
+				IToken CloseRoundBracket16=(IToken)Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_statement366); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, CloseRoundBracket16, "CloseRoundBracket16");
-				PushFollow(Follow._statement_in_statement367);
-				CstNode statement46 = statement();
+				PushFollow(Follow._statement_in_statement368);
+				CstNode statement47 = statement();
 				PopFollow();
 				if (state.failed) return cst_0;
-				if (state.backtracking == 0) adaptor.AddChild(cst_0, statement46, "statement46");
+				if (state.backtracking == 0) adaptor.AddChild(cst_0, statement47, "statement47");
 
 				}
 				break;
 			case 12:
 				{
-				IToken Foreach17=(IToken)Match(input,Foreach,Follow._Foreach_in_statement375); if (state.failed) return cst_0;
+				IToken Foreach17=(IToken)Match(input,Foreach,Follow._Foreach_in_statement376); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, Foreach17, "Foreach17");
-				IToken OpenRoundBracket18=(IToken)Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_statement377); if (state.failed) return cst_0;
+				IToken OpenRoundBracket18=(IToken)Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_statement378); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, OpenRoundBracket18, "OpenRoundBracket18");
-				PushFollow(Follow._expression_in_statement379);
-				CstNode expression47 = expression();
+				PushFollow(Follow._expression_in_statement380);
+				CstNode expression48 = expression();
 				PopFollow();
 				if (state.failed) return cst_0;
-				if (state.backtracking == 0) adaptor.AddChild(cst_0, expression47, "expression47");
-				IToken As19=(IToken)Match(input,As,Follow._As_in_statement381); if (state.failed) return cst_0;
+				if (state.backtracking == 0) adaptor.AddChild(cst_0, expression48, "expression48");
+				IToken As19=(IToken)Match(input,As,Follow._As_in_statement382); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, As19, "As19");
-				PushFollow(Follow._arrayEntry_in_statement383);
-				CstNode arrayEntry48 = arrayEntry();
+				PushFollow(Follow._arrayEntry_in_statement384);
+				CstNode arrayEntry49 = arrayEntry();
 				PopFollow();
 				if (state.failed) return cst_0;
-				if (state.backtracking == 0) adaptor.AddChild(cst_0, arrayEntry48, "arrayEntry48");
-				IToken CloseRoundBracket20=(IToken)Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_statement385); if (state.failed) return cst_0;
+				if (state.backtracking == 0) adaptor.AddChild(cst_0, arrayEntry49, "arrayEntry49");
+				IToken CloseRoundBracket20=(IToken)Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_statement386); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, CloseRoundBracket20, "CloseRoundBracket20");
-				PushFollow(Follow._statement_in_statement387);
-				CstNode statement49 = statement();
+				PushFollow(Follow._statement_in_statement388);
+				CstNode statement50 = statement();
 				PopFollow();
 				if (state.failed) return cst_0;
-				if (state.backtracking == 0) adaptor.AddChild(cst_0, statement49, "statement49");
+				if (state.backtracking == 0) adaptor.AddChild(cst_0, statement50, "statement50");
 
 				}
 				break;
 			case 13:
 				{
-				IToken Switch21=(IToken)Match(input,Switch,Follow._Switch_in_statement395); if (state.failed) return cst_0;
+				IToken Switch21=(IToken)Match(input,Switch,Follow._Switch_in_statement396); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, Switch21, "Switch21");
-				IToken OpenRoundBracket22=(IToken)Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_statement397); if (state.failed) return cst_0;
+				IToken OpenRoundBracket22=(IToken)Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_statement398); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, OpenRoundBracket22, "OpenRoundBracket22");
-				PushFollow(Follow._expression_in_statement399);
-				CstNode expression50 = expression();
+				PushFollow(Follow._expression_in_statement400);
+				CstNode expression51 = expression();
 				PopFollow();
 				if (state.failed) return cst_0;
-				if (state.backtracking == 0) adaptor.AddChild(cst_0, expression50, "expression50");
-				IToken CloseRoundBracket23=(IToken)Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_statement401); if (state.failed) return cst_0;
+				if (state.backtracking == 0) adaptor.AddChild(cst_0, expression51, "expression51");
+				IToken CloseRoundBracket23=(IToken)Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_statement402); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, CloseRoundBracket23, "CloseRoundBracket23");
-				IToken OpenCurlyBracket24=(IToken)Match(input,OpenCurlyBracket,Follow._OpenCurlyBracket_in_statement403); if (state.failed) return cst_0;
+				IToken OpenCurlyBracket24=(IToken)Match(input,OpenCurlyBracket,Follow._OpenCurlyBracket_in_statement404); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, OpenCurlyBracket24, "OpenCurlyBracket24");
-				PushFollow(Follow._cases_in_statement405);
-				CstNode cases51 = cases();
+				PushFollow(Follow._cases_in_statement406);
+				CstNode cases52 = cases();
 				PopFollow();
 				if (state.failed) return cst_0;
-				if (state.backtracking == 0) adaptor.AddChild(cst_0, cases51, "cases51");
-				IToken CloseCurlyBracket25=(IToken)Match(input,CloseCurlyBracket,Follow._CloseCurlyBracket_in_statement407); if (state.failed) return cst_0;
+				if (state.backtracking == 0) adaptor.AddChild(cst_0, cases52, "cases52");
+				IToken CloseCurlyBracket25=(IToken)Match(input,CloseCurlyBracket,Follow._CloseCurlyBracket_in_statement408); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, CloseCurlyBracket25, "CloseCurlyBracket25");
 
 				}
 				break;
 			case 14:
 				{
-				PushFollow(Follow._tryStatement_in_statement415);
-				CstNode tryStatement52 = tryStatement();
+				PushFollow(Follow._tryStatement_in_statement416);
+				CstNode tryStatement53 = tryStatement();
 				PopFollow();
 				if (state.failed) return cst_0;
-				if (state.backtracking == 0) adaptor.AddChild(cst_0, tryStatement52, "tryStatement52");
+				if (state.backtracking == 0) adaptor.AddChild(cst_0, tryStatement53, "tryStatement53");
 
 				}
 				break;
 			case 15:
 				{
-				IToken UnquotedString26=(IToken)Match(input,UnquotedString,Follow._UnquotedString_in_statement423); if (state.failed) return cst_0;
+				IToken UnquotedString26=(IToken)Match(input,UnquotedString,Follow._UnquotedString_in_statement424); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, UnquotedString26, "UnquotedString26");
-				IToken Colon27=(IToken)Match(input,Colon,Follow._Colon_in_statement425); if (state.failed) return cst_0;
+				IToken Colon27=(IToken)Match(input,Colon,Follow._Colon_in_statement426); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, Colon27, "Colon27");
 
 				}
 				break;
 			case 16:
 				{
-				PushFollow(Follow._simpleStatement_in_statement433);
-				CstNode simpleStatement53 = simpleStatement();
+				PushFollow(Follow._simpleStatement_in_statement434);
+				CstNode simpleStatement54 = simpleStatement();
 				PopFollow();
 				if (state.failed) return cst_0;
-				if (state.backtracking == 0) adaptor.AddChild(cst_0, simpleStatement53, "simpleStatement53");
+				if (state.backtracking == 0) adaptor.AddChild(cst_0, simpleStatement54, "simpleStatement54");
 				int alt7=2;
 				int LA7_1 = input.LA(1);
 
 				if ((LA7_1==SemiColon))
 				{
-					int LA7_2 = input.LA(2);
-
-					if ((EvaluatePredicate(synpred296_Php_fragment)))
-					{
-						alt7 = 1;
-					}
-					else if ((( input.LA(1) == BodyString )))
-					{
-						alt7 = 2;
-					}
-					else
-					{
-						if (state.backtracking>0) {state.failed=true; return cst_0;}
-						NoViableAltException nvae = new NoViableAltException("", 7, 1, input, 2);
-						throw nvae;
-					}
+					alt7 = 1;
 				}
-				else if ((LA7_1==EOF||(LA7_1>=Abstract && LA7_1<=And)||(LA7_1>=ArrayType && LA7_1<=As)||(LA7_1>=Bang && LA7_1<=BodyString)||(LA7_1>=BoolType && LA7_1<=Class)||(LA7_1>=Clone && LA7_1<=CloseCurlyBracket)||(LA7_1>=Const && LA7_1<=Continue)||(LA7_1>=Default && LA7_1<=Die)||LA7_1==Do||(LA7_1>=DoubleQuotedString && LA7_1<=Empty)||(LA7_1>=Eval && LA7_1<=Exit)||(LA7_1>=Extends && LA7_1<=Foreach)||(LA7_1>=Function && LA7_1<=HaltCompiler)||LA7_1==HereDoc||(LA7_1>=If && LA7_1<=IncrementOperator)||(LA7_1>=Instanceof && LA7_1<=List)||LA7_1==Minus||(LA7_1>=Namespace && LA7_1<=Null)||LA7_1==ObjectType||(LA7_1>=OpenCurlyBracket && LA7_1<=Or)||(LA7_1>=Plus && LA7_1<=Public)||(LA7_1>=Real && LA7_1<=Return)||LA7_1==SingleQuotedString||(LA7_1>=Static && LA7_1<=Try)||LA7_1==UnquotedString||(LA7_1>=UnsetType && LA7_1<=While)||(LA7_1>=Xor && LA7_1<=131)))
+				else if ((LA7_1==BodyString))
 				{
 					alt7 = 2;
 				}
@@ -385,17 +371,18 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					IToken SemiColon28=(IToken)Match(input,SemiColon,Follow._SemiColon_in_statement437); if (state.failed) return cst_0;
+					IToken SemiColon28=(IToken)Match(input,SemiColon,Follow._SemiColon_in_statement444); if (state.failed) return cst_0;
 					if (state.backtracking == 0) adaptor.Create(cst_0, SemiColon28, "SemiColon28");
 
 					}
 					break;
 				case 2:
 					{
-					if (!(( input.LA(1) == BodyString )))
+					BodyString3=(IToken)Match(input,BodyString,Follow._BodyString_in_statement454); if (state.failed) return cst_0;
+					if (state.backtracking == 0) adaptor.Create(cst_0, BodyString3, "BodyString3");
+					if (state.backtracking == 0)
 					{
-						if (state.backtracking>0) {state.failed=true; return cst_0;}
-						throw new FailedPredicateException(input, "statement", " input.LA(1) == BodyString ");
+						 expressionFollowsBodyString = ExtensionForParser.endsWith((BodyString3!=null?BodyString3.Text:default(string)), "<?="); 
 					}
 
 					}
@@ -407,8 +394,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				break;
 			case 17:
 				{
-				IToken SemiColon29=(IToken)Match(input,SemiColon,Follow._SemiColon_in_statement451); if (state.failed) return cst_0;
-				if (state.backtracking == 0) adaptor.Create(cst_0, SemiColon29, "SemiColon29");
+				IToken SemiColon30=(IToken)Match(input,SemiColon,Follow._SemiColon_in_statement472); if (state.failed) return cst_0;
+				if (state.backtracking == 0) adaptor.Create(cst_0, SemiColon30, "SemiColon30");
 
 				}
 				break;
@@ -443,7 +430,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			if (state.backtracking > 0 && AlreadyParsedRule(input, 7)) { return cst_0; }
 
 			{
-			IToken OpenCurlyBracket1=(IToken)Match(input,OpenCurlyBracket,Follow._OpenCurlyBracket_in_bracketedBlock464); if (state.failed) return cst_0;
+			IToken OpenCurlyBracket1=(IToken)Match(input,OpenCurlyBracket,Follow._OpenCurlyBracket_in_bracketedBlock485); if (state.failed) return cst_0;
 			if (state.backtracking == 0) adaptor.Create(cst_0, OpenCurlyBracket1, "OpenCurlyBracket1");
 			while (true)
 			{
@@ -459,7 +446,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					PushFollow(Follow._statement_in_bracketedBlock468);
+					PushFollow(Follow._statement_in_bracketedBlock489);
 					CstNode statement3 = statement();
 					PopFollow();
 					if (state.failed) return cst_0;
@@ -476,7 +463,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			loop9:
 				;
 
-			IToken CloseCurlyBracket2=(IToken)Match(input,CloseCurlyBracket,Follow._CloseCurlyBracket_in_bracketedBlock473); if (state.failed) return cst_0;
+			IToken CloseCurlyBracket2=(IToken)Match(input,CloseCurlyBracket,Follow._CloseCurlyBracket_in_bracketedBlock494); if (state.failed) return cst_0;
 			if (state.backtracking == 0) adaptor.Create(cst_0, CloseCurlyBracket2, "CloseCurlyBracket2");
 
 			}
@@ -510,9 +497,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			if (state.backtracking > 0 && AlreadyParsedRule(input, 8)) { return cst_0; }
 
 			{
-			IToken Interface1=(IToken)Match(input,Interface,Follow._Interface_in_interfaceDefinition486); if (state.failed) return cst_0;
+			IToken Interface1=(IToken)Match(input,Interface,Follow._Interface_in_interfaceDefinition507); if (state.failed) return cst_0;
 			if (state.backtracking == 0) adaptor.Create(cst_0, Interface1, "Interface1");
-			IToken UnquotedString2=(IToken)Match(input,UnquotedString,Follow._UnquotedString_in_interfaceDefinition488); if (state.failed) return cst_0;
+			IToken UnquotedString2=(IToken)Match(input,UnquotedString,Follow._UnquotedString_in_interfaceDefinition509); if (state.failed) return cst_0;
 			if (state.backtracking == 0) adaptor.Create(cst_0, UnquotedString2, "UnquotedString2");
 			int alt11=2;
 			int LA11_1 = input.LA(1);
@@ -525,9 +512,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				IToken Extends3=(IToken)Match(input,Extends,Follow._Extends_in_interfaceDefinition492); if (state.failed) return cst_0;
+				IToken Extends3=(IToken)Match(input,Extends,Follow._Extends_in_interfaceDefinition513); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, Extends3, "Extends3");
-				PushFollow(Follow._qualifiedName_in_interfaceDefinition494);
+				PushFollow(Follow._qualifiedName_in_interfaceDefinition515);
 				CstNode qualifiedName7 = qualifiedName();
 				PopFollow();
 				if (state.failed) return cst_0;
@@ -546,9 +533,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					{
 					case 1:
 						{
-						IToken Comma4=(IToken)Match(input,Comma,Follow._Comma_in_interfaceDefinition498); if (state.failed) return cst_0;
+						IToken Comma4=(IToken)Match(input,Comma,Follow._Comma_in_interfaceDefinition519); if (state.failed) return cst_0;
 						if (state.backtracking == 0) adaptor.Create(cst_0, Comma4, "Comma4");
-						PushFollow(Follow._qualifiedName_in_interfaceDefinition500);
+						PushFollow(Follow._qualifiedName_in_interfaceDefinition521);
 						CstNode qualifiedName8 = qualifiedName();
 						PopFollow();
 						if (state.failed) return cst_0;
@@ -570,7 +557,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 
 			}
 
-			IToken OpenCurlyBracket5=(IToken)Match(input,OpenCurlyBracket,Follow._OpenCurlyBracket_in_interfaceDefinition514); if (state.failed) return cst_0;
+			IToken OpenCurlyBracket5=(IToken)Match(input,OpenCurlyBracket,Follow._OpenCurlyBracket_in_interfaceDefinition535); if (state.failed) return cst_0;
 			if (state.backtracking == 0) adaptor.Create(cst_0, OpenCurlyBracket5, "OpenCurlyBracket5");
 			while (true)
 			{
@@ -586,7 +573,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					PushFollow(Follow._interfaceMember_in_interfaceDefinition518);
+					PushFollow(Follow._interfaceMember_in_interfaceDefinition539);
 					CstNode interfaceMember9 = interfaceMember();
 					PopFollow();
 					if (state.failed) return cst_0;
@@ -603,7 +590,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			loop12:
 				;
 
-			IToken CloseCurlyBracket6=(IToken)Match(input,CloseCurlyBracket,Follow._CloseCurlyBracket_in_interfaceDefinition523); if (state.failed) return cst_0;
+			IToken CloseCurlyBracket6=(IToken)Match(input,CloseCurlyBracket,Follow._CloseCurlyBracket_in_interfaceDefinition544); if (state.failed) return cst_0;
 			if (state.backtracking == 0) adaptor.Create(cst_0, CloseCurlyBracket6, "CloseCurlyBracket6");
 
 			}
@@ -657,12 +644,12 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				PushFollow(Follow._constDefinition_in_interfaceMember540);
+				PushFollow(Follow._constDefinition_in_interfaceMember561);
 				CstNode constDefinition5 = constDefinition();
 				PopFollow();
 				if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.AddChild(cst_0, constDefinition5, "constDefinition5");
-				IToken SemiColon1=(IToken)Match(input,SemiColon,Follow._SemiColon_in_interfaceMember542); if (state.failed) return cst_0;
+				IToken SemiColon1=(IToken)Match(input,SemiColon,Follow._SemiColon_in_interfaceMember563); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, SemiColon1, "SemiColon1");
 
 				}
@@ -683,7 +670,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					{
 					case 1:
 						{
-						PushFollow(Follow._fieldModifier_in_interfaceMember552);
+						PushFollow(Follow._fieldModifier_in_interfaceMember573);
 						CstNode fieldModifier6 = fieldModifier();
 						PopFollow();
 						if (state.failed) return cst_0;
@@ -700,7 +687,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				loop13:
 					;
 
-				IToken Function2=(IToken)Match(input,Function,Follow._Function_in_interfaceMember557); if (state.failed) return cst_0;
+				IToken Function2=(IToken)Match(input,Function,Follow._Function_in_interfaceMember578); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, Function2, "Function2");
 				int alt14=2;
 				int LA14_1 = input.LA(1);
@@ -713,7 +700,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					IToken Ampersand3=(IToken)Match(input,Ampersand,Follow._Ampersand_in_interfaceMember561); if (state.failed) return cst_0;
+					IToken Ampersand3=(IToken)Match(input,Ampersand,Follow._Ampersand_in_interfaceMember582); if (state.failed) return cst_0;
 					if (state.backtracking == 0) adaptor.Create(cst_0, Ampersand3, "Ampersand3");
 
 					}
@@ -721,17 +708,17 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 
 				}
 
-				PushFollow(Follow._qualifiedName_in_interfaceMember566);
+				PushFollow(Follow._qualifiedName_in_interfaceMember587);
 				CstNode qualifiedName7 = qualifiedName();
 				PopFollow();
 				if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.AddChild(cst_0, qualifiedName7, "qualifiedName7");
-				PushFollow(Follow._parametersDefinition_in_interfaceMember568);
+				PushFollow(Follow._parametersDefinition_in_interfaceMember589);
 				CstNode parametersDefinition8 = parametersDefinition();
 				PopFollow();
 				if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.AddChild(cst_0, parametersDefinition8, "parametersDefinition8");
-				IToken SemiColon4=(IToken)Match(input,SemiColon,Follow._SemiColon_in_interfaceMember570); if (state.failed) return cst_0;
+				IToken SemiColon4=(IToken)Match(input,SemiColon,Follow._SemiColon_in_interfaceMember591); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, SemiColon4, "SemiColon4");
 
 				}
@@ -778,7 +765,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				PushFollow(Follow._classModifier_in_classDefinition589);
+				PushFollow(Follow._classModifier_in_classDefinition610);
 				CstNode classModifier8 = classModifier();
 				PopFollow();
 				if (state.failed) return cst_0;
@@ -789,9 +776,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 
 			}
 
-			IToken Class1=(IToken)Match(input,Class,Follow._Class_in_classDefinition594); if (state.failed) return cst_0;
+			IToken Class1=(IToken)Match(input,Class,Follow._Class_in_classDefinition615); if (state.failed) return cst_0;
 			if (state.backtracking == 0) adaptor.Create(cst_0, Class1, "Class1");
-			IToken UnquotedString2=(IToken)Match(input,UnquotedString,Follow._UnquotedString_in_classDefinition596); if (state.failed) return cst_0;
+			IToken UnquotedString2=(IToken)Match(input,UnquotedString,Follow._UnquotedString_in_classDefinition617); if (state.failed) return cst_0;
 			if (state.backtracking == 0) adaptor.Create(cst_0, UnquotedString2, "UnquotedString2");
 			int alt17=2;
 			int LA17_1 = input.LA(1);
@@ -804,9 +791,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				IToken Extends3=(IToken)Match(input,Extends,Follow._Extends_in_classDefinition600); if (state.failed) return cst_0;
+				IToken Extends3=(IToken)Match(input,Extends,Follow._Extends_in_classDefinition621); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, Extends3, "Extends3");
-				PushFollow(Follow._qualifiedName_in_classDefinition602);
+				PushFollow(Follow._qualifiedName_in_classDefinition623);
 				CstNode qualifiedName9 = qualifiedName();
 				PopFollow();
 				if (state.failed) return cst_0;
@@ -828,9 +815,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				IToken Implements4=(IToken)Match(input,Implements,Follow._Implements_in_classDefinition615); if (state.failed) return cst_0;
+				IToken Implements4=(IToken)Match(input,Implements,Follow._Implements_in_classDefinition636); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, Implements4, "Implements4");
-				PushFollow(Follow._qualifiedName_in_classDefinition617);
+				PushFollow(Follow._qualifiedName_in_classDefinition638);
 				CstNode qualifiedName10 = qualifiedName();
 				PopFollow();
 				if (state.failed) return cst_0;
@@ -849,9 +836,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					{
 					case 1:
 						{
-						IToken Comma5=(IToken)Match(input,Comma,Follow._Comma_in_classDefinition621); if (state.failed) return cst_0;
+						IToken Comma5=(IToken)Match(input,Comma,Follow._Comma_in_classDefinition642); if (state.failed) return cst_0;
 						if (state.backtracking == 0) adaptor.Create(cst_0, Comma5, "Comma5");
-						PushFollow(Follow._qualifiedName_in_classDefinition623);
+						PushFollow(Follow._qualifiedName_in_classDefinition644);
 						CstNode qualifiedName11 = qualifiedName();
 						PopFollow();
 						if (state.failed) return cst_0;
@@ -873,7 +860,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 
 			}
 
-			IToken OpenCurlyBracket6=(IToken)Match(input,OpenCurlyBracket,Follow._OpenCurlyBracket_in_classDefinition637); if (state.failed) return cst_0;
+			IToken OpenCurlyBracket6=(IToken)Match(input,OpenCurlyBracket,Follow._OpenCurlyBracket_in_classDefinition658); if (state.failed) return cst_0;
 			if (state.backtracking == 0) adaptor.Create(cst_0, OpenCurlyBracket6, "OpenCurlyBracket6");
 			while (true)
 			{
@@ -889,7 +876,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					PushFollow(Follow._classMember_in_classDefinition641);
+					PushFollow(Follow._classMember_in_classDefinition662);
 					CstNode classMember12 = classMember();
 					PopFollow();
 					if (state.failed) return cst_0;
@@ -906,7 +893,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			loop20:
 				;
 
-			IToken CloseCurlyBracket7=(IToken)Match(input,CloseCurlyBracket,Follow._CloseCurlyBracket_in_classDefinition646); if (state.failed) return cst_0;
+			IToken CloseCurlyBracket7=(IToken)Match(input,CloseCurlyBracket,Follow._CloseCurlyBracket_in_classDefinition667); if (state.failed) return cst_0;
 			if (state.backtracking == 0) adaptor.Create(cst_0, CloseCurlyBracket7, "CloseCurlyBracket7");
 
 			}
@@ -966,7 +953,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					{
 					case 1:
 						{
-						PushFollow(Follow._fieldModifier_in_classMember665);
+						PushFollow(Follow._fieldModifier_in_classMember686);
 						CstNode fieldModifier10 = fieldModifier();
 						PopFollow();
 						if (state.failed) return cst_0;
@@ -983,7 +970,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				loop21:
 					;
 
-				IToken Function1=(IToken)Match(input,Function,Follow._Function_in_classMember670); if (state.failed) return cst_0;
+				IToken Function1=(IToken)Match(input,Function,Follow._Function_in_classMember691); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, Function1, "Function1");
 				int alt22=2;
 				int LA22_1 = input.LA(1);
@@ -996,7 +983,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					IToken Ampersand2=(IToken)Match(input,Ampersand,Follow._Ampersand_in_classMember674); if (state.failed) return cst_0;
+					IToken Ampersand2=(IToken)Match(input,Ampersand,Follow._Ampersand_in_classMember695); if (state.failed) return cst_0;
 					if (state.backtracking == 0) adaptor.Create(cst_0, Ampersand2, "Ampersand2");
 
 					}
@@ -1004,12 +991,12 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 
 				}
 
-				PushFollow(Follow._qualifiedName_in_classMember679);
+				PushFollow(Follow._qualifiedName_in_classMember700);
 				CstNode qualifiedName11 = qualifiedName();
 				PopFollow();
 				if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.AddChild(cst_0, qualifiedName11, "qualifiedName11");
-				PushFollow(Follow._parametersDefinition_in_classMember681);
+				PushFollow(Follow._parametersDefinition_in_classMember702);
 				CstNode parametersDefinition12 = parametersDefinition();
 				PopFollow();
 				if (state.failed) return cst_0;
@@ -1035,7 +1022,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					PushFollow(Follow._bracketedBlock_in_classMember685);
+					PushFollow(Follow._bracketedBlock_in_classMember706);
 					CstNode bracketedBlock13 = bracketedBlock();
 					PopFollow();
 					if (state.failed) return cst_0;
@@ -1045,7 +1032,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					break;
 				case 2:
 					{
-					IToken SemiColon3=(IToken)Match(input,SemiColon,Follow._SemiColon_in_classMember689); if (state.failed) return cst_0;
+					IToken SemiColon3=(IToken)Match(input,SemiColon,Follow._SemiColon_in_classMember710); if (state.failed) return cst_0;
 					if (state.backtracking == 0) adaptor.Create(cst_0, SemiColon3, "SemiColon3");
 
 					}
@@ -1057,45 +1044,45 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				break;
 			case 2:
 				{
-				PushFollow(Follow._varDefinition_in_classMember699);
+				PushFollow(Follow._varDefinition_in_classMember720);
 				CstNode varDefinition14 = varDefinition();
 				PopFollow();
 				if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.AddChild(cst_0, varDefinition14, "varDefinition14");
-				IToken SemiColon4=(IToken)Match(input,SemiColon,Follow._SemiColon_in_classMember701); if (state.failed) return cst_0;
+				IToken SemiColon4=(IToken)Match(input,SemiColon,Follow._SemiColon_in_classMember722); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, SemiColon4, "SemiColon4");
 
 				}
 				break;
 			case 3:
 				{
-				PushFollow(Follow._fieldDefinition_in_classMember709);
+				PushFollow(Follow._fieldDefinition_in_classMember730);
 				CstNode fieldDefinition15 = fieldDefinition();
 				PopFollow();
 				if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.AddChild(cst_0, fieldDefinition15, "fieldDefinition15");
-				IToken SemiColon5=(IToken)Match(input,SemiColon,Follow._SemiColon_in_classMember711); if (state.failed) return cst_0;
+				IToken SemiColon5=(IToken)Match(input,SemiColon,Follow._SemiColon_in_classMember732); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, SemiColon5, "SemiColon5");
 
 				}
 				break;
 			case 4:
 				{
-				PushFollow(Follow._constDefinition_in_classMember719);
+				PushFollow(Follow._constDefinition_in_classMember740);
 				CstNode constDefinition16 = constDefinition();
 				PopFollow();
 				if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.AddChild(cst_0, constDefinition16, "constDefinition16");
-				IToken SemiColon6=(IToken)Match(input,SemiColon,Follow._SemiColon_in_classMember721); if (state.failed) return cst_0;
+				IToken SemiColon6=(IToken)Match(input,SemiColon,Follow._SemiColon_in_classMember742); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, SemiColon6, "SemiColon6");
 
 				}
 				break;
 			case 5:
 				{
-				IToken Use7=(IToken)Match(input,Use,Follow._Use_in_classMember729); if (state.failed) return cst_0;
+				IToken Use7=(IToken)Match(input,Use,Follow._Use_in_classMember750); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, Use7, "Use7");
-				PushFollow(Follow._qualifiedName_in_classMember731);
+				PushFollow(Follow._qualifiedName_in_classMember752);
 				CstNode qualifiedName17 = qualifiedName();
 				PopFollow();
 				if (state.failed) return cst_0;
@@ -1114,9 +1101,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					{
 					case 1:
 						{
-						IToken Comma8=(IToken)Match(input,Comma,Follow._Comma_in_classMember735); if (state.failed) return cst_0;
+						IToken Comma8=(IToken)Match(input,Comma,Follow._Comma_in_classMember756); if (state.failed) return cst_0;
 						if (state.backtracking == 0) adaptor.Create(cst_0, Comma8, "Comma8");
-						PushFollow(Follow._qualifiedName_in_classMember737);
+						PushFollow(Follow._qualifiedName_in_classMember758);
 						CstNode qualifiedName18 = qualifiedName();
 						PopFollow();
 						if (state.failed) return cst_0;
@@ -1133,7 +1120,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				loop24:
 					;
 
-				IToken SemiColon9=(IToken)Match(input,SemiColon,Follow._SemiColon_in_classMember742); if (state.failed) return cst_0;
+				IToken SemiColon9=(IToken)Match(input,SemiColon,Follow._SemiColon_in_classMember763); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, SemiColon9, "SemiColon9");
 
 				}
@@ -1169,13 +1156,13 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			if (state.backtracking > 0 && AlreadyParsedRule(input, 12)) { return cst_0; }
 
 			{
-			IToken Const1=(IToken)Match(input,Const,Follow._Const_in_constDefinition755); if (state.failed) return cst_0;
+			IToken Const1=(IToken)Match(input,Const,Follow._Const_in_constDefinition776); if (state.failed) return cst_0;
 			if (state.backtracking == 0) adaptor.Create(cst_0, Const1, "Const1");
-			IToken UnquotedString2=(IToken)Match(input,UnquotedString,Follow._UnquotedString_in_constDefinition757); if (state.failed) return cst_0;
+			IToken UnquotedString2=(IToken)Match(input,UnquotedString,Follow._UnquotedString_in_constDefinition778); if (state.failed) return cst_0;
 			if (state.backtracking == 0) adaptor.Create(cst_0, UnquotedString2, "UnquotedString2");
-			IToken Equals3=(IToken)Match(input,Equals,Follow._Equals_in_constDefinition759); if (state.failed) return cst_0;
+			IToken Equals3=(IToken)Match(input,Equals,Follow._Equals_in_constDefinition780); if (state.failed) return cst_0;
 			if (state.backtracking == 0) adaptor.Create(cst_0, Equals3, "Equals3");
-			PushFollow(Follow._atom_in_constDefinition761);
+			PushFollow(Follow._atom_in_constDefinition782);
 			CstNode atom7 = atom();
 			PopFollow();
 			if (state.failed) return cst_0;
@@ -1194,13 +1181,13 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					IToken Comma4=(IToken)Match(input,Comma,Follow._Comma_in_constDefinition765); if (state.failed) return cst_0;
+					IToken Comma4=(IToken)Match(input,Comma,Follow._Comma_in_constDefinition786); if (state.failed) return cst_0;
 					if (state.backtracking == 0) adaptor.Create(cst_0, Comma4, "Comma4");
-					IToken UnquotedString5=(IToken)Match(input,UnquotedString,Follow._UnquotedString_in_constDefinition767); if (state.failed) return cst_0;
+					IToken UnquotedString5=(IToken)Match(input,UnquotedString,Follow._UnquotedString_in_constDefinition788); if (state.failed) return cst_0;
 					if (state.backtracking == 0) adaptor.Create(cst_0, UnquotedString5, "UnquotedString5");
-					IToken Equals6=(IToken)Match(input,Equals,Follow._Equals_in_constDefinition769); if (state.failed) return cst_0;
+					IToken Equals6=(IToken)Match(input,Equals,Follow._Equals_in_constDefinition790); if (state.failed) return cst_0;
 					if (state.backtracking == 0) adaptor.Create(cst_0, Equals6, "Equals6");
-					PushFollow(Follow._atom_in_constDefinition771);
+					PushFollow(Follow._atom_in_constDefinition792);
 					CstNode atom8 = atom();
 					PopFollow();
 					if (state.failed) return cst_0;
@@ -1248,9 +1235,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			if (state.backtracking > 0 && AlreadyParsedRule(input, 18)) { return cst_0; }
 
 			{
-			IToken Var1=(IToken)Match(input,Var,Follow._Var_in_varDefinition783); if (state.failed) return cst_0;
+			IToken Var1=(IToken)Match(input,Var,Follow._Var_in_varDefinition804); if (state.failed) return cst_0;
 			if (state.backtracking == 0) adaptor.Create(cst_0, Var1, "Var1");
-			IToken VariableName2=(IToken)Match(input,VariableName,Follow._VariableName_in_varDefinition785); if (state.failed) return cst_0;
+			IToken VariableName2=(IToken)Match(input,VariableName,Follow._VariableName_in_varDefinition806); if (state.failed) return cst_0;
 			if (state.backtracking == 0) adaptor.Create(cst_0, VariableName2, "VariableName2");
 			int alt27=2;
 			int LA27_1 = input.LA(1);
@@ -1263,9 +1250,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				IToken Equals3=(IToken)Match(input,Equals,Follow._Equals_in_varDefinition789); if (state.failed) return cst_0;
+				IToken Equals3=(IToken)Match(input,Equals,Follow._Equals_in_varDefinition810); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, Equals3, "Equals3");
-				PushFollow(Follow._atom_in_varDefinition791);
+				PushFollow(Follow._atom_in_varDefinition812);
 				CstNode atom7 = atom();
 				PopFollow();
 				if (state.failed) return cst_0;
@@ -1290,9 +1277,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					IToken Comma4=(IToken)Match(input,Comma,Follow._Comma_in_varDefinition798); if (state.failed) return cst_0;
+					IToken Comma4=(IToken)Match(input,Comma,Follow._Comma_in_varDefinition819); if (state.failed) return cst_0;
 					if (state.backtracking == 0) adaptor.Create(cst_0, Comma4, "Comma4");
-					IToken VariableName5=(IToken)Match(input,VariableName,Follow._VariableName_in_varDefinition800); if (state.failed) return cst_0;
+					IToken VariableName5=(IToken)Match(input,VariableName,Follow._VariableName_in_varDefinition821); if (state.failed) return cst_0;
 					if (state.backtracking == 0) adaptor.Create(cst_0, VariableName5, "VariableName5");
 					int alt28=2;
 					int LA28_1 = input.LA(1);
@@ -1305,9 +1292,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					{
 					case 1:
 						{
-						IToken Equals6=(IToken)Match(input,Equals,Follow._Equals_in_varDefinition804); if (state.failed) return cst_0;
+						IToken Equals6=(IToken)Match(input,Equals,Follow._Equals_in_varDefinition825); if (state.failed) return cst_0;
 						if (state.backtracking == 0) adaptor.Create(cst_0, Equals6, "Equals6");
-						PushFollow(Follow._atom_in_varDefinition806);
+						PushFollow(Follow._atom_in_varDefinition827);
 						CstNode atom8 = atom();
 						PopFollow();
 						if (state.failed) return cst_0;
@@ -1374,7 +1361,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					PushFollow(Follow._fieldModifier_in_fieldDefinition823);
+					PushFollow(Follow._fieldModifier_in_fieldDefinition844);
 					CstNode fieldModifier6 = fieldModifier();
 					PopFollow();
 					if (state.failed) return cst_0;
@@ -1391,7 +1378,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			loop30:
 				;
 
-			IToken VariableName1=(IToken)Match(input,VariableName,Follow._VariableName_in_fieldDefinition828); if (state.failed) return cst_0;
+			IToken VariableName1=(IToken)Match(input,VariableName,Follow._VariableName_in_fieldDefinition849); if (state.failed) return cst_0;
 			if (state.backtracking == 0) adaptor.Create(cst_0, VariableName1, "VariableName1");
 			int alt31=2;
 			int LA31_1 = input.LA(1);
@@ -1404,9 +1391,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				IToken Equals2=(IToken)Match(input,Equals,Follow._Equals_in_fieldDefinition832); if (state.failed) return cst_0;
+				IToken Equals2=(IToken)Match(input,Equals,Follow._Equals_in_fieldDefinition853); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, Equals2, "Equals2");
-				PushFollow(Follow._atom_in_fieldDefinition834);
+				PushFollow(Follow._atom_in_fieldDefinition855);
 				CstNode atom7 = atom();
 				PopFollow();
 				if (state.failed) return cst_0;
@@ -1431,9 +1418,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					IToken Comma3=(IToken)Match(input,Comma,Follow._Comma_in_fieldDefinition841); if (state.failed) return cst_0;
+					IToken Comma3=(IToken)Match(input,Comma,Follow._Comma_in_fieldDefinition862); if (state.failed) return cst_0;
 					if (state.backtracking == 0) adaptor.Create(cst_0, Comma3, "Comma3");
-					IToken VariableName4=(IToken)Match(input,VariableName,Follow._VariableName_in_fieldDefinition843); if (state.failed) return cst_0;
+					IToken VariableName4=(IToken)Match(input,VariableName,Follow._VariableName_in_fieldDefinition864); if (state.failed) return cst_0;
 					if (state.backtracking == 0) adaptor.Create(cst_0, VariableName4, "VariableName4");
 					int alt32=2;
 					int LA32_1 = input.LA(1);
@@ -1446,9 +1433,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					{
 					case 1:
 						{
-						IToken Equals5=(IToken)Match(input,Equals,Follow._Equals_in_fieldDefinition847); if (state.failed) return cst_0;
+						IToken Equals5=(IToken)Match(input,Equals,Follow._Equals_in_fieldDefinition868); if (state.failed) return cst_0;
 						if (state.backtracking == 0) adaptor.Create(cst_0, Equals5, "Equals5");
-						PushFollow(Follow._atom_in_fieldDefinition849);
+						PushFollow(Follow._atom_in_fieldDefinition870);
 						CstNode atom8 = atom();
 						PopFollow();
 						if (state.failed) return cst_0;
@@ -1501,7 +1488,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			if (state.backtracking > 0 && AlreadyParsedRule(input, 20)) { return cst_0; }
 
 			{
-			IToken Abstract1=(IToken)Match(input,Abstract,Follow._Abstract_in_classModifier864); if (state.failed) return cst_0;
+			IToken Abstract1=(IToken)Match(input,Abstract,Follow._Abstract_in_classModifier885); if (state.failed) return cst_0;
 			if (state.backtracking == 0) adaptor.Create(cst_0, Abstract1, "Abstract1");
 
 			}
@@ -1566,7 +1553,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				PushFollow(Follow._accessModifier_in_fieldModifier873);
+				PushFollow(Follow._accessModifier_in_fieldModifier894);
 				CstNode accessModifier3 = accessModifier();
 				PopFollow();
 				if (state.failed) return cst_0;
@@ -1576,14 +1563,14 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				break;
 			case 2:
 				{
-				IToken Abstract1=(IToken)Match(input,Abstract,Follow._Abstract_in_fieldModifier877); if (state.failed) return cst_0;
+				IToken Abstract1=(IToken)Match(input,Abstract,Follow._Abstract_in_fieldModifier898); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, Abstract1, "Abstract1");
 
 				}
 				break;
 			case 3:
 				{
-				IToken Static2=(IToken)Match(input,Static,Follow._Static_in_fieldModifier881); if (state.failed) return cst_0;
+				IToken Static2=(IToken)Match(input,Static,Follow._Static_in_fieldModifier902); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, Static2, "Static2");
 
 				}
@@ -1639,18 +1626,18 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				IToken ElseIf1=(IToken)Match(input,ElseIf,Follow._ElseIf_in_conditional1157); if (state.failed) return cst_0;
+				IToken ElseIf1=(IToken)Match(input,ElseIf,Follow._ElseIf_in_conditional1178); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, ElseIf1, "ElseIf1");
-				IToken OpenRoundBracket2=(IToken)Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_conditional1159); if (state.failed) return cst_0;
+				IToken OpenRoundBracket2=(IToken)Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_conditional1180); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, OpenRoundBracket2, "OpenRoundBracket2");
-				PushFollow(Follow._expression_in_conditional1161);
+				PushFollow(Follow._expression_in_conditional1182);
 				CstNode expression5 = expression();
 				PopFollow();
 				if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.AddChild(cst_0, expression5, "expression5");
-				IToken CloseRoundBracket3=(IToken)Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_conditional1163); if (state.failed) return cst_0;
+				IToken CloseRoundBracket3=(IToken)Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_conditional1184); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, CloseRoundBracket3, "CloseRoundBracket3");
-				PushFollow(Follow._statement_in_conditional1165);
+				PushFollow(Follow._statement_in_conditional1186);
 				CstNode statement6 = statement();
 				PopFollow();
 				if (state.failed) return cst_0;
@@ -1662,7 +1649,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 					int LA45_2 = input.LA(2);
 
-					if ((EvaluatePredicate(synpred297_Php_fragment)))
+					if ((EvaluatePredicate(synpred296_Php_fragment)))
 					{
 						alt45 = 1;
 					}
@@ -1671,7 +1658,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 					int LA45_2 = input.LA(2);
 
-					if ((EvaluatePredicate(synpred297_Php_fragment)))
+					if ((EvaluatePredicate(synpred296_Php_fragment)))
 					{
 						alt45 = 1;
 					}
@@ -1680,7 +1667,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					PushFollow(Follow._conditional_in_conditional1169);
+					PushFollow(Follow._conditional_in_conditional1190);
 					CstNode conditional7 = conditional();
 					PopFollow();
 					if (state.failed) return cst_0;
@@ -1695,9 +1682,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				break;
 			case 2:
 				{
-				IToken Else4=(IToken)Match(input,Else,Follow._Else_in_conditional1180); if (state.failed) return cst_0;
+				IToken Else4=(IToken)Match(input,Else,Follow._Else_in_conditional1201); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, Else4, "Else4");
-				PushFollow(Follow._statement_in_conditional1182);
+				PushFollow(Follow._statement_in_conditional1203);
 				CstNode statement8 = statement();
 				PopFollow();
 				if (state.failed) return cst_0;
@@ -1757,7 +1744,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				PushFollow(Follow._commaList_in_forInit1197);
+				PushFollow(Follow._commaList_in_forInit1218);
 				CstNode commaList2 = commaList();
 				PopFollow();
 				if (state.failed) return cst_0;
@@ -1772,7 +1759,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 
 			}
 
-			IToken SemiColon1=(IToken)Match(input,SemiColon,Follow._SemiColon_in_forInit1203); if (state.failed) return cst_0;
+			IToken SemiColon1=(IToken)Match(input,SemiColon,Follow._SemiColon_in_forInit1224); if (state.failed) return cst_0;
 			if (state.backtracking == 0) adaptor.Create(cst_0, SemiColon1, "SemiColon1");
 
 			}
@@ -1827,7 +1814,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				PushFollow(Follow._commaList_in_forCondition1214);
+				PushFollow(Follow._commaList_in_forCondition1235);
 				CstNode commaList2 = commaList();
 				PopFollow();
 				if (state.failed) return cst_0;
@@ -1842,7 +1829,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 
 			}
 
-			IToken SemiColon1=(IToken)Match(input,SemiColon,Follow._SemiColon_in_forCondition1220); if (state.failed) return cst_0;
+			IToken SemiColon1=(IToken)Match(input,SemiColon,Follow._SemiColon_in_forCondition1241); if (state.failed) return cst_0;
 			if (state.backtracking == 0) adaptor.Create(cst_0, SemiColon1, "SemiColon1");
 
 			}
@@ -1897,7 +1884,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				PushFollow(Follow._commaList_in_forUpdate1231);
+				PushFollow(Follow._commaList_in_forUpdate1252);
 				CstNode commaList1 = commaList();
 				PopFollow();
 				if (state.failed) return cst_0;
@@ -1949,7 +1936,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 				int LA53_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred298_Php_fragment)))
+				if ((EvaluatePredicate(synpred297_Php_fragment)))
 				{
 					alt53 = 1;
 				}
@@ -1992,7 +1979,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					{
 					case 1:
 						{
-						PushFollow(Follow._casestatement_in_cases1246);
+						PushFollow(Follow._casestatement_in_cases1267);
 						CstNode casestatement1 = casestatement();
 						PopFollow();
 						if (state.failed) return cst_0;
@@ -2009,7 +1996,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				loop50:
 					;
 
-				PushFollow(Follow._defaultcase_in_cases1251);
+				PushFollow(Follow._defaultcase_in_cases1272);
 				CstNode defaultcase2 = defaultcase();
 				PopFollow();
 				if (state.failed) return cst_0;
@@ -2028,7 +2015,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					{
 					case 1:
 						{
-						PushFollow(Follow._casestatement_in_cases1255);
+						PushFollow(Follow._casestatement_in_cases1276);
 						CstNode casestatement3 = casestatement();
 						PopFollow();
 						if (state.failed) return cst_0;
@@ -2064,7 +2051,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					{
 					case 1:
 						{
-						PushFollow(Follow._casestatement_in_cases1264);
+						PushFollow(Follow._casestatement_in_cases1285);
 						CstNode casestatement4 = casestatement();
 						PopFollow();
 						if (state.failed) return cst_0;
@@ -2119,9 +2106,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			if (state.backtracking > 0 && AlreadyParsedRule(input, 30)) { return cst_0; }
 
 			{
-			IToken Case1=(IToken)Match(input,Case,Follow._Case_in_casestatement1276); if (state.failed) return cst_0;
+			IToken Case1=(IToken)Match(input,Case,Follow._Case_in_casestatement1297); if (state.failed) return cst_0;
 			if (state.backtracking == 0) adaptor.Create(cst_0, Case1, "Case1");
-			PushFollow(Follow._expression_in_casestatement1278);
+			PushFollow(Follow._expression_in_casestatement1299);
 			CstNode expression3 = expression();
 			PopFollow();
 			if (state.failed) return cst_0;
@@ -2149,7 +2136,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					{
 					int LA54_2 = input.LA(2);
 
-					if ((EvaluatePredicate(synpred299_Php_fragment)))
+					if ((EvaluatePredicate(synpred298_Php_fragment)))
 					{
 						alt54 = 1;
 					}
@@ -2160,7 +2147,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					{
 					int LA54_2 = input.LA(2);
 
-					if ((EvaluatePredicate(synpred299_Php_fragment)))
+					if ((EvaluatePredicate(synpred298_Php_fragment)))
 					{
 						alt54 = 1;
 					}
@@ -2264,7 +2251,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					PushFollow(Follow._statement_in_casestatement1292);
+					PushFollow(Follow._statement_in_casestatement1313);
 					CstNode statement4 = statement();
 					PopFollow();
 					if (state.failed) return cst_0;
@@ -2318,7 +2305,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2338,7 +2325,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2358,7 +2345,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2378,7 +2365,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2398,7 +2385,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2418,7 +2405,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2438,7 +2425,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2458,7 +2445,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2478,7 +2465,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2498,7 +2485,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2518,7 +2505,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2538,7 +2525,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2563,7 +2550,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2584,7 +2571,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2604,7 +2591,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2624,7 +2611,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2644,7 +2631,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2664,7 +2651,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2685,7 +2672,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2705,7 +2692,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2725,7 +2712,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2745,7 +2732,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2765,7 +2752,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2788,7 +2775,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2808,7 +2795,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2828,7 +2815,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2897,7 +2884,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA73_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred300_Php_fragment)))
+				if ((EvaluatePredicate(synpred299_Php_fragment)))
 				{
 					alt73 = 1;
 				}
@@ -2925,12 +2912,12 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				PushFollow(Follow._logicalOr_in_ternary1589);
+				PushFollow(Follow._logicalOr_in_ternary1610);
 				CstNode logicalOr3 = logicalOr();
 				PopFollow();
 				if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.AddChild(cst_0, logicalOr3, "logicalOr3");
-				IToken QuestionMark1=(IToken)Match(input,QuestionMark,Follow._QuestionMark_in_ternary1591); if (state.failed) return cst_0;
+				IToken QuestionMark1=(IToken)Match(input,QuestionMark,Follow._QuestionMark_in_ternary1612); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, QuestionMark1, "QuestionMark1");
 				int alt72=2;
 				int LA72_1 = input.LA(1);
@@ -2943,7 +2930,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					PushFollow(Follow._expression_in_ternary1595);
+					PushFollow(Follow._expression_in_ternary1616);
 					CstNode expression4 = expression();
 					PopFollow();
 					if (state.failed) return cst_0;
@@ -2954,9 +2941,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 
 				}
 
-				IToken Colon2=(IToken)Match(input,Colon,Follow._Colon_in_ternary1600); if (state.failed) return cst_0;
+				IToken Colon2=(IToken)Match(input,Colon,Follow._Colon_in_ternary1621); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, Colon2, "Colon2");
-				PushFollow(Follow._expression_in_ternary1602);
+				PushFollow(Follow._expression_in_ternary1623);
 				CstNode expression5 = expression();
 				PopFollow();
 				if (state.failed) return cst_0;
@@ -2966,7 +2953,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				break;
 			case 2:
 				{
-				PushFollow(Follow._logicalOr_in_ternary1606);
+				PushFollow(Follow._logicalOr_in_ternary1627);
 				CstNode logicalOr6 = logicalOr();
 				PopFollow();
 				if (state.failed) return cst_0;
@@ -3005,7 +2992,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			if (state.backtracking > 0 && AlreadyParsedRule(input, 45)) { return cst_0; }
 
 			{
-			PushFollow(Follow._logicalAnd_in_logicalOr1615);
+			PushFollow(Follow._logicalAnd_in_logicalOr1636);
 			CstNode logicalAnd2 = logicalAnd();
 			PopFollow();
 			if (state.failed) return cst_0;
@@ -3019,7 +3006,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 					int LA74_2 = input.LA(2);
 
-					if ((EvaluatePredicate(synpred301_Php_fragment)))
+					if ((EvaluatePredicate(synpred300_Php_fragment)))
 					{
 						alt74 = 1;
 					}
@@ -3030,9 +3017,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					IToken LogicalOr1=(IToken)Match(input,LogicalOr,Follow._LogicalOr_in_logicalOr1619); if (state.failed) return cst_0;
+					IToken LogicalOr1=(IToken)Match(input,LogicalOr,Follow._LogicalOr_in_logicalOr1640); if (state.failed) return cst_0;
 					if (state.backtracking == 0) adaptor.Create(cst_0, LogicalOr1, "LogicalOr1");
-					PushFollow(Follow._logicalAnd_in_logicalOr1621);
+					PushFollow(Follow._logicalAnd_in_logicalOr1642);
 					CstNode logicalAnd3 = logicalAnd();
 					PopFollow();
 					if (state.failed) return cst_0;
@@ -3080,7 +3067,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			if (state.backtracking > 0 && AlreadyParsedRule(input, 46)) { return cst_0; }
 
 			{
-			PushFollow(Follow._bitwiseOr_in_logicalAnd1633);
+			PushFollow(Follow._bitwiseOr_in_logicalAnd1654);
 			CstNode bitwiseOr2 = bitwiseOr();
 			PopFollow();
 			if (state.failed) return cst_0;
@@ -3094,7 +3081,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 					int LA75_2 = input.LA(2);
 
-					if ((EvaluatePredicate(synpred302_Php_fragment)))
+					if ((EvaluatePredicate(synpred301_Php_fragment)))
 					{
 						alt75 = 1;
 					}
@@ -3105,9 +3092,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					IToken LogicalAnd1=(IToken)Match(input,LogicalAnd,Follow._LogicalAnd_in_logicalAnd1637); if (state.failed) return cst_0;
+					IToken LogicalAnd1=(IToken)Match(input,LogicalAnd,Follow._LogicalAnd_in_logicalAnd1658); if (state.failed) return cst_0;
 					if (state.backtracking == 0) adaptor.Create(cst_0, LogicalAnd1, "LogicalAnd1");
-					PushFollow(Follow._bitwiseOr_in_logicalAnd1639);
+					PushFollow(Follow._bitwiseOr_in_logicalAnd1660);
 					CstNode bitwiseOr3 = bitwiseOr();
 					PopFollow();
 					if (state.failed) return cst_0;
@@ -3155,7 +3142,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			if (state.backtracking > 0 && AlreadyParsedRule(input, 47)) { return cst_0; }
 
 			{
-			PushFollow(Follow._bitwiseXor_in_bitwiseOr1651);
+			PushFollow(Follow._bitwiseXor_in_bitwiseOr1672);
 			CstNode bitwiseXor2 = bitwiseXor();
 			PopFollow();
 			if (state.failed) return cst_0;
@@ -3169,7 +3156,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 					int LA76_2 = input.LA(2);
 
-					if ((EvaluatePredicate(synpred303_Php_fragment)))
+					if ((EvaluatePredicate(synpred302_Php_fragment)))
 					{
 						alt76 = 1;
 					}
@@ -3180,9 +3167,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					IToken Pipe1=(IToken)Match(input,Pipe,Follow._Pipe_in_bitwiseOr1655); if (state.failed) return cst_0;
+					IToken Pipe1=(IToken)Match(input,Pipe,Follow._Pipe_in_bitwiseOr1676); if (state.failed) return cst_0;
 					if (state.backtracking == 0) adaptor.Create(cst_0, Pipe1, "Pipe1");
-					PushFollow(Follow._bitwiseXor_in_bitwiseOr1657);
+					PushFollow(Follow._bitwiseXor_in_bitwiseOr1678);
 					CstNode bitwiseXor3 = bitwiseXor();
 					PopFollow();
 					if (state.failed) return cst_0;
@@ -3230,7 +3217,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			if (state.backtracking > 0 && AlreadyParsedRule(input, 48)) { return cst_0; }
 
 			{
-			PushFollow(Follow._bitwiseAnd_in_bitwiseXor1669);
+			PushFollow(Follow._bitwiseAnd_in_bitwiseXor1690);
 			CstNode bitwiseAnd2 = bitwiseAnd();
 			PopFollow();
 			if (state.failed) return cst_0;
@@ -3244,7 +3231,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 					int LA77_2 = input.LA(2);
 
-					if ((EvaluatePredicate(synpred304_Php_fragment)))
+					if ((EvaluatePredicate(synpred303_Php_fragment)))
 					{
 						alt77 = 1;
 					}
@@ -3255,9 +3242,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					IToken Hat1=(IToken)Match(input,Hat,Follow._Hat_in_bitwiseXor1673); if (state.failed) return cst_0;
+					IToken Hat1=(IToken)Match(input,Hat,Follow._Hat_in_bitwiseXor1694); if (state.failed) return cst_0;
 					if (state.backtracking == 0) adaptor.Create(cst_0, Hat1, "Hat1");
-					PushFollow(Follow._bitwiseAnd_in_bitwiseXor1675);
+					PushFollow(Follow._bitwiseAnd_in_bitwiseXor1696);
 					CstNode bitwiseAnd3 = bitwiseAnd();
 					PopFollow();
 					if (state.failed) return cst_0;
@@ -3305,7 +3292,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			if (state.backtracking > 0 && AlreadyParsedRule(input, 49)) { return cst_0; }
 
 			{
-			PushFollow(Follow._equalityCheck_in_bitwiseAnd1687);
+			PushFollow(Follow._equalityCheck_in_bitwiseAnd1708);
 			CstNode equalityCheck2 = equalityCheck();
 			PopFollow();
 			if (state.failed) return cst_0;
@@ -3319,7 +3306,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 					int LA78_2 = input.LA(2);
 
-					if ((EvaluatePredicate(synpred305_Php_fragment)))
+					if ((EvaluatePredicate(synpred304_Php_fragment)))
 					{
 						alt78 = 1;
 					}
@@ -3330,9 +3317,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					IToken Ampersand1=(IToken)Match(input,Ampersand,Follow._Ampersand_in_bitwiseAnd1691); if (state.failed) return cst_0;
+					IToken Ampersand1=(IToken)Match(input,Ampersand,Follow._Ampersand_in_bitwiseAnd1712); if (state.failed) return cst_0;
 					if (state.backtracking == 0) adaptor.Create(cst_0, Ampersand1, "Ampersand1");
-					PushFollow(Follow._equalityCheck_in_bitwiseAnd1693);
+					PushFollow(Follow._equalityCheck_in_bitwiseAnd1714);
 					CstNode equalityCheck3 = equalityCheck();
 					PopFollow();
 					if (state.failed) return cst_0;
@@ -3380,7 +3367,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			if (state.backtracking > 0 && AlreadyParsedRule(input, 50)) { return cst_0; }
 
 			{
-			PushFollow(Follow._comparisionCheck_in_equalityCheck1705);
+			PushFollow(Follow._comparisionCheck_in_equalityCheck1726);
 			CstNode comparisionCheck2 = comparisionCheck();
 			PopFollow();
 			if (state.failed) return cst_0;
@@ -3392,7 +3379,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 				int LA79_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred306_Php_fragment)))
+				if ((EvaluatePredicate(synpred305_Php_fragment)))
 				{
 					alt79 = 1;
 				}
@@ -3401,9 +3388,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				IToken EqualityOperator1=(IToken)Match(input,EqualityOperator,Follow._EqualityOperator_in_equalityCheck1709); if (state.failed) return cst_0;
+				IToken EqualityOperator1=(IToken)Match(input,EqualityOperator,Follow._EqualityOperator_in_equalityCheck1730); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, EqualityOperator1, "EqualityOperator1");
-				PushFollow(Follow._comparisionCheck_in_equalityCheck1711);
+				PushFollow(Follow._comparisionCheck_in_equalityCheck1732);
 				CstNode comparisionCheck3 = comparisionCheck();
 				PopFollow();
 				if (state.failed) return cst_0;
@@ -3465,7 +3452,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				IToken OpenSquareBracket1=(IToken)Match(input,OpenSquareBracket,Follow._OpenSquareBracket_in_indexer2437); if (state.failed) return cst_0;
+				IToken OpenSquareBracket1=(IToken)Match(input,OpenSquareBracket,Follow._OpenSquareBracket_in_indexer2458); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, OpenSquareBracket1, "OpenSquareBracket1");
 				int alt105=2;
 				int LA105_1 = input.LA(1);
@@ -3478,7 +3465,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					PushFollow(Follow._expression_in_indexer2441);
+					PushFollow(Follow._expression_in_indexer2462);
 					CstNode expression5 = expression();
 					PopFollow();
 					if (state.failed) return cst_0;
@@ -3489,21 +3476,21 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 
 				}
 
-				IToken CloseSquareBracket2=(IToken)Match(input,CloseSquareBracket,Follow._CloseSquareBracket_in_indexer2446); if (state.failed) return cst_0;
+				IToken CloseSquareBracket2=(IToken)Match(input,CloseSquareBracket,Follow._CloseSquareBracket_in_indexer2467); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, CloseSquareBracket2, "CloseSquareBracket2");
 
 				}
 				break;
 			case 2:
 				{
-				IToken OpenCurlyBracket3=(IToken)Match(input,OpenCurlyBracket,Follow._OpenCurlyBracket_in_indexer2454); if (state.failed) return cst_0;
+				IToken OpenCurlyBracket3=(IToken)Match(input,OpenCurlyBracket,Follow._OpenCurlyBracket_in_indexer2475); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, OpenCurlyBracket3, "OpenCurlyBracket3");
-				PushFollow(Follow._expression_in_indexer2456);
+				PushFollow(Follow._expression_in_indexer2477);
 				CstNode expression6 = expression();
 				PopFollow();
 				if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.AddChild(cst_0, expression6, "expression6");
-				IToken CloseCurlyBracket4=(IToken)Match(input,CloseCurlyBracket,Follow._CloseCurlyBracket_in_indexer2458); if (state.failed) return cst_0;
+				IToken CloseCurlyBracket4=(IToken)Match(input,CloseCurlyBracket,Follow._CloseCurlyBracket_in_indexer2479); if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.Create(cst_0, CloseCurlyBracket4, "CloseCurlyBracket4");
 
 				}
@@ -3539,7 +3526,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			if (state.backtracking > 0 && AlreadyParsedRule(input, 69)) { return cst_0; }
 
 			{
-			PushFollow(Follow._name_in_variableOrFunctionCall2830);
+			PushFollow(Follow._name_in_variableOrFunctionCall2851);
 			CstNode name1 = name();
 			PopFollow();
 			if (state.failed) return cst_0;
@@ -3551,7 +3538,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 				int LA108_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred372_Php_fragment)))
+				if ((EvaluatePredicate(synpred371_Php_fragment)))
 				{
 					alt108 = 1;
 				}
@@ -3560,7 +3547,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				PushFollow(Follow._functionArguments_in_variableOrFunctionCall2834);
+				PushFollow(Follow._functionArguments_in_variableOrFunctionCall2855);
 				CstNode functionArguments2 = functionArguments();
 				PopFollow();
 				if (state.failed) return cst_0;
@@ -3601,9 +3588,98 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		{
 			if (state.backtracking > 0 && AlreadyParsedRule(input, 70)) { return cst_0; }
 
-			int alt112=2;
+			int alt112=3;
 			switch (input.LA(1))
 			{
+			case VariableName:
+				{
+				int LA112_2 = input.LA(2);
+
+				if ((EvaluatePredicate(synpred375_Php_fragment)))
+				{
+					alt112 = 1;
+				}
+				else if ((EvaluatePredicate(synpred377_Php_fragment)))
+				{
+					alt112 = 3;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return cst_0;}
+					NoViableAltException nvae = new NoViableAltException("", 112, 1, input, 2);
+					throw nvae;
+				}
+				}
+				break;
+			case 130:
+				{
+				int LA112_2 = input.LA(2);
+
+				if ((EvaluatePredicate(synpred375_Php_fragment)))
+				{
+					alt112 = 1;
+				}
+				else if ((EvaluatePredicate(synpred377_Php_fragment)))
+				{
+					alt112 = 3;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return cst_0;}
+					NoViableAltException nvae = new NoViableAltException("", 112, 2, input, 2);
+					throw nvae;
+				}
+				}
+				break;
+			case 131:
+				{
+				int LA112_2 = input.LA(2);
+
+				if ((EvaluatePredicate(synpred375_Php_fragment)))
+				{
+					alt112 = 1;
+				}
+				else if ((EvaluatePredicate(synpred377_Php_fragment)))
+				{
+					alt112 = 3;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return cst_0;}
+					NoViableAltException nvae = new NoViableAltException("", 112, 3, input, 2);
+					throw nvae;
+				}
+				}
+				break;
+			case Die:
+			case Empty:
+			case Eval:
+			case Exit:
+			case HaltCompiler:
+			case Isset:
+				{
+				int LA112_2 = input.LA(2);
+
+				if ((EvaluatePredicate(synpred375_Php_fragment)))
+				{
+					alt112 = 1;
+				}
+				else if ((EvaluatePredicate(synpred376_Php_fragment)))
+				{
+					alt112 = 2;
+				}
+				else if ((EvaluatePredicate(synpred377_Php_fragment)))
+				{
+					alt112 = 3;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return cst_0;}
+					NoViableAltException nvae = new NoViableAltException("", 112, 4, input, 2);
+					throw nvae;
+				}
+				}
+				break;
 			case Abstract:
 			case And:
 			case As:
@@ -3663,36 +3739,23 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			case UnquotedString:
 			case Use:
 			case Var:
-			case VariableName:
 			case While:
 			case Xor:
-			case 130:
-			case 131:
-				{
-				alt112 = 1;
-				}
-				break;
-			case Die:
-			case Empty:
-			case Eval:
-			case Exit:
-			case HaltCompiler:
-			case Isset:
 				{
 				int LA112_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred376_Php_fragment)))
+				if ((EvaluatePredicate(synpred375_Php_fragment)))
 				{
 					alt112 = 1;
 				}
-				else if ((true))
+				else if ((EvaluatePredicate(synpred377_Php_fragment)))
 				{
-					alt112 = 2;
+					alt112 = 3;
 				}
 				else
 				{
 					if (state.backtracking>0) {state.failed=true; return cst_0;}
-					NoViableAltException nvae = new NoViableAltException("", 112, 4, input, 2);
+					NoViableAltException nvae = new NoViableAltException("", 112, 5, input, 2);
 					throw nvae;
 				}
 				}
@@ -3714,12 +3777,12 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				PushFollow(Follow._constantOrStaticAccessor_in_constantOrFunctionCall2850);
+				PushFollow(Follow._constantOrStaticAccessor_in_constantOrFunctionCall2871);
 				CstNode constantOrStaticAccessor1 = constantOrStaticAccessor();
 				PopFollow();
 				if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.AddChild(cst_0, constantOrStaticAccessor1, "constantOrStaticAccessor1");
-				PushFollow(Follow._functionArguments_in_constantOrFunctionCall2852);
+				PushFollow(Follow._functionArguments_in_constantOrFunctionCall2873);
 				CstNode functionArguments2 = functionArguments();
 				PopFollow();
 				if (state.failed) return cst_0;
@@ -3733,7 +3796,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						int LA110_2 = input.LA(2);
 
-						if ((EvaluatePredicate(synpred373_Php_fragment)))
+						if ((EvaluatePredicate(synpred372_Php_fragment)))
 						{
 							alt110 = 1;
 						}
@@ -3744,7 +3807,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						int LA110_2 = input.LA(2);
 
-						if ((EvaluatePredicate(synpred373_Php_fragment)))
+						if ((EvaluatePredicate(synpred372_Php_fragment)))
 						{
 							alt110 = 1;
 						}
@@ -3755,7 +3818,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						int LA110_2 = input.LA(2);
 
-						if ((EvaluatePredicate(synpred375_Php_fragment)))
+						if ((EvaluatePredicate(synpred374_Php_fragment)))
 						{
 							alt110 = 2;
 						}
@@ -3768,7 +3831,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					{
 					case 1:
 						{
-						PushFollow(Follow._indexer_in_constantOrFunctionCall2856);
+						PushFollow(Follow._indexer_in_constantOrFunctionCall2877);
 						CstNode indexer3 = indexer();
 						PopFollow();
 						if (state.failed) return cst_0;
@@ -3778,7 +3841,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						break;
 					case 2:
 						{
-						PushFollow(Follow._memberAccess_in_constantOrFunctionCall2860);
+						PushFollow(Follow._memberAccess_in_constantOrFunctionCall2881);
 						CstNode memberAccess4 = memberAccess();
 						PopFollow();
 						if (state.failed) return cst_0;
@@ -3790,7 +3853,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 							int LA109_2 = input.LA(2);
 
-							if ((EvaluatePredicate(synpred374_Php_fragment)))
+							if ((EvaluatePredicate(synpred373_Php_fragment)))
 							{
 								alt109 = 1;
 							}
@@ -3799,7 +3862,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						case 1:
 							{
-							PushFollow(Follow._functionArguments_in_constantOrFunctionCall2864);
+							PushFollow(Follow._functionArguments_in_constantOrFunctionCall2885);
 							CstNode functionArguments5 = functionArguments();
 							PopFollow();
 							if (state.failed) return cst_0;
@@ -3825,7 +3888,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				break;
 			case 2:
 				{
-				PushFollow(Follow._predefinedFunctionName_in_constantOrFunctionCall2878);
+				PushFollow(Follow._predefinedFunctionName_in_constantOrFunctionCall2899);
 				CstNode predefinedFunctionName6 = predefinedFunctionName();
 				PopFollow();
 				if (state.failed) return cst_0;
@@ -3843,7 +3906,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					PushFollow(Follow._functionArguments_in_constantOrFunctionCall2882);
+					PushFollow(Follow._functionArguments_in_constantOrFunctionCall2903);
 					CstNode functionArguments7 = functionArguments();
 					PopFollow();
 					if (state.failed) return cst_0;
@@ -3853,6 +3916,16 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					break;
 
 				}
+
+				}
+				break;
+			case 3:
+				{
+				PushFollow(Follow._variableOrFunctionCall_in_constantOrFunctionCall2925);
+				CstNode variableOrFunctionCall8 = variableOrFunctionCall();
+				PopFollow();
+				if (state.failed) return cst_0;
+				if (state.backtracking == 0) adaptor.AddChild(cst_0, variableOrFunctionCall8, "variableOrFunctionCall8");
 
 				}
 				break;
@@ -3893,15 +3966,15 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA121_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred380_Php_fragment)))
+				if ((EvaluatePredicate(synpred381_Php_fragment)))
 				{
 					alt121 = 1;
 				}
-				else if ((EvaluatePredicate(synpred384_Php_fragment)))
+				else if ((EvaluatePredicate(synpred385_Php_fragment)))
 				{
 					alt121 = 2;
 				}
-				else if ((EvaluatePredicate(synpred388_Php_fragment)))
+				else if ((EvaluatePredicate(synpred389_Php_fragment)))
 				{
 					alt121 = 3;
 				}
@@ -3917,15 +3990,15 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA121_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred380_Php_fragment)))
+				if ((EvaluatePredicate(synpred381_Php_fragment)))
 				{
 					alt121 = 1;
 				}
-				else if ((EvaluatePredicate(synpred384_Php_fragment)))
+				else if ((EvaluatePredicate(synpred385_Php_fragment)))
 				{
 					alt121 = 2;
 				}
-				else if ((EvaluatePredicate(synpred388_Php_fragment)))
+				else if ((EvaluatePredicate(synpred389_Php_fragment)))
 				{
 					alt121 = 3;
 				}
@@ -3941,15 +4014,15 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA121_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred380_Php_fragment)))
+				if ((EvaluatePredicate(synpred381_Php_fragment)))
 				{
 					alt121 = 1;
 				}
-				else if ((EvaluatePredicate(synpred384_Php_fragment)))
+				else if ((EvaluatePredicate(synpred385_Php_fragment)))
 				{
 					alt121 = 2;
 				}
-				else if ((EvaluatePredicate(synpred388_Php_fragment)))
+				else if ((EvaluatePredicate(synpred389_Php_fragment)))
 				{
 					alt121 = 3;
 				}
@@ -3970,15 +4043,15 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA121_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred380_Php_fragment)))
+				if ((EvaluatePredicate(synpred381_Php_fragment)))
 				{
 					alt121 = 1;
 				}
-				else if ((EvaluatePredicate(synpred384_Php_fragment)))
+				else if ((EvaluatePredicate(synpred385_Php_fragment)))
 				{
 					alt121 = 2;
 				}
-				else if ((EvaluatePredicate(synpred388_Php_fragment)))
+				else if ((EvaluatePredicate(synpred389_Php_fragment)))
 				{
 					alt121 = 3;
 				}
@@ -4058,15 +4131,15 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				int LA121_2 = input.LA(2);
 
-				if ((EvaluatePredicate(synpred380_Php_fragment)))
+				if ((EvaluatePredicate(synpred381_Php_fragment)))
 				{
 					alt121 = 1;
 				}
-				else if ((EvaluatePredicate(synpred384_Php_fragment)))
+				else if ((EvaluatePredicate(synpred385_Php_fragment)))
 				{
 					alt121 = 2;
 				}
-				else if ((EvaluatePredicate(synpred388_Php_fragment)))
+				else if ((EvaluatePredicate(synpred389_Php_fragment)))
 				{
 					alt121 = 3;
 				}
@@ -4095,7 +4168,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				PushFollow(Follow._variableOrStaticAccessor_in_nameOrFunctionCall2902);
+				PushFollow(Follow._variableOrStaticAccessor_in_nameOrFunctionCall2942);
 				CstNode variableOrStaticAccessor1 = variableOrStaticAccessor();
 				PopFollow();
 				if (state.failed) return cst_0;
@@ -4113,7 +4186,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					PushFollow(Follow._functionArguments_in_nameOrFunctionCall2906);
+					PushFollow(Follow._functionArguments_in_nameOrFunctionCall2946);
 					CstNode functionArguments2 = functionArguments();
 					PopFollow();
 					if (state.failed) return cst_0;
@@ -4133,7 +4206,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						int LA115_2 = input.LA(2);
 
-						if ((EvaluatePredicate(synpred377_Php_fragment)))
+						if ((EvaluatePredicate(synpred378_Php_fragment)))
 						{
 							alt115 = 1;
 						}
@@ -4144,7 +4217,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						int LA115_2 = input.LA(2);
 
-						if ((EvaluatePredicate(synpred377_Php_fragment)))
+						if ((EvaluatePredicate(synpred378_Php_fragment)))
 						{
 							alt115 = 1;
 						}
@@ -4155,7 +4228,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						int LA115_2 = input.LA(2);
 
-						if ((EvaluatePredicate(synpred379_Php_fragment)))
+						if ((EvaluatePredicate(synpred380_Php_fragment)))
 						{
 							alt115 = 2;
 						}
@@ -4168,7 +4241,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					{
 					case 1:
 						{
-						PushFollow(Follow._indexer_in_nameOrFunctionCall2913);
+						PushFollow(Follow._indexer_in_nameOrFunctionCall2953);
 						CstNode indexer3 = indexer();
 						PopFollow();
 						if (state.failed) return cst_0;
@@ -4178,7 +4251,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						break;
 					case 2:
 						{
-						PushFollow(Follow._memberAccess_in_nameOrFunctionCall2917);
+						PushFollow(Follow._memberAccess_in_nameOrFunctionCall2957);
 						CstNode memberAccess4 = memberAccess();
 						PopFollow();
 						if (state.failed) return cst_0;
@@ -4190,7 +4263,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 							int LA114_2 = input.LA(2);
 
-							if ((EvaluatePredicate(synpred378_Php_fragment)))
+							if ((EvaluatePredicate(synpred379_Php_fragment)))
 							{
 								alt114 = 1;
 							}
@@ -4199,7 +4272,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						case 1:
 							{
-							PushFollow(Follow._functionArguments_in_nameOrFunctionCall2921);
+							PushFollow(Follow._functionArguments_in_nameOrFunctionCall2961);
 							CstNode functionArguments5 = functionArguments();
 							PopFollow();
 							if (state.failed) return cst_0;
@@ -4225,12 +4298,12 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				break;
 			case 2:
 				{
-				PushFollow(Follow._constantOrStaticAccessor_in_nameOrFunctionCall2935);
+				PushFollow(Follow._constantOrStaticAccessor_in_nameOrFunctionCall2975);
 				CstNode constantOrStaticAccessor6 = constantOrStaticAccessor();
 				PopFollow();
 				if (state.failed) return cst_0;
 				if (state.backtracking == 0) adaptor.AddChild(cst_0, constantOrStaticAccessor6, "constantOrStaticAccessor6");
-				PushFollow(Follow._functionArguments_in_nameOrFunctionCall2937);
+				PushFollow(Follow._functionArguments_in_nameOrFunctionCall2977);
 				CstNode functionArguments7 = functionArguments();
 				PopFollow();
 				if (state.failed) return cst_0;
@@ -4244,7 +4317,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						int LA117_2 = input.LA(2);
 
-						if ((EvaluatePredicate(synpred381_Php_fragment)))
+						if ((EvaluatePredicate(synpred382_Php_fragment)))
 						{
 							alt117 = 1;
 						}
@@ -4255,7 +4328,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						int LA117_2 = input.LA(2);
 
-						if ((EvaluatePredicate(synpred381_Php_fragment)))
+						if ((EvaluatePredicate(synpred382_Php_fragment)))
 						{
 							alt117 = 1;
 						}
@@ -4266,7 +4339,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						int LA117_2 = input.LA(2);
 
-						if ((EvaluatePredicate(synpred383_Php_fragment)))
+						if ((EvaluatePredicate(synpred384_Php_fragment)))
 						{
 							alt117 = 2;
 						}
@@ -4279,7 +4352,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					{
 					case 1:
 						{
-						PushFollow(Follow._indexer_in_nameOrFunctionCall2941);
+						PushFollow(Follow._indexer_in_nameOrFunctionCall2981);
 						CstNode indexer8 = indexer();
 						PopFollow();
 						if (state.failed) return cst_0;
@@ -4289,7 +4362,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						break;
 					case 2:
 						{
-						PushFollow(Follow._memberAccess_in_nameOrFunctionCall2945);
+						PushFollow(Follow._memberAccess_in_nameOrFunctionCall2985);
 						CstNode memberAccess9 = memberAccess();
 						PopFollow();
 						if (state.failed) return cst_0;
@@ -4301,7 +4374,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 							int LA116_2 = input.LA(2);
 
-							if ((EvaluatePredicate(synpred382_Php_fragment)))
+							if ((EvaluatePredicate(synpred383_Php_fragment)))
 							{
 								alt116 = 1;
 							}
@@ -4310,7 +4383,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						case 1:
 							{
-							PushFollow(Follow._functionArguments_in_nameOrFunctionCall2949);
+							PushFollow(Follow._functionArguments_in_nameOrFunctionCall2989);
 							CstNode functionArguments10 = functionArguments();
 							PopFollow();
 							if (state.failed) return cst_0;
@@ -4336,7 +4409,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				break;
 			case 3:
 				{
-				PushFollow(Follow._constantOrStaticAccessor_in_nameOrFunctionCall2963);
+				PushFollow(Follow._constantOrStaticAccessor_in_nameOrFunctionCall3003);
 				CstNode constantOrStaticAccessor11 = constantOrStaticAccessor();
 				PopFollow();
 				if (state.failed) return cst_0;
@@ -4351,7 +4424,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						int LA119_2 = input.LA(2);
 
-						if ((EvaluatePredicate(synpred385_Php_fragment)))
+						if ((EvaluatePredicate(synpred386_Php_fragment)))
 						{
 							alt119 = 1;
 						}
@@ -4362,7 +4435,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						int LA119_2 = input.LA(2);
 
-						if ((EvaluatePredicate(synpred385_Php_fragment)))
+						if ((EvaluatePredicate(synpred386_Php_fragment)))
 						{
 							alt119 = 1;
 						}
@@ -4373,7 +4446,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						int LA119_2 = input.LA(2);
 
-						if ((EvaluatePredicate(synpred387_Php_fragment)))
+						if ((EvaluatePredicate(synpred388_Php_fragment)))
 						{
 							alt119 = 2;
 						}
@@ -4386,7 +4459,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					{
 					case 1:
 						{
-						PushFollow(Follow._indexer_in_nameOrFunctionCall2967);
+						PushFollow(Follow._indexer_in_nameOrFunctionCall3007);
 						CstNode indexer12 = indexer();
 						PopFollow();
 						if (state.failed) return cst_0;
@@ -4396,7 +4469,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						break;
 					case 2:
 						{
-						PushFollow(Follow._memberAccess_in_nameOrFunctionCall2971);
+						PushFollow(Follow._memberAccess_in_nameOrFunctionCall3011);
 						CstNode memberAccess13 = memberAccess();
 						PopFollow();
 						if (state.failed) return cst_0;
@@ -4408,7 +4481,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 							int LA118_2 = input.LA(2);
 
-							if ((EvaluatePredicate(synpred386_Php_fragment)))
+							if ((EvaluatePredicate(synpred387_Php_fragment)))
 							{
 								alt118 = 1;
 							}
@@ -4417,7 +4490,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						{
 						case 1:
 							{
-							PushFollow(Follow._functionArguments_in_nameOrFunctionCall2975);
+							PushFollow(Follow._functionArguments_in_nameOrFunctionCall3015);
 							CstNode functionArguments14 = functionArguments();
 							PopFollow();
 							if (state.failed) return cst_0;
@@ -4448,7 +4521,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				break;
 			case 4:
 				{
-				PushFollow(Follow._predefinedFunctionName_in_nameOrFunctionCall2989);
+				PushFollow(Follow._predefinedFunctionName_in_nameOrFunctionCall3029);
 				CstNode predefinedFunctionName15 = predefinedFunctionName();
 				PopFollow();
 				if (state.failed) return cst_0;
@@ -4466,7 +4539,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					PushFollow(Follow._functionArguments_in_nameOrFunctionCall2993);
+					PushFollow(Follow._functionArguments_in_nameOrFunctionCall3033);
 					CstNode functionArguments16 = functionArguments();
 					PopFollow();
 					if (state.failed) return cst_0;
@@ -4615,7 +4688,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				if (state.backtracking>0) {state.failed=true; return;}
 				throw new FailedPredicateException(input, "synpred6_Php", " expressionFollowsBodyString ");
 			}
-			PushFollow(Follow._commaList_in_synpred6_Php239);
+			PushFollow(Follow._commaList_in_synpred6_Php240);
 			commaList();
 			PopFollow();
 			if (state.failed) return;
@@ -4630,7 +4703,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				Match(input,SemiColon,Follow._SemiColon_in_synpred6_Php245); if (state.failed) return;
+				Match(input,SemiColon,Follow._SemiColon_in_synpred6_Php246); if (state.failed) return;
 
 				}
 				break;
@@ -4652,7 +4725,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._classDefinition_in_synpred10_Php264);
+			PushFollow(Follow._classDefinition_in_synpred10_Php265);
 			classDefinition();
 			PopFollow();
 			if (state.failed) return;
@@ -4672,7 +4745,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._interfaceDefinition_in_synpred11_Php272);
+			PushFollow(Follow._interfaceDefinition_in_synpred11_Php273);
 			interfaceDefinition();
 			PopFollow();
 			if (state.failed) return;
@@ -4692,7 +4765,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._namespaceBlock_in_synpred13_Php288);
+			PushFollow(Follow._namespaceBlock_in_synpred13_Php289);
 			namespaceBlock();
 			PopFollow();
 			if (state.failed) return;
@@ -4712,7 +4785,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._functionDefinition_in_synpred14_Php280);
+			PushFollow(Follow._functionDefinition_in_synpred14_Php281);
 			functionDefinition();
 			PopFollow();
 			if (state.failed) return;
@@ -4732,14 +4805,14 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,If,Follow._If_in_synpred15_Php296); if (state.failed) return;
-			Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_synpred15_Php298); if (state.failed) return;
-			PushFollow(Follow._expression_in_synpred15_Php300);
+			Match(input,If,Follow._If_in_synpred15_Php297); if (state.failed) return;
+			Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_synpred15_Php299); if (state.failed) return;
+			PushFollow(Follow._expression_in_synpred15_Php301);
 			expression();
 			PopFollow();
 			if (state.failed) return;
-			Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_synpred15_Php302); if (state.failed) return;
-			PushFollow(Follow._statement_in_synpred15_Php304);
+			Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_synpred15_Php303); if (state.failed) return;
+			PushFollow(Follow._statement_in_synpred15_Php305);
 			statement();
 			PopFollow();
 			if (state.failed) return;
@@ -4754,7 +4827,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				PushFollow(Follow._conditional_in_synpred15_Php308);
+				PushFollow(Follow._conditional_in_synpred15_Php309);
 				conditional();
 				PopFollow();
 				if (state.failed) return;
@@ -4779,14 +4852,14 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,While,Follow._While_in_synpred16_Php319); if (state.failed) return;
-			Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_synpred16_Php321); if (state.failed) return;
-			PushFollow(Follow._expression_in_synpred16_Php323);
+			Match(input,While,Follow._While_in_synpred16_Php320); if (state.failed) return;
+			Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_synpred16_Php322); if (state.failed) return;
+			PushFollow(Follow._expression_in_synpred16_Php324);
 			expression();
 			PopFollow();
 			if (state.failed) return;
-			Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_synpred16_Php325); if (state.failed) return;
-			PushFollow(Follow._statement_in_synpred16_Php327);
+			Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_synpred16_Php326); if (state.failed) return;
+			PushFollow(Follow._statement_in_synpred16_Php328);
 			statement();
 			PopFollow();
 			if (state.failed) return;
@@ -4806,46 +4879,20 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._simpleStatement_in_synpred17_Php433);
+			PushFollow(Follow._simpleStatement_in_synpred17_Php434);
 			simpleStatement();
 			PopFollow();
 			if (state.failed) return;
-			int alt138=2;
-			int LA138_1 = input.LA(1);
-
-			if ((LA138_1==SemiColon))
+			if (input.LA(1)==BodyString||input.LA(1)==SemiColon)
 			{
-				alt138 = 1;
-			}
-			else if ((LA138_1==EOF))
-			{
-				alt138 = 2;
+				input.Consume();
+				state.errorRecovery=false;state.failed=false;
 			}
 			else
 			{
 				if (state.backtracking>0) {state.failed=true; return;}
-				NoViableAltException nvae = new NoViableAltException("", 138, 0, input, 1);
-				throw nvae;
-			}
-			switch (alt138)
-			{
-			case 1:
-				{
-				Match(input,SemiColon,Follow._SemiColon_in_synpred17_Php437); if (state.failed) return;
-
-				}
-				break;
-			case 2:
-				{
-				if (!(( input.LA(1) == BodyString )))
-				{
-					if (state.backtracking>0) {state.failed=true; return;}
-					throw new FailedPredicateException(input, "synpred17_Php", " input.LA(1) == BodyString ");
-				}
-
-				}
-				break;
-
+				MismatchedSetException mse = new MismatchedSetException(null,input);
+				throw mse;
 			}
 
 			}
@@ -4863,7 +4910,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._functionArguments_in_synpred58_Php2133);
+			PushFollow(Follow._functionArguments_in_synpred58_Php2154);
 			functionArguments();
 			PopFollow();
 			if (state.failed) return;
@@ -4883,7 +4930,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._functionArguments_in_synpred61_Php2882);
+			PushFollow(Follow._functionArguments_in_synpred61_Php2903);
 			functionArguments();
 			PopFollow();
 			if (state.failed) return;
@@ -4903,7 +4950,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._functionArguments_in_synpred63_Php2906);
+			PushFollow(Follow._functionArguments_in_synpred63_Php2946);
 			functionArguments();
 			PopFollow();
 			if (state.failed) return;
@@ -4923,7 +4970,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._functionArguments_in_synpred66_Php2993);
+			PushFollow(Follow._functionArguments_in_synpred66_Php3033);
 			functionArguments();
 			PopFollow();
 			if (state.failed) return;
@@ -4943,18 +4990,18 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Catch,Follow._Catch_in_synpred71_Php900); if (state.failed) return;
-			Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_synpred71_Php902); if (state.failed) return;
-			PushFollow(Follow._qualifiedName_in_synpred71_Php904);
+			Match(input,Catch,Follow._Catch_in_synpred71_Php921); if (state.failed) return;
+			Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_synpred71_Php923); if (state.failed) return;
+			PushFollow(Follow._qualifiedName_in_synpred71_Php925);
 			qualifiedName();
 			PopFollow();
 			if (state.failed) return;
-			PushFollow(Follow._variable_in_synpred71_Php906);
+			PushFollow(Follow._variable_in_synpred71_Php927);
 			variable();
 			PopFollow();
 			if (state.failed) return;
-			Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_synpred71_Php908); if (state.failed) return;
-			PushFollow(Follow._bracketedBlock_in_synpred71_Php910);
+			Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_synpred71_Php929); if (state.failed) return;
+			PushFollow(Follow._bracketedBlock_in_synpred71_Php931);
 			bracketedBlock();
 			PopFollow();
 			if (state.failed) return;
@@ -4974,8 +5021,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Finally,Follow._Finally_in_synpred72_Php923); if (state.failed) return;
-			PushFollow(Follow._bracketedBlock_in_synpred72_Php925);
+			Match(input,Finally,Follow._Finally_in_synpred72_Php944); if (state.failed) return;
+			PushFollow(Follow._bracketedBlock_in_synpred72_Php946);
 			bracketedBlock();
 			PopFollow();
 			if (state.failed) return;
@@ -4996,8 +5043,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		{
 			{
 			{
-			Match(input,Echo,Follow._Echo_in_synpred73_Php947); if (state.failed) return;
-			PushFollow(Follow._commaList_in_synpred73_Php949);
+			Match(input,Echo,Follow._Echo_in_synpred73_Php968); if (state.failed) return;
+			PushFollow(Follow._commaList_in_synpred73_Php970);
 			commaList();
 			PopFollow();
 			if (state.failed) return;
@@ -5020,8 +5067,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		{
 			{
 			{
-			Match(input,Print,Follow._Print_in_synpred74_Php961); if (state.failed) return;
-			PushFollow(Follow._expression_in_synpred74_Php963);
+			Match(input,Print,Follow._Print_in_synpred74_Php982); if (state.failed) return;
+			PushFollow(Follow._expression_in_synpred74_Php984);
 			expression();
 			PopFollow();
 			if (state.failed) return;
@@ -5044,27 +5091,27 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		{
 			{
 			{
-			Match(input,Global,Follow._Global_in_synpred76_Php975); if (state.failed) return;
-			PushFollow(Follow._variable_in_synpred76_Php977);
+			Match(input,Global,Follow._Global_in_synpred76_Php996); if (state.failed) return;
+			PushFollow(Follow._variable_in_synpred76_Php998);
 			variable();
 			PopFollow();
 			if (state.failed) return;
 			while (true)
 			{
-				int alt146=2;
-				int LA146_1 = input.LA(1);
+				int alt145=2;
+				int LA145_1 = input.LA(1);
 
-				if ((LA146_1==Comma))
+				if ((LA145_1==Comma))
 				{
-					alt146 = 1;
+					alt145 = 1;
 				}
 
-				switch ( alt146 )
+				switch ( alt145 )
 				{
 				case 1:
 					{
-					Match(input,Comma,Follow._Comma_in_synpred76_Php981); if (state.failed) return;
-					PushFollow(Follow._variable_in_synpred76_Php983);
+					Match(input,Comma,Follow._Comma_in_synpred76_Php1002); if (state.failed) return;
+					PushFollow(Follow._variable_in_synpred76_Php1004);
 					variable();
 					PopFollow();
 					if (state.failed) return;
@@ -5073,11 +5120,11 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					break;
 
 				default:
-					goto loop146;
+					goto loop145;
 				}
 			}
 
-			loop146:
+			loop145:
 				;
 
 			}
@@ -5098,21 +5145,21 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		{
 			{
 			{
-			Match(input,Static,Follow._Static_in_synpred80_Php998); if (state.failed) return;
-			Match(input,VariableName,Follow._VariableName_in_synpred80_Php1000); if (state.failed) return;
-			int alt148=2;
-			int LA148_1 = input.LA(1);
+			Match(input,Static,Follow._Static_in_synpred80_Php1019); if (state.failed) return;
+			Match(input,VariableName,Follow._VariableName_in_synpred80_Php1021); if (state.failed) return;
+			int alt147=2;
+			int LA147_1 = input.LA(1);
 
-			if ((LA148_1==Equals))
+			if ((LA147_1==Equals))
 			{
-				alt148 = 1;
+				alt147 = 1;
 			}
-			switch (alt148)
+			switch (alt147)
 			{
 			case 1:
 				{
-				Match(input,Equals,Follow._Equals_in_synpred80_Php1004); if (state.failed) return;
-				PushFollow(Follow._atom_in_synpred80_Php1006);
+				Match(input,Equals,Follow._Equals_in_synpred80_Php1025); if (state.failed) return;
+				PushFollow(Follow._atom_in_synpred80_Php1027);
 				atom();
 				PopFollow();
 				if (state.failed) return;
@@ -5124,33 +5171,33 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 
 			while (true)
 			{
-				int alt150=2;
-				int LA150_1 = input.LA(1);
+				int alt149=2;
+				int LA149_1 = input.LA(1);
 
-				if ((LA150_1==Comma))
+				if ((LA149_1==Comma))
 				{
-					alt150 = 1;
+					alt149 = 1;
 				}
 
-				switch ( alt150 )
+				switch ( alt149 )
 				{
 				case 1:
 					{
-					Match(input,Comma,Follow._Comma_in_synpred80_Php1013); if (state.failed) return;
-					Match(input,VariableName,Follow._VariableName_in_synpred80_Php1015); if (state.failed) return;
-					int alt149=2;
-					int LA149_1 = input.LA(1);
+					Match(input,Comma,Follow._Comma_in_synpred80_Php1034); if (state.failed) return;
+					Match(input,VariableName,Follow._VariableName_in_synpred80_Php1036); if (state.failed) return;
+					int alt148=2;
+					int LA148_1 = input.LA(1);
 
-					if ((LA149_1==Equals))
+					if ((LA148_1==Equals))
 					{
-						alt149 = 1;
+						alt148 = 1;
 					}
-					switch (alt149)
+					switch (alt148)
 					{
 					case 1:
 						{
-						Match(input,Equals,Follow._Equals_in_synpred80_Php1019); if (state.failed) return;
-						PushFollow(Follow._atom_in_synpred80_Php1021);
+						Match(input,Equals,Follow._Equals_in_synpred80_Php1040); if (state.failed) return;
+						PushFollow(Follow._atom_in_synpred80_Php1042);
 						atom();
 						PopFollow();
 						if (state.failed) return;
@@ -5164,11 +5211,11 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					break;
 
 				default:
-					goto loop150;
+					goto loop149;
 				}
 			}
 
-			loop150:
+			loop149:
 				;
 
 			}
@@ -5188,7 +5235,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._constDefinition_in_synpred81_Php1037);
+			PushFollow(Follow._constDefinition_in_synpred81_Php1058);
 			constDefinition();
 			PopFollow();
 			if (state.failed) return;
@@ -5209,19 +5256,19 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		{
 			{
 			{
-			Match(input,Break,Follow._Break_in_synpred83_Php1047); if (state.failed) return;
-			int alt151=2;
-			int LA151_1 = input.LA(1);
+			Match(input,Break,Follow._Break_in_synpred83_Php1068); if (state.failed) return;
+			int alt150=2;
+			int LA150_1 = input.LA(1);
 
-			if ((LA151_1==Integer))
+			if ((LA150_1==Integer))
 			{
-				alt151 = 1;
+				alt150 = 1;
 			}
-			switch (alt151)
+			switch (alt150)
 			{
 			case 1:
 				{
-				Match(input,Integer,Follow._Integer_in_synpred83_Php1051); if (state.failed) return;
+				Match(input,Integer,Follow._Integer_in_synpred83_Php1072); if (state.failed) return;
 
 				}
 				break;
@@ -5246,19 +5293,19 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		{
 			{
 			{
-			Match(input,Continue,Follow._Continue_in_synpred85_Php1066); if (state.failed) return;
-			int alt152=2;
-			int LA152_1 = input.LA(1);
+			Match(input,Continue,Follow._Continue_in_synpred85_Php1087); if (state.failed) return;
+			int alt151=2;
+			int LA151_1 = input.LA(1);
 
-			if ((LA152_1==Integer))
+			if ((LA151_1==Integer))
 			{
-				alt152 = 1;
+				alt151 = 1;
 			}
-			switch (alt152)
+			switch (alt151)
 			{
 			case 1:
 				{
-				Match(input,Integer,Follow._Integer_in_synpred85_Php1070); if (state.failed) return;
+				Match(input,Integer,Follow._Integer_in_synpred85_Php1091); if (state.failed) return;
 
 				}
 				break;
@@ -5283,8 +5330,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		{
 			{
 			{
-			Match(input,Goto,Follow._Goto_in_synpred86_Php1085); if (state.failed) return;
-			Match(input,UnquotedString,Follow._UnquotedString_in_synpred86_Php1087); if (state.failed) return;
+			Match(input,Goto,Follow._Goto_in_synpred86_Php1106); if (state.failed) return;
+			Match(input,UnquotedString,Follow._UnquotedString_in_synpred86_Php1108); if (state.failed) return;
 
 			}
 
@@ -5304,19 +5351,19 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		{
 			{
 			{
-			Match(input,Return,Follow._Return_in_synpred88_Php1099); if (state.failed) return;
-			int alt153=2;
-			int LA153_1 = input.LA(1);
+			Match(input,Return,Follow._Return_in_synpred88_Php1120); if (state.failed) return;
+			int alt152=2;
+			int LA152_1 = input.LA(1);
 
-			if (((LA153_1>=Abstract && LA153_1<=And)||(LA153_1>=ArrayType && LA153_1<=As)||LA153_1==Bang||(LA153_1>=BoolType && LA153_1<=Class)||LA153_1==Clone||(LA153_1>=Const && LA153_1<=Continue)||(LA153_1>=Default && LA153_1<=Die)||LA153_1==Do||(LA153_1>=DoubleQuotedString && LA153_1<=Empty)||(LA153_1>=Eval && LA153_1<=Exit)||(LA153_1>=Extends && LA153_1<=Foreach)||(LA153_1>=Function && LA153_1<=HaltCompiler)||LA153_1==HereDoc||(LA153_1>=If && LA153_1<=IncrementOperator)||(LA153_1>=Instanceof && LA153_1<=List)||LA153_1==Minus||(LA153_1>=Namespace && LA153_1<=Null)||LA153_1==ObjectType||(LA153_1>=OpenRoundBracket && LA153_1<=Or)||(LA153_1>=Plus && LA153_1<=Public)||(LA153_1>=Real && LA153_1<=Return)||LA153_1==SingleQuotedString||(LA153_1>=Static && LA153_1<=Try)||LA153_1==UnquotedString||(LA153_1>=UnsetType && LA153_1<=While)||(LA153_1>=Xor && LA153_1<=131)))
+			if (((LA152_1>=Abstract && LA152_1<=And)||(LA152_1>=ArrayType && LA152_1<=As)||LA152_1==Bang||(LA152_1>=BoolType && LA152_1<=Class)||LA152_1==Clone||(LA152_1>=Const && LA152_1<=Continue)||(LA152_1>=Default && LA152_1<=Die)||LA152_1==Do||(LA152_1>=DoubleQuotedString && LA152_1<=Empty)||(LA152_1>=Eval && LA152_1<=Exit)||(LA152_1>=Extends && LA152_1<=Foreach)||(LA152_1>=Function && LA152_1<=HaltCompiler)||LA152_1==HereDoc||(LA152_1>=If && LA152_1<=IncrementOperator)||(LA152_1>=Instanceof && LA152_1<=List)||LA152_1==Minus||(LA152_1>=Namespace && LA152_1<=Null)||LA152_1==ObjectType||(LA152_1>=OpenRoundBracket && LA152_1<=Or)||(LA152_1>=Plus && LA152_1<=Public)||(LA152_1>=Real && LA152_1<=Return)||LA152_1==SingleQuotedString||(LA152_1>=Static && LA152_1<=Try)||LA152_1==UnquotedString||(LA152_1>=UnsetType && LA152_1<=While)||(LA152_1>=Xor && LA152_1<=131)))
 			{
-				alt153 = 1;
+				alt152 = 1;
 			}
-			switch (alt153)
+			switch (alt152)
 			{
 			case 1:
 				{
-				PushFollow(Follow._expression_in_synpred88_Php1103);
+				PushFollow(Follow._expression_in_synpred88_Php1124);
 				expression();
 				PopFollow();
 				if (state.failed) return;
@@ -5344,8 +5391,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		{
 			{
 			{
-			Match(input,Goto,Follow._Goto_in_synpred89_Php1118); if (state.failed) return;
-			Match(input,UnquotedString,Follow._UnquotedString_in_synpred89_Php1120); if (state.failed) return;
+			Match(input,Goto,Follow._Goto_in_synpred89_Php1139); if (state.failed) return;
+			Match(input,UnquotedString,Follow._UnquotedString_in_synpred89_Php1141); if (state.failed) return;
 
 			}
 
@@ -5364,8 +5411,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Throw,Follow._Throw_in_synpred90_Php1130); if (state.failed) return;
-			PushFollow(Follow._expression_in_synpred90_Php1132);
+			Match(input,Throw,Follow._Throw_in_synpred90_Php1151); if (state.failed) return;
+			PushFollow(Follow._expression_in_synpred90_Php1153);
 			expression();
 			PopFollow();
 			if (state.failed) return;
@@ -5385,7 +5432,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._statement_in_synpred107_Php1318);
+			PushFollow(Follow._statement_in_synpred107_Php1339);
 			statement();
 			PopFollow();
 			if (state.failed) return;
@@ -5405,7 +5452,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._qualifiedName_in_synpred112_Php1403);
+			PushFollow(Follow._qualifiedName_in_synpred112_Php1424);
 			qualifiedName();
 			PopFollow();
 			if (state.failed) return;
@@ -5425,7 +5472,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._primitiveType_in_synpred113_Php1407);
+			PushFollow(Follow._primitiveType_in_synpred113_Php1428);
 			primitiveType();
 			PopFollow();
 			if (state.failed) return;
@@ -5445,8 +5492,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Or,Follow._Or_in_synpred117_Php1476); if (state.failed) return;
-			PushFollow(Follow._weakLogicalXor_in_synpred117_Php1478);
+			Match(input,Or,Follow._Or_in_synpred117_Php1497); if (state.failed) return;
+			PushFollow(Follow._weakLogicalXor_in_synpred117_Php1499);
 			weakLogicalXor();
 			PopFollow();
 			if (state.failed) return;
@@ -5466,8 +5513,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Xor,Follow._Xor_in_synpred118_Php1494); if (state.failed) return;
-			PushFollow(Follow._weakLogicalAnd_in_synpred118_Php1496);
+			Match(input,Xor,Follow._Xor_in_synpred118_Php1515); if (state.failed) return;
+			PushFollow(Follow._weakLogicalAnd_in_synpred118_Php1517);
 			weakLogicalAnd();
 			PopFollow();
 			if (state.failed) return;
@@ -5487,8 +5534,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,And,Follow._And_in_synpred119_Php1512); if (state.failed) return;
-			PushFollow(Follow._assignment_in_synpred119_Php1514);
+			Match(input,And,Follow._And_in_synpred119_Php1533); if (state.failed) return;
+			PushFollow(Follow._assignment_in_synpred119_Php1535);
 			assignment();
 			PopFollow();
 			if (state.failed) return;
@@ -5508,7 +5555,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._listVariables_in_synpred121_Php1526);
+			PushFollow(Follow._listVariables_in_synpred121_Php1547);
 			listVariables();
 			PopFollow();
 			if (state.failed) return;
@@ -5524,7 +5571,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				throw mse;
 			}
 
-			PushFollow(Follow._assignment_in_synpred121_Php1538);
+			PushFollow(Follow._assignment_in_synpred121_Php1559);
 			assignment();
 			PopFollow();
 			if (state.failed) return;
@@ -5544,20 +5591,20 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,List,Follow._List_in_synpred125_Php1551); if (state.failed) return;
-			Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_synpred125_Php1553); if (state.failed) return;
-			int alt159=2;
-			int LA159_1 = input.LA(1);
+			Match(input,List,Follow._List_in_synpred125_Php1572); if (state.failed) return;
+			Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_synpred125_Php1574); if (state.failed) return;
+			int alt158=2;
+			int LA158_1 = input.LA(1);
 
-			if ((LA159_1==Abstract||LA159_1==And||LA159_1==As||(LA159_1>=BoolType && LA159_1<=Class)||LA159_1==Clone||(LA159_1>=Const && LA159_1<=Continue)||(LA159_1>=Default && LA159_1<=Die)||LA159_1==Do||(LA159_1>=DoubleType && LA159_1<=Empty)||(LA159_1>=Eval && LA159_1<=Exit)||(LA159_1>=Extends && LA159_1<=Foreach)||(LA159_1>=Function && LA159_1<=HaltCompiler)||(LA159_1>=If && LA159_1<=IncludeOnce)||(LA159_1>=Instanceof && LA159_1<=IntType)||(LA159_1>=IntegerType && LA159_1<=List)||(LA159_1>=Namespace && LA159_1<=Null)||LA159_1==ObjectType||LA159_1==Or||(LA159_1>=Print && LA159_1<=Public)||(LA159_1>=RealType && LA159_1<=Return)||(LA159_1>=Static && LA159_1<=StringType)||(LA159_1>=Switch && LA159_1<=Throw)||(LA159_1>=True && LA159_1<=Try)||LA159_1==UnquotedString||(LA159_1>=Use && LA159_1<=While)||(LA159_1>=Xor && LA159_1<=131)))
+			if ((LA158_1==Abstract||LA158_1==And||LA158_1==As||(LA158_1>=BoolType && LA158_1<=Class)||LA158_1==Clone||(LA158_1>=Const && LA158_1<=Continue)||(LA158_1>=Default && LA158_1<=Die)||LA158_1==Do||(LA158_1>=DoubleType && LA158_1<=Empty)||(LA158_1>=Eval && LA158_1<=Exit)||(LA158_1>=Extends && LA158_1<=Foreach)||(LA158_1>=Function && LA158_1<=HaltCompiler)||(LA158_1>=If && LA158_1<=IncludeOnce)||(LA158_1>=Instanceof && LA158_1<=IntType)||(LA158_1>=IntegerType && LA158_1<=List)||(LA158_1>=Namespace && LA158_1<=Null)||LA158_1==ObjectType||LA158_1==Or||(LA158_1>=Print && LA158_1<=Public)||(LA158_1>=RealType && LA158_1<=Return)||(LA158_1>=Static && LA158_1<=StringType)||(LA158_1>=Switch && LA158_1<=Throw)||(LA158_1>=True && LA158_1<=Try)||LA158_1==UnquotedString||(LA158_1>=Use && LA158_1<=While)||(LA158_1>=Xor && LA158_1<=131)))
 			{
-				alt159 = 1;
+				alt158 = 1;
 			}
-			switch (alt159)
+			switch (alt158)
 			{
 			case 1:
 				{
-				PushFollow(Follow._name_in_synpred125_Php1557);
+				PushFollow(Follow._name_in_synpred125_Php1578);
 				name();
 				PopFollow();
 				if (state.failed) return;
@@ -5569,31 +5616,31 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 
 			while (true)
 			{
-				int alt161=2;
-				int LA161_1 = input.LA(1);
+				int alt160=2;
+				int LA160_1 = input.LA(1);
 
-				if ((LA161_1==Comma))
+				if ((LA160_1==Comma))
 				{
-					alt161 = 1;
+					alt160 = 1;
 				}
 
-				switch ( alt161 )
+				switch ( alt160 )
 				{
 				case 1:
 					{
-					Match(input,Comma,Follow._Comma_in_synpred125_Php1564); if (state.failed) return;
-					int alt160=2;
-					int LA160_1 = input.LA(1);
+					Match(input,Comma,Follow._Comma_in_synpred125_Php1585); if (state.failed) return;
+					int alt159=2;
+					int LA159_1 = input.LA(1);
 
-					if ((LA160_1==Abstract||LA160_1==And||LA160_1==As||(LA160_1>=BoolType && LA160_1<=Class)||LA160_1==Clone||(LA160_1>=Const && LA160_1<=Continue)||(LA160_1>=Default && LA160_1<=Die)||LA160_1==Do||(LA160_1>=DoubleType && LA160_1<=Empty)||(LA160_1>=Eval && LA160_1<=Exit)||(LA160_1>=Extends && LA160_1<=Foreach)||(LA160_1>=Function && LA160_1<=HaltCompiler)||(LA160_1>=If && LA160_1<=IncludeOnce)||(LA160_1>=Instanceof && LA160_1<=IntType)||(LA160_1>=IntegerType && LA160_1<=List)||(LA160_1>=Namespace && LA160_1<=Null)||LA160_1==ObjectType||LA160_1==Or||(LA160_1>=Print && LA160_1<=Public)||(LA160_1>=RealType && LA160_1<=Return)||(LA160_1>=Static && LA160_1<=StringType)||(LA160_1>=Switch && LA160_1<=Throw)||(LA160_1>=True && LA160_1<=Try)||LA160_1==UnquotedString||(LA160_1>=Use && LA160_1<=While)||(LA160_1>=Xor && LA160_1<=131)))
+					if ((LA159_1==Abstract||LA159_1==And||LA159_1==As||(LA159_1>=BoolType && LA159_1<=Class)||LA159_1==Clone||(LA159_1>=Const && LA159_1<=Continue)||(LA159_1>=Default && LA159_1<=Die)||LA159_1==Do||(LA159_1>=DoubleType && LA159_1<=Empty)||(LA159_1>=Eval && LA159_1<=Exit)||(LA159_1>=Extends && LA159_1<=Foreach)||(LA159_1>=Function && LA159_1<=HaltCompiler)||(LA159_1>=If && LA159_1<=IncludeOnce)||(LA159_1>=Instanceof && LA159_1<=IntType)||(LA159_1>=IntegerType && LA159_1<=List)||(LA159_1>=Namespace && LA159_1<=Null)||LA159_1==ObjectType||LA159_1==Or||(LA159_1>=Print && LA159_1<=Public)||(LA159_1>=RealType && LA159_1<=Return)||(LA159_1>=Static && LA159_1<=StringType)||(LA159_1>=Switch && LA159_1<=Throw)||(LA159_1>=True && LA159_1<=Try)||LA159_1==UnquotedString||(LA159_1>=Use && LA159_1<=While)||(LA159_1>=Xor && LA159_1<=131)))
 					{
-						alt160 = 1;
+						alt159 = 1;
 					}
-					switch (alt160)
+					switch (alt159)
 					{
 					case 1:
 						{
-						PushFollow(Follow._name_in_synpred125_Php1568);
+						PushFollow(Follow._name_in_synpred125_Php1589);
 						name();
 						PopFollow();
 						if (state.failed) return;
@@ -5607,14 +5654,14 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					break;
 
 				default:
-					goto loop161;
+					goto loop160;
 				}
 			}
 
-			loop161:
+			loop160:
 				;
 
-			Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_synpred125_Php1576); if (state.failed) return;
+			Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_synpred125_Php1597); if (state.failed) return;
 
 			}
 
@@ -5631,7 +5678,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,ComparisionOperator,Follow._ComparisionOperator_in_synpred134_Php1729); if (state.failed) return;
+			Match(input,ComparisionOperator,Follow._ComparisionOperator_in_synpred134_Php1750); if (state.failed) return;
 
 			}
 
@@ -5648,7 +5695,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,ShiftOperator,Follow._ShiftOperator_in_synpred135_Php1754); if (state.failed) return;
+			Match(input,ShiftOperator,Follow._ShiftOperator_in_synpred135_Php1775); if (state.failed) return;
 
 			}
 
@@ -5721,8 +5768,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Instanceof,Follow._Instanceof_in_synpred143_Php1882); if (state.failed) return;
-			PushFollow(Follow._negateOrCast_in_synpred143_Php1884);
+			Match(input,Instanceof,Follow._Instanceof_in_synpred143_Php1903); if (state.failed) return;
+			PushFollow(Follow._negateOrCast_in_synpred143_Php1905);
 			negateOrCast();
 			PopFollow();
 			if (state.failed) return;
@@ -5770,12 +5817,12 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_synpred147_Php1939); if (state.failed) return;
-			PushFollow(Follow._primitiveType_in_synpred147_Php1941);
+			Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_synpred147_Php1960); if (state.failed) return;
+			PushFollow(Follow._primitiveType_in_synpred147_Php1962);
 			primitiveType();
 			PopFollow();
 			if (state.failed) return;
-			Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_synpred147_Php1943); if (state.failed) return;
+			Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_synpred147_Php1964); if (state.failed) return;
 
 			}
 
@@ -5792,11 +5839,11 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._name_in_synpred159_Php2050);
+			PushFollow(Follow._name_in_synpred159_Php2071);
 			name();
 			PopFollow();
 			if (state.failed) return;
-			Match(input,IncrementOperator,Follow._IncrementOperator_in_synpred159_Php2052); if (state.failed) return;
+			Match(input,IncrementOperator,Follow._IncrementOperator_in_synpred159_Php2073); if (state.failed) return;
 
 			}
 
@@ -5813,7 +5860,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._listVariables_in_synpred161_Php2060);
+			PushFollow(Follow._listVariables_in_synpred161_Php2081);
 			listVariables();
 			PopFollow();
 			if (state.failed) return;
@@ -5829,7 +5876,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				throw mse;
 			}
 
-			PushFollow(Follow._assignment_in_synpred161_Php2072);
+			PushFollow(Follow._assignment_in_synpred161_Php2093);
 			assignment();
 			PopFollow();
 			if (state.failed) return;
@@ -5849,7 +5896,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._newOrClone_in_synpred162_Php2080);
+			PushFollow(Follow._newOrClone_in_synpred162_Php2101);
 			newOrClone();
 			PopFollow();
 			if (state.failed) return;
@@ -5869,7 +5916,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._nameOrFunctionCall_in_synpred163_Php2113);
+			PushFollow(Follow._nameOrFunctionCall_in_synpred163_Php2134);
 			nameOrFunctionCall();
 			PopFollow();
 			if (state.failed) return;
@@ -5889,66 +5936,66 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,New,Follow._New_in_synpred164_Php2109); if (state.failed) return;
-			int alt163=2;
+			Match(input,New,Follow._New_in_synpred164_Php2130); if (state.failed) return;
+			int alt162=2;
 			switch (input.LA(1))
 			{
 			case VariableName:
 				{
-				int LA163_2 = input.LA(2);
+				int LA162_2 = input.LA(2);
 
 				if ((EvaluatePredicate(synpred163_Php_fragment)))
 				{
-					alt163 = 1;
+					alt162 = 1;
 				}
 				else if ((true))
 				{
-					alt163 = 2;
+					alt162 = 2;
 				}
 				else
 				{
 					if (state.backtracking>0) {state.failed=true; return;}
-					NoViableAltException nvae = new NoViableAltException("", 163, 1, input, 2);
+					NoViableAltException nvae = new NoViableAltException("", 162, 1, input, 2);
 					throw nvae;
 				}
 				}
 				break;
 			case 130:
 				{
-				int LA163_2 = input.LA(2);
+				int LA162_2 = input.LA(2);
 
 				if ((EvaluatePredicate(synpred163_Php_fragment)))
 				{
-					alt163 = 1;
+					alt162 = 1;
 				}
 				else if ((true))
 				{
-					alt163 = 2;
+					alt162 = 2;
 				}
 				else
 				{
 					if (state.backtracking>0) {state.failed=true; return;}
-					NoViableAltException nvae = new NoViableAltException("", 163, 2, input, 2);
+					NoViableAltException nvae = new NoViableAltException("", 162, 2, input, 2);
 					throw nvae;
 				}
 				}
 				break;
 			case 131:
 				{
-				int LA163_2 = input.LA(2);
+				int LA162_2 = input.LA(2);
 
 				if ((EvaluatePredicate(synpred163_Php_fragment)))
 				{
-					alt163 = 1;
+					alt162 = 1;
 				}
 				else if ((true))
 				{
-					alt163 = 2;
+					alt162 = 2;
 				}
 				else
 				{
 					if (state.backtracking>0) {state.failed=true; return;}
-					NoViableAltException nvae = new NoViableAltException("", 163, 3, input, 2);
+					NoViableAltException nvae = new NoViableAltException("", 162, 3, input, 2);
 					throw nvae;
 				}
 				}
@@ -5960,20 +6007,20 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			case HaltCompiler:
 			case Isset:
 				{
-				int LA163_2 = input.LA(2);
+				int LA162_2 = input.LA(2);
 
 				if ((EvaluatePredicate(synpred163_Php_fragment)))
 				{
-					alt163 = 1;
+					alt162 = 1;
 				}
 				else if ((true))
 				{
-					alt163 = 2;
+					alt162 = 2;
 				}
 				else
 				{
 					if (state.backtracking>0) {state.failed=true; return;}
-					NoViableAltException nvae = new NoViableAltException("", 163, 4, input, 2);
+					NoViableAltException nvae = new NoViableAltException("", 162, 4, input, 2);
 					throw nvae;
 				}
 				}
@@ -6040,42 +6087,42 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			case While:
 			case Xor:
 				{
-				int LA163_2 = input.LA(2);
+				int LA162_2 = input.LA(2);
 
 				if ((EvaluatePredicate(synpred163_Php_fragment)))
 				{
-					alt163 = 1;
+					alt162 = 1;
 				}
 				else if ((true))
 				{
-					alt163 = 2;
+					alt162 = 2;
 				}
 				else
 				{
 					if (state.backtracking>0) {state.failed=true; return;}
-					NoViableAltException nvae = new NoViableAltException("", 163, 5, input, 2);
+					NoViableAltException nvae = new NoViableAltException("", 162, 5, input, 2);
 					throw nvae;
 				}
 				}
 				break;
 			case UnsetType:
 				{
-				alt163 = 1;
+				alt162 = 1;
 				}
 				break;
 			default:
 				{
 					if (state.backtracking>0) {state.failed=true; return;}
-					NoViableAltException nvae = new NoViableAltException("", 163, 0, input, 1);
+					NoViableAltException nvae = new NoViableAltException("", 162, 0, input, 1);
 					throw nvae;
 				}
 			}
 
-			switch (alt163)
+			switch (alt162)
 			{
 			case 1:
 				{
-				PushFollow(Follow._nameOrFunctionCall_in_synpred164_Php2113);
+				PushFollow(Follow._nameOrFunctionCall_in_synpred164_Php2134);
 				nameOrFunctionCall();
 				PopFollow();
 				if (state.failed) return;
@@ -6084,7 +6131,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				break;
 			case 2:
 				{
-				PushFollow(Follow._constantOrStaticAccessor_in_synpred164_Php2117);
+				PushFollow(Follow._constantOrStaticAccessor_in_synpred164_Php2138);
 				constantOrStaticAccessor();
 				PopFollow();
 				if (state.failed) return;
@@ -6109,7 +6156,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._functionArguments_in_synpred165_Php2133);
+			PushFollow(Follow._functionArguments_in_synpred165_Php2154);
 			functionArguments();
 			PopFollow();
 			if (state.failed) return;
@@ -6129,20 +6176,20 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,New,Follow._New_in_synpred166_Php2127); if (state.failed) return;
-			Match(input,Static,Follow._Static_in_synpred166_Php2129); if (state.failed) return;
-			int alt164=2;
-			int LA164_1 = input.LA(1);
+			Match(input,New,Follow._New_in_synpred166_Php2148); if (state.failed) return;
+			Match(input,Static,Follow._Static_in_synpred166_Php2150); if (state.failed) return;
+			int alt163=2;
+			int LA163_1 = input.LA(1);
 
-			if ((LA164_1==OpenRoundBracket))
+			if ((LA163_1==OpenRoundBracket))
 			{
-				alt164 = 1;
+				alt163 = 1;
 			}
-			switch (alt164)
+			switch (alt163)
 			{
 			case 1:
 				{
-				PushFollow(Follow._functionArguments_in_synpred166_Php2133);
+				PushFollow(Follow._functionArguments_in_synpred166_Php2154);
 				functionArguments();
 				PopFollow();
 				if (state.failed) return;
@@ -6167,8 +6214,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Clone,Follow._Clone_in_synpred167_Php2144); if (state.failed) return;
-			PushFollow(Follow._name_in_synpred167_Php2146);
+			Match(input,Clone,Follow._Clone_in_synpred167_Php2165); if (state.failed) return;
+			PushFollow(Follow._name_in_synpred167_Php2167);
 			name();
 			PopFollow();
 			if (state.failed) return;
@@ -6188,7 +6235,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._anonymousFunctionDefinition_in_synpred169_Php2181);
+			PushFollow(Follow._anonymousFunctionDefinition_in_synpred169_Php2202);
 			anonymousFunctionDefinition();
 			PopFollow();
 			if (state.failed) return;
@@ -6208,7 +6255,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._constantOrFunctionCall_in_synpred170_Php2189);
+			PushFollow(Follow._constantOrFunctionCall_in_synpred170_Php2210);
 			constantOrFunctionCall();
 			PopFollow();
 			if (state.failed) return;
@@ -6228,7 +6275,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._atom_in_synpred171_Php2197);
+			PushFollow(Follow._atom_in_synpred171_Php2218);
 			atom();
 			PopFollow();
 			if (state.failed) return;
@@ -6248,7 +6295,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._keyValuePair_in_synpred179_Php2297);
+			PushFollow(Follow._keyValuePair_in_synpred179_Php2318);
 			keyValuePair();
 			PopFollow();
 			if (state.failed) return;
@@ -6264,6 +6311,52 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 
 	// $ANTLR start synpred185_Php
 	private void synpred185_Php_fragment()
+	{
+		try
+		{
+			{
+			int alt169=2;
+			int LA169_1 = input.LA(1);
+
+			if ((LA169_1==Minus||LA169_1==Plus))
+			{
+				alt169 = 1;
+			}
+			switch (alt169)
+			{
+			case 1:
+				// Php.g:
+				{
+				if (input.LA(1)==Minus||input.LA(1)==Plus)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				}
+				break;
+
+			}
+
+			Match(input,Integer,Follow._Integer_in_synpred185_Php2373); if (state.failed) return;
+
+			}
+
+		}
+		finally
+		{
+		}
+	}
+	// $ANTLR end synpred185_Php
+
+	// $ANTLR start synpred188_Php
+	private void synpred188_Php_fragment()
 	{
 		try
 		{
@@ -6297,53 +6390,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 
 			}
 
-			Match(input,Integer,Follow._Integer_in_synpred185_Php2352); if (state.failed) return;
-
-			}
-
-		}
-		finally
-		{
-		}
-	}
-	// $ANTLR end synpred185_Php
-
-	// $ANTLR start synpred188_Php
-	private void synpred188_Php_fragment()
-	{
-		try
-		{
-			{
-			int alt171=2;
-			int LA171_1 = input.LA(1);
-
-			if ((LA171_1==Minus||LA171_1==Plus))
-			{
-				alt171 = 1;
-			}
-			switch (alt171)
-			{
-			case 1:
-				// Php.g:
-				{
-				if (input.LA(1)==Minus||input.LA(1)==Plus)
-				{
-					input.Consume();
-					state.errorRecovery=false;state.failed=false;
-				}
-				else
-				{
-					if (state.backtracking>0) {state.failed=true; return;}
-					MismatchedSetException mse = new MismatchedSetException(null,input);
-					throw mse;
-				}
-
-				}
-				break;
-
-			}
-
-			Match(input,Real,Follow._Real_in_synpred188_Php2367); if (state.failed) return;
+			Match(input,Real,Follow._Real_in_synpred188_Php2388); if (state.failed) return;
 
 			}
 
@@ -6360,7 +6407,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._boolean_in_synpred189_Php2371);
+			PushFollow(Follow._boolean_in_synpred189_Php2392);
 			boolean();
 			PopFollow();
 			if (state.failed) return;
@@ -6380,7 +6427,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Null,Follow._Null_in_synpred190_Php2379); if (state.failed) return;
+			Match(input,Null,Follow._Null_in_synpred190_Php2400); if (state.failed) return;
 
 			}
 
@@ -6397,11 +6444,11 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._requireOperator_in_synpred192_Php2387);
+			PushFollow(Follow._requireOperator_in_synpred192_Php2408);
 			requireOperator();
 			PopFollow();
 			if (state.failed) return;
-			PushFollow(Follow._expression_in_synpred192_Php2389);
+			PushFollow(Follow._expression_in_synpred192_Php2410);
 			expression();
 			PopFollow();
 			if (state.failed) return;
@@ -6421,7 +6468,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,SemiColon,Follow._SemiColon_in_synpred288_Php245); if (state.failed) return;
+			Match(input,SemiColon,Follow._SemiColon_in_synpred288_Php246); if (state.failed) return;
 
 			}
 
@@ -6438,7 +6485,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._conditional_in_synpred289_Php308);
+			PushFollow(Follow._conditional_in_synpred289_Php309);
 			conditional();
 			PopFollow();
 			if (state.failed) return;
@@ -6458,19 +6505,19 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Do,Follow._Do_in_synpred290_Php335); if (state.failed) return;
-			PushFollow(Follow._statement_in_synpred290_Php337);
+			Match(input,Do,Follow._Do_in_synpred290_Php336); if (state.failed) return;
+			PushFollow(Follow._statement_in_synpred290_Php338);
 			statement();
 			PopFollow();
 			if (state.failed) return;
-			Match(input,While,Follow._While_in_synpred290_Php339); if (state.failed) return;
-			Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_synpred290_Php341); if (state.failed) return;
-			PushFollow(Follow._expression_in_synpred290_Php343);
+			Match(input,While,Follow._While_in_synpred290_Php340); if (state.failed) return;
+			Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_synpred290_Php342); if (state.failed) return;
+			PushFollow(Follow._expression_in_synpred290_Php344);
 			expression();
 			PopFollow();
 			if (state.failed) return;
-			Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_synpred290_Php345); if (state.failed) return;
-			Match(input,SemiColon,Follow._SemiColon_in_synpred290_Php347); if (state.failed) return;
+			Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_synpred290_Php346); if (state.failed) return;
+			Match(input,SemiColon,Follow._SemiColon_in_synpred290_Php348); if (state.failed) return;
 
 			}
 
@@ -6487,22 +6534,22 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,For,Follow._For_in_synpred291_Php355); if (state.failed) return;
-			Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_synpred291_Php357); if (state.failed) return;
-			PushFollow(Follow._forInit_in_synpred291_Php359);
+			Match(input,For,Follow._For_in_synpred291_Php356); if (state.failed) return;
+			Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_synpred291_Php358); if (state.failed) return;
+			PushFollow(Follow._forInit_in_synpred291_Php360);
 			forInit();
 			PopFollow();
 			if (state.failed) return;
-			PushFollow(Follow._forCondition_in_synpred291_Php361);
+			PushFollow(Follow._forCondition_in_synpred291_Php362);
 			forCondition();
 			PopFollow();
 			if (state.failed) return;
-			PushFollow(Follow._forUpdate_in_synpred291_Php363);
+			PushFollow(Follow._forUpdate_in_synpred291_Php364);
 			forUpdate();
 			PopFollow();
 			if (state.failed) return;
-			Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_synpred291_Php365); if (state.failed) return;
-			PushFollow(Follow._statement_in_synpred291_Php367);
+			Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_synpred291_Php366); if (state.failed) return;
+			PushFollow(Follow._statement_in_synpred291_Php368);
 			statement();
 			PopFollow();
 			if (state.failed) return;
@@ -6522,19 +6569,19 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Foreach,Follow._Foreach_in_synpred292_Php375); if (state.failed) return;
-			Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_synpred292_Php377); if (state.failed) return;
-			PushFollow(Follow._expression_in_synpred292_Php379);
+			Match(input,Foreach,Follow._Foreach_in_synpred292_Php376); if (state.failed) return;
+			Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_synpred292_Php378); if (state.failed) return;
+			PushFollow(Follow._expression_in_synpred292_Php380);
 			expression();
 			PopFollow();
 			if (state.failed) return;
-			Match(input,As,Follow._As_in_synpred292_Php381); if (state.failed) return;
-			PushFollow(Follow._arrayEntry_in_synpred292_Php383);
+			Match(input,As,Follow._As_in_synpred292_Php382); if (state.failed) return;
+			PushFollow(Follow._arrayEntry_in_synpred292_Php384);
 			arrayEntry();
 			PopFollow();
 			if (state.failed) return;
-			Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_synpred292_Php385); if (state.failed) return;
-			PushFollow(Follow._statement_in_synpred292_Php387);
+			Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_synpred292_Php386); if (state.failed) return;
+			PushFollow(Follow._statement_in_synpred292_Php388);
 			statement();
 			PopFollow();
 			if (state.failed) return;
@@ -6554,19 +6601,19 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Switch,Follow._Switch_in_synpred293_Php395); if (state.failed) return;
-			Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_synpred293_Php397); if (state.failed) return;
-			PushFollow(Follow._expression_in_synpred293_Php399);
+			Match(input,Switch,Follow._Switch_in_synpred293_Php396); if (state.failed) return;
+			Match(input,OpenRoundBracket,Follow._OpenRoundBracket_in_synpred293_Php398); if (state.failed) return;
+			PushFollow(Follow._expression_in_synpred293_Php400);
 			expression();
 			PopFollow();
 			if (state.failed) return;
-			Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_synpred293_Php401); if (state.failed) return;
-			Match(input,OpenCurlyBracket,Follow._OpenCurlyBracket_in_synpred293_Php403); if (state.failed) return;
-			PushFollow(Follow._cases_in_synpred293_Php405);
+			Match(input,CloseRoundBracket,Follow._CloseRoundBracket_in_synpred293_Php402); if (state.failed) return;
+			Match(input,OpenCurlyBracket,Follow._OpenCurlyBracket_in_synpred293_Php404); if (state.failed) return;
+			PushFollow(Follow._cases_in_synpred293_Php406);
 			cases();
 			PopFollow();
 			if (state.failed) return;
-			Match(input,CloseCurlyBracket,Follow._CloseCurlyBracket_in_synpred293_Php407); if (state.failed) return;
+			Match(input,CloseCurlyBracket,Follow._CloseCurlyBracket_in_synpred293_Php408); if (state.failed) return;
 
 			}
 
@@ -6583,7 +6630,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._tryStatement_in_synpred294_Php415);
+			PushFollow(Follow._tryStatement_in_synpred294_Php416);
 			tryStatement();
 			PopFollow();
 			if (state.failed) return;
@@ -6603,8 +6650,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,UnquotedString,Follow._UnquotedString_in_synpred295_Php423); if (state.failed) return;
-			Match(input,Colon,Follow._Colon_in_synpred295_Php425); if (state.failed) return;
+			Match(input,UnquotedString,Follow._UnquotedString_in_synpred295_Php424); if (state.failed) return;
+			Match(input,Colon,Follow._Colon_in_synpred295_Php426); if (state.failed) return;
 
 			}
 
@@ -6621,7 +6668,10 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,SemiColon,Follow._SemiColon_in_synpred296_Php437); if (state.failed) return;
+			PushFollow(Follow._conditional_in_synpred296_Php1190);
+			conditional();
+			PopFollow();
+			if (state.failed) return;
 
 			}
 
@@ -6638,10 +6688,69 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._conditional_in_synpred297_Php1169);
-			conditional();
+			while (true)
+			{
+				int alt154=2;
+				int LA154_1 = input.LA(1);
+
+				if ((LA154_1==Case))
+				{
+					alt154 = 1;
+				}
+
+				switch ( alt154 )
+				{
+				case 1:
+					{
+					PushFollow(Follow._casestatement_in_synpred297_Php1267);
+					casestatement();
+					PopFollow();
+					if (state.failed) return;
+
+					}
+					break;
+
+				default:
+					goto loop154;
+				}
+			}
+
+			loop154:
+				;
+
+			PushFollow(Follow._defaultcase_in_synpred297_Php1272);
+			defaultcase();
 			PopFollow();
 			if (state.failed) return;
+			while (true)
+			{
+				int alt155=2;
+				int LA155_1 = input.LA(1);
+
+				if ((LA155_1==Case))
+				{
+					alt155 = 1;
+				}
+
+				switch ( alt155 )
+				{
+				case 1:
+					{
+					PushFollow(Follow._casestatement_in_synpred297_Php1276);
+					casestatement();
+					PopFollow();
+					if (state.failed) return;
+
+					}
+					break;
+
+				default:
+					goto loop155;
+				}
+			}
+
+			loop155:
+				;
 
 			}
 
@@ -6658,69 +6767,10 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			while (true)
-			{
-				int alt155=2;
-				int LA155_1 = input.LA(1);
-
-				if ((LA155_1==Case))
-				{
-					alt155 = 1;
-				}
-
-				switch ( alt155 )
-				{
-				case 1:
-					{
-					PushFollow(Follow._casestatement_in_synpred298_Php1246);
-					casestatement();
-					PopFollow();
-					if (state.failed) return;
-
-					}
-					break;
-
-				default:
-					goto loop155;
-				}
-			}
-
-			loop155:
-				;
-
-			PushFollow(Follow._defaultcase_in_synpred298_Php1251);
-			defaultcase();
+			PushFollow(Follow._statement_in_synpred298_Php1313);
+			statement();
 			PopFollow();
 			if (state.failed) return;
-			while (true)
-			{
-				int alt156=2;
-				int LA156_1 = input.LA(1);
-
-				if ((LA156_1==Case))
-				{
-					alt156 = 1;
-				}
-
-				switch ( alt156 )
-				{
-				case 1:
-					{
-					PushFollow(Follow._casestatement_in_synpred298_Php1255);
-					casestatement();
-					PopFollow();
-					if (state.failed) return;
-
-					}
-					break;
-
-				default:
-					goto loop156;
-				}
-			}
-
-			loop156:
-				;
 
 			}
 
@@ -6737,8 +6787,35 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._statement_in_synpred299_Php1292);
-			statement();
+			PushFollow(Follow._logicalOr_in_synpred299_Php1610);
+			logicalOr();
+			PopFollow();
+			if (state.failed) return;
+			Match(input,QuestionMark,Follow._QuestionMark_in_synpred299_Php1612); if (state.failed) return;
+			int alt161=2;
+			int LA161_1 = input.LA(1);
+
+			if (((LA161_1>=Abstract && LA161_1<=And)||(LA161_1>=ArrayType && LA161_1<=As)||LA161_1==Bang||(LA161_1>=BoolType && LA161_1<=Class)||LA161_1==Clone||(LA161_1>=Const && LA161_1<=Continue)||(LA161_1>=Default && LA161_1<=Die)||LA161_1==Do||(LA161_1>=DoubleQuotedString && LA161_1<=Empty)||(LA161_1>=Eval && LA161_1<=Exit)||(LA161_1>=Extends && LA161_1<=Foreach)||(LA161_1>=Function && LA161_1<=HaltCompiler)||LA161_1==HereDoc||(LA161_1>=If && LA161_1<=IncrementOperator)||(LA161_1>=Instanceof && LA161_1<=List)||LA161_1==Minus||(LA161_1>=Namespace && LA161_1<=Null)||LA161_1==ObjectType||(LA161_1>=OpenRoundBracket && LA161_1<=Or)||(LA161_1>=Plus && LA161_1<=Public)||(LA161_1>=Real && LA161_1<=Return)||LA161_1==SingleQuotedString||(LA161_1>=Static && LA161_1<=Try)||LA161_1==UnquotedString||(LA161_1>=UnsetType && LA161_1<=While)||(LA161_1>=Xor && LA161_1<=131)))
+			{
+				alt161 = 1;
+			}
+			switch (alt161)
+			{
+			case 1:
+				{
+				PushFollow(Follow._expression_in_synpred299_Php1616);
+				expression();
+				PopFollow();
+				if (state.failed) return;
+
+				}
+				break;
+
+			}
+
+			Match(input,Colon,Follow._Colon_in_synpred299_Php1621); if (state.failed) return;
+			PushFollow(Follow._expression_in_synpred299_Php1623);
+			expression();
 			PopFollow();
 			if (state.failed) return;
 
@@ -6757,35 +6834,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._logicalOr_in_synpred300_Php1589);
-			logicalOr();
-			PopFollow();
-			if (state.failed) return;
-			Match(input,QuestionMark,Follow._QuestionMark_in_synpred300_Php1591); if (state.failed) return;
-			int alt162=2;
-			int LA162_1 = input.LA(1);
-
-			if (((LA162_1>=Abstract && LA162_1<=And)||(LA162_1>=ArrayType && LA162_1<=As)||LA162_1==Bang||(LA162_1>=BoolType && LA162_1<=Class)||LA162_1==Clone||(LA162_1>=Const && LA162_1<=Continue)||(LA162_1>=Default && LA162_1<=Die)||LA162_1==Do||(LA162_1>=DoubleQuotedString && LA162_1<=Empty)||(LA162_1>=Eval && LA162_1<=Exit)||(LA162_1>=Extends && LA162_1<=Foreach)||(LA162_1>=Function && LA162_1<=HaltCompiler)||LA162_1==HereDoc||(LA162_1>=If && LA162_1<=IncrementOperator)||(LA162_1>=Instanceof && LA162_1<=List)||LA162_1==Minus||(LA162_1>=Namespace && LA162_1<=Null)||LA162_1==ObjectType||(LA162_1>=OpenRoundBracket && LA162_1<=Or)||(LA162_1>=Plus && LA162_1<=Public)||(LA162_1>=Real && LA162_1<=Return)||LA162_1==SingleQuotedString||(LA162_1>=Static && LA162_1<=Try)||LA162_1==UnquotedString||(LA162_1>=UnsetType && LA162_1<=While)||(LA162_1>=Xor && LA162_1<=131)))
-			{
-				alt162 = 1;
-			}
-			switch (alt162)
-			{
-			case 1:
-				{
-				PushFollow(Follow._expression_in_synpred300_Php1595);
-				expression();
-				PopFollow();
-				if (state.failed) return;
-
-				}
-				break;
-
-			}
-
-			Match(input,Colon,Follow._Colon_in_synpred300_Php1600); if (state.failed) return;
-			PushFollow(Follow._expression_in_synpred300_Php1602);
-			expression();
+			Match(input,LogicalOr,Follow._LogicalOr_in_synpred300_Php1640); if (state.failed) return;
+			PushFollow(Follow._logicalAnd_in_synpred300_Php1642);
+			logicalAnd();
 			PopFollow();
 			if (state.failed) return;
 
@@ -6804,9 +6855,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,LogicalOr,Follow._LogicalOr_in_synpred301_Php1619); if (state.failed) return;
-			PushFollow(Follow._logicalAnd_in_synpred301_Php1621);
-			logicalAnd();
+			Match(input,LogicalAnd,Follow._LogicalAnd_in_synpred301_Php1658); if (state.failed) return;
+			PushFollow(Follow._bitwiseOr_in_synpred301_Php1660);
+			bitwiseOr();
 			PopFollow();
 			if (state.failed) return;
 
@@ -6825,9 +6876,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,LogicalAnd,Follow._LogicalAnd_in_synpred302_Php1637); if (state.failed) return;
-			PushFollow(Follow._bitwiseOr_in_synpred302_Php1639);
-			bitwiseOr();
+			Match(input,Pipe,Follow._Pipe_in_synpred302_Php1676); if (state.failed) return;
+			PushFollow(Follow._bitwiseXor_in_synpred302_Php1678);
+			bitwiseXor();
 			PopFollow();
 			if (state.failed) return;
 
@@ -6846,9 +6897,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Pipe,Follow._Pipe_in_synpred303_Php1655); if (state.failed) return;
-			PushFollow(Follow._bitwiseXor_in_synpred303_Php1657);
-			bitwiseXor();
+			Match(input,Hat,Follow._Hat_in_synpred303_Php1694); if (state.failed) return;
+			PushFollow(Follow._bitwiseAnd_in_synpred303_Php1696);
+			bitwiseAnd();
 			PopFollow();
 			if (state.failed) return;
 
@@ -6867,9 +6918,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Hat,Follow._Hat_in_synpred304_Php1673); if (state.failed) return;
-			PushFollow(Follow._bitwiseAnd_in_synpred304_Php1675);
-			bitwiseAnd();
+			Match(input,Ampersand,Follow._Ampersand_in_synpred304_Php1712); if (state.failed) return;
+			PushFollow(Follow._equalityCheck_in_synpred304_Php1714);
+			equalityCheck();
 			PopFollow();
 			if (state.failed) return;
 
@@ -6888,9 +6939,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Ampersand,Follow._Ampersand_in_synpred305_Php1691); if (state.failed) return;
-			PushFollow(Follow._equalityCheck_in_synpred305_Php1693);
-			equalityCheck();
+			Match(input,EqualityOperator,Follow._EqualityOperator_in_synpred305_Php1730); if (state.failed) return;
+			PushFollow(Follow._comparisionCheck_in_synpred305_Php1732);
+			comparisionCheck();
 			PopFollow();
 			if (state.failed) return;
 
@@ -6909,9 +6960,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,EqualityOperator,Follow._EqualityOperator_in_synpred306_Php1709); if (state.failed) return;
-			PushFollow(Follow._comparisionCheck_in_synpred306_Php1711);
-			comparisionCheck();
+			PushFollow(Follow._expression_in_synpred306_Php2500);
+			expression();
 			PopFollow();
 			if (state.failed) return;
 
@@ -6930,10 +6980,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._expression_in_synpred307_Php2479);
-			expression();
-			PopFollow();
-			if (state.failed) return;
+			Match(input,New,Follow._New_in_synpred307_Php2520); if (state.failed) return;
 
 			}
 
@@ -6950,7 +6997,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,New,Follow._New_in_synpred308_Php2499); if (state.failed) return;
+			Match(input,Clone,Follow._Clone_in_synpred308_Php2524); if (state.failed) return;
 
 			}
 
@@ -6967,7 +7014,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Clone,Follow._Clone_in_synpred309_Php2503); if (state.failed) return;
+			Match(input,Echo,Follow._Echo_in_synpred309_Php2528); if (state.failed) return;
 
 			}
 
@@ -6984,7 +7031,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Echo,Follow._Echo_in_synpred310_Php2507); if (state.failed) return;
+			Match(input,Print,Follow._Print_in_synpred310_Php2532); if (state.failed) return;
 
 			}
 
@@ -7001,7 +7048,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Print,Follow._Print_in_synpred311_Php2511); if (state.failed) return;
+			Match(input,If,Follow._If_in_synpred311_Php2536); if (state.failed) return;
 
 			}
 
@@ -7018,7 +7065,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,If,Follow._If_in_synpred312_Php2515); if (state.failed) return;
+			Match(input,Else,Follow._Else_in_synpred312_Php2540); if (state.failed) return;
 
 			}
 
@@ -7035,7 +7082,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Else,Follow._Else_in_synpred313_Php2519); if (state.failed) return;
+			Match(input,ElseIf,Follow._ElseIf_in_synpred313_Php2544); if (state.failed) return;
 
 			}
 
@@ -7052,7 +7099,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,ElseIf,Follow._ElseIf_in_synpred314_Php2523); if (state.failed) return;
+			Match(input,For,Follow._For_in_synpred314_Php2548); if (state.failed) return;
 
 			}
 
@@ -7069,7 +7116,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,For,Follow._For_in_synpred315_Php2527); if (state.failed) return;
+			Match(input,Foreach,Follow._Foreach_in_synpred315_Php2552); if (state.failed) return;
 
 			}
 
@@ -7086,7 +7133,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Foreach,Follow._Foreach_in_synpred316_Php2531); if (state.failed) return;
+			Match(input,While,Follow._While_in_synpred316_Php2556); if (state.failed) return;
 
 			}
 
@@ -7103,7 +7150,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,While,Follow._While_in_synpred317_Php2535); if (state.failed) return;
+			Match(input,Do,Follow._Do_in_synpred317_Php2560); if (state.failed) return;
 
 			}
 
@@ -7120,7 +7167,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Do,Follow._Do_in_synpred318_Php2539); if (state.failed) return;
+			Match(input,Try,Follow._Try_in_synpred318_Php2564); if (state.failed) return;
 
 			}
 
@@ -7137,7 +7184,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Try,Follow._Try_in_synpred319_Php2543); if (state.failed) return;
+			Match(input,Catch,Follow._Catch_in_synpred319_Php2578); if (state.failed) return;
 
 			}
 
@@ -7154,7 +7201,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Catch,Follow._Catch_in_synpred320_Php2557); if (state.failed) return;
+			Match(input,Finally,Follow._Finally_in_synpred320_Php2582); if (state.failed) return;
 
 			}
 
@@ -7171,7 +7218,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Finally,Follow._Finally_in_synpred321_Php2561); if (state.failed) return;
+			Match(input,Switch,Follow._Switch_in_synpred321_Php2586); if (state.failed) return;
 
 			}
 
@@ -7188,7 +7235,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Switch,Follow._Switch_in_synpred322_Php2565); if (state.failed) return;
+			Match(input,Case,Follow._Case_in_synpred322_Php2590); if (state.failed) return;
 
 			}
 
@@ -7205,7 +7252,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Case,Follow._Case_in_synpred323_Php2569); if (state.failed) return;
+			Match(input,Default,Follow._Default_in_synpred323_Php2594); if (state.failed) return;
 
 			}
 
@@ -7222,7 +7269,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Default,Follow._Default_in_synpred324_Php2573); if (state.failed) return;
+			Match(input,Namespace,Follow._Namespace_in_synpred324_Php2598); if (state.failed) return;
 
 			}
 
@@ -7239,7 +7286,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Namespace,Follow._Namespace_in_synpred325_Php2577); if (state.failed) return;
+			Match(input,Function,Follow._Function_in_synpred325_Php2602); if (state.failed) return;
 
 			}
 
@@ -7256,7 +7303,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Function,Follow._Function_in_synpred326_Php2581); if (state.failed) return;
+			Match(input,Break,Follow._Break_in_synpred326_Php2606); if (state.failed) return;
 
 			}
 
@@ -7273,7 +7320,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Break,Follow._Break_in_synpred327_Php2585); if (state.failed) return;
+			Match(input,Continue,Follow._Continue_in_synpred327_Php2610); if (state.failed) return;
 
 			}
 
@@ -7290,7 +7337,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Continue,Follow._Continue_in_synpred328_Php2589); if (state.failed) return;
+			Match(input,Goto,Follow._Goto_in_synpred328_Php2624); if (state.failed) return;
 
 			}
 
@@ -7307,7 +7354,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Goto,Follow._Goto_in_synpred329_Php2603); if (state.failed) return;
+			Match(input,Return,Follow._Return_in_synpred329_Php2628); if (state.failed) return;
 
 			}
 
@@ -7324,7 +7371,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Return,Follow._Return_in_synpred330_Php2607); if (state.failed) return;
+			Match(input,Throw,Follow._Throw_in_synpred330_Php2632); if (state.failed) return;
 
 			}
 
@@ -7341,7 +7388,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Throw,Follow._Throw_in_synpred331_Php2611); if (state.failed) return;
+			Match(input,Global,Follow._Global_in_synpred331_Php2636); if (state.failed) return;
 
 			}
 
@@ -7358,7 +7405,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Global,Follow._Global_in_synpred332_Php2615); if (state.failed) return;
+			Match(input,Static,Follow._Static_in_synpred332_Php2640); if (state.failed) return;
 
 			}
 
@@ -7375,7 +7422,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Static,Follow._Static_in_synpred333_Php2619); if (state.failed) return;
+			Match(input,And,Follow._And_in_synpred333_Php2644); if (state.failed) return;
 
 			}
 
@@ -7392,7 +7439,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,And,Follow._And_in_synpred334_Php2623); if (state.failed) return;
+			Match(input,Or,Follow._Or_in_synpred334_Php2648); if (state.failed) return;
 
 			}
 
@@ -7409,7 +7456,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Or,Follow._Or_in_synpred335_Php2627); if (state.failed) return;
+			Match(input,Xor,Follow._Xor_in_synpred335_Php2652); if (state.failed) return;
 
 			}
 
@@ -7426,7 +7473,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Xor,Follow._Xor_in_synpred336_Php2631); if (state.failed) return;
+			Match(input,Instanceof,Follow._Instanceof_in_synpred336_Php2656); if (state.failed) return;
 
 			}
 
@@ -7443,7 +7490,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Instanceof,Follow._Instanceof_in_synpred337_Php2635); if (state.failed) return;
+			Match(input,Null,Follow._Null_in_synpred337_Php2660); if (state.failed) return;
 
 			}
 
@@ -7460,7 +7507,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Null,Follow._Null_in_synpred338_Php2639); if (state.failed) return;
+			Match(input,List,Follow._List_in_synpred338_Php2664); if (state.failed) return;
 
 			}
 
@@ -7477,7 +7524,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,List,Follow._List_in_synpred339_Php2643); if (state.failed) return;
+			Match(input,Class,Follow._Class_in_synpred339_Php2678); if (state.failed) return;
 
 			}
 
@@ -7494,7 +7541,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Class,Follow._Class_in_synpred340_Php2657); if (state.failed) return;
+			Match(input,Interface,Follow._Interface_in_synpred340_Php2682); if (state.failed) return;
 
 			}
 
@@ -7511,7 +7558,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Interface,Follow._Interface_in_synpred341_Php2661); if (state.failed) return;
+			Match(input,Extends,Follow._Extends_in_synpred341_Php2686); if (state.failed) return;
 
 			}
 
@@ -7528,7 +7575,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Extends,Follow._Extends_in_synpred342_Php2665); if (state.failed) return;
+			Match(input,Implements,Follow._Implements_in_synpred342_Php2690); if (state.failed) return;
 
 			}
 
@@ -7545,7 +7592,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Implements,Follow._Implements_in_synpred343_Php2669); if (state.failed) return;
+			Match(input,Abstract,Follow._Abstract_in_synpred343_Php2694); if (state.failed) return;
 
 			}
 
@@ -7562,7 +7609,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Abstract,Follow._Abstract_in_synpred344_Php2673); if (state.failed) return;
+			Match(input,Var,Follow._Var_in_synpred344_Php2698); if (state.failed) return;
 
 			}
 
@@ -7579,7 +7626,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Var,Follow._Var_in_synpred345_Php2677); if (state.failed) return;
+			Match(input,Const,Follow._Const_in_synpred345_Php2702); if (state.failed) return;
 
 			}
 
@@ -7596,7 +7643,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Const,Follow._Const_in_synpred346_Php2681); if (state.failed) return;
+			Match(input,As,Follow._As_in_synpred346_Php2706); if (state.failed) return;
 
 			}
 
@@ -7613,7 +7660,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,As,Follow._As_in_synpred347_Php2685); if (state.failed) return;
+			Match(input,Require,Follow._Require_in_synpred347_Php2710); if (state.failed) return;
 
 			}
 
@@ -7630,7 +7677,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Require,Follow._Require_in_synpred348_Php2689); if (state.failed) return;
+			Match(input,RequireOnce,Follow._RequireOnce_in_synpred348_Php2724); if (state.failed) return;
 
 			}
 
@@ -7647,7 +7694,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,RequireOnce,Follow._RequireOnce_in_synpred349_Php2703); if (state.failed) return;
+			Match(input,Include,Follow._Include_in_synpred349_Php2728); if (state.failed) return;
 
 			}
 
@@ -7664,7 +7711,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Include,Follow._Include_in_synpred350_Php2707); if (state.failed) return;
+			Match(input,IncludeOnce,Follow._IncludeOnce_in_synpred350_Php2732); if (state.failed) return;
 
 			}
 
@@ -7681,7 +7728,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,IncludeOnce,Follow._IncludeOnce_in_synpred351_Php2711); if (state.failed) return;
+			Match(input,Public,Follow._Public_in_synpred351_Php2736); if (state.failed) return;
 
 			}
 
@@ -7698,7 +7745,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Public,Follow._Public_in_synpred352_Php2715); if (state.failed) return;
+			Match(input,Private,Follow._Private_in_synpred352_Php2740); if (state.failed) return;
 
 			}
 
@@ -7715,7 +7762,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Private,Follow._Private_in_synpred353_Php2719); if (state.failed) return;
+			Match(input,Protected,Follow._Protected_in_synpred353_Php2744); if (state.failed) return;
 
 			}
 
@@ -7732,7 +7779,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Protected,Follow._Protected_in_synpred354_Php2723); if (state.failed) return;
+			Match(input,True,Follow._True_in_synpred354_Php2748); if (state.failed) return;
 
 			}
 
@@ -7749,7 +7796,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,True,Follow._True_in_synpred355_Php2727); if (state.failed) return;
+			Match(input,False,Follow._False_in_synpred355_Php2752); if (state.failed) return;
 
 			}
 
@@ -7766,7 +7813,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,False,Follow._False_in_synpred356_Php2731); if (state.failed) return;
+			Match(input,HaltCompiler,Follow._HaltCompiler_in_synpred356_Php2766); if (state.failed) return;
 
 			}
 
@@ -7783,7 +7830,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,HaltCompiler,Follow._HaltCompiler_in_synpred357_Php2745); if (state.failed) return;
+			Match(input,Die,Follow._Die_in_synpred357_Php2770); if (state.failed) return;
 
 			}
 
@@ -7800,7 +7847,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Die,Follow._Die_in_synpred358_Php2749); if (state.failed) return;
+			Match(input,Empty,Follow._Empty_in_synpred358_Php2774); if (state.failed) return;
 
 			}
 
@@ -7817,7 +7864,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Empty,Follow._Empty_in_synpred359_Php2753); if (state.failed) return;
+			Match(input,Exit,Follow._Exit_in_synpred359_Php2778); if (state.failed) return;
 
 			}
 
@@ -7834,7 +7881,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Exit,Follow._Exit_in_synpred360_Php2757); if (state.failed) return;
+			Match(input,Eval,Follow._Eval_in_synpred360_Php2782); if (state.failed) return;
 
 			}
 
@@ -7851,7 +7898,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Eval,Follow._Eval_in_synpred361_Php2761); if (state.failed) return;
+			Match(input,Isset,Follow._Isset_in_synpred361_Php2786); if (state.failed) return;
 
 			}
 
@@ -7868,7 +7915,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,Isset,Follow._Isset_in_synpred362_Php2765); if (state.failed) return;
+			Match(input,IntType,Follow._IntType_in_synpred362_Php2790); if (state.failed) return;
 
 			}
 
@@ -7885,7 +7932,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,IntType,Follow._IntType_in_synpred363_Php2769); if (state.failed) return;
+			Match(input,IntegerType,Follow._IntegerType_in_synpred363_Php2794); if (state.failed) return;
 
 			}
 
@@ -7902,7 +7949,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,IntegerType,Follow._IntegerType_in_synpred364_Php2773); if (state.failed) return;
+			Match(input,BoolType,Follow._BoolType_in_synpred364_Php2798); if (state.failed) return;
 
 			}
 
@@ -7919,7 +7966,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,BoolType,Follow._BoolType_in_synpred365_Php2777); if (state.failed) return;
+			Match(input,BooleanType,Follow._BooleanType_in_synpred365_Php2812); if (state.failed) return;
 
 			}
 
@@ -7936,7 +7983,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,BooleanType,Follow._BooleanType_in_synpred366_Php2791); if (state.failed) return;
+			Match(input,FloatType,Follow._FloatType_in_synpred366_Php2816); if (state.failed) return;
 
 			}
 
@@ -7953,7 +8000,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,FloatType,Follow._FloatType_in_synpred367_Php2795); if (state.failed) return;
+			Match(input,DoubleType,Follow._DoubleType_in_synpred367_Php2820); if (state.failed) return;
 
 			}
 
@@ -7970,7 +8017,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,DoubleType,Follow._DoubleType_in_synpred368_Php2799); if (state.failed) return;
+			Match(input,RealType,Follow._RealType_in_synpred368_Php2824); if (state.failed) return;
 
 			}
 
@@ -7987,7 +8034,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,RealType,Follow._RealType_in_synpred369_Php2803); if (state.failed) return;
+			Match(input,StringType,Follow._StringType_in_synpred369_Php2828); if (state.failed) return;
 
 			}
 
@@ -8004,7 +8051,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,StringType,Follow._StringType_in_synpred370_Php2807); if (state.failed) return;
+			Match(input,ObjectType,Follow._ObjectType_in_synpred370_Php2832); if (state.failed) return;
 
 			}
 
@@ -8021,7 +8068,10 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			Match(input,ObjectType,Follow._ObjectType_in_synpred371_Php2811); if (state.failed) return;
+			PushFollow(Follow._functionArguments_in_synpred371_Php2855);
+			functionArguments();
+			PopFollow();
+			if (state.failed) return;
 
 			}
 
@@ -8038,8 +8088,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._functionArguments_in_synpred372_Php2834);
-			functionArguments();
+			PushFollow(Follow._indexer_in_synpred372_Php2877);
+			indexer();
 			PopFollow();
 			if (state.failed) return;
 
@@ -8058,8 +8108,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._indexer_in_synpred373_Php2856);
-			indexer();
+			PushFollow(Follow._functionArguments_in_synpred373_Php2885);
+			functionArguments();
 			PopFollow();
 			if (state.failed) return;
 
@@ -8078,42 +8128,22 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._functionArguments_in_synpred374_Php2864);
-			functionArguments();
-			PopFollow();
-			if (state.failed) return;
-
-			}
-
-		}
-		finally
-		{
-		}
-	}
-	// $ANTLR end synpred374_Php
-
-	// $ANTLR start synpred375_Php
-	private void synpred375_Php_fragment()
-	{
-		try
-		{
-			{
-			PushFollow(Follow._memberAccess_in_synpred375_Php2860);
+			PushFollow(Follow._memberAccess_in_synpred374_Php2881);
 			memberAccess();
 			PopFollow();
 			if (state.failed) return;
-			int alt174=2;
-			int LA174_1 = input.LA(1);
+			int alt173=2;
+			int LA173_1 = input.LA(1);
 
-			if ((LA174_1==OpenRoundBracket))
+			if ((LA173_1==OpenRoundBracket))
 			{
-				alt174 = 1;
+				alt173 = 1;
 			}
-			switch (alt174)
+			switch (alt173)
 			{
 			case 1:
 				{
-				PushFollow(Follow._functionArguments_in_synpred375_Php2864);
+				PushFollow(Follow._functionArguments_in_synpred374_Php2885);
 				functionArguments();
 				PopFollow();
 				if (state.failed) return;
@@ -8130,41 +8160,41 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		{
 		}
 	}
-	// $ANTLR end synpred375_Php
+	// $ANTLR end synpred374_Php
 
-	// $ANTLR start synpred376_Php
-	private void synpred376_Php_fragment()
+	// $ANTLR start synpred375_Php
+	private void synpred375_Php_fragment()
 	{
 		try
 		{
 			{
-			PushFollow(Follow._constantOrStaticAccessor_in_synpred376_Php2850);
+			PushFollow(Follow._constantOrStaticAccessor_in_synpred375_Php2871);
 			constantOrStaticAccessor();
 			PopFollow();
 			if (state.failed) return;
-			PushFollow(Follow._functionArguments_in_synpred376_Php2852);
+			PushFollow(Follow._functionArguments_in_synpred375_Php2873);
 			functionArguments();
 			PopFollow();
 			if (state.failed) return;
 			while (true)
 			{
-				int alt176=3;
-				int LA176_1 = input.LA(1);
+				int alt175=3;
+				int LA175_1 = input.LA(1);
 
-				if ((LA176_1==OpenCurlyBracket||LA176_1==OpenSquareBracket))
+				if ((LA175_1==OpenCurlyBracket||LA175_1==OpenSquareBracket))
 				{
-					alt176 = 1;
+					alt175 = 1;
 				}
-				else if ((LA176_1==InstanceMember))
+				else if ((LA175_1==InstanceMember))
 				{
-					alt176 = 2;
+					alt175 = 2;
 				}
 
-				switch ( alt176 )
+				switch ( alt175 )
 				{
 				case 1:
 					{
-					PushFollow(Follow._indexer_in_synpred376_Php2856);
+					PushFollow(Follow._indexer_in_synpred375_Php2877);
 					indexer();
 					PopFollow();
 					if (state.failed) return;
@@ -8173,22 +8203,22 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					break;
 				case 2:
 					{
-					PushFollow(Follow._memberAccess_in_synpred376_Php2860);
+					PushFollow(Follow._memberAccess_in_synpred375_Php2881);
 					memberAccess();
 					PopFollow();
 					if (state.failed) return;
-					int alt175=2;
-					int LA175_1 = input.LA(1);
+					int alt174=2;
+					int LA174_1 = input.LA(1);
 
-					if ((LA175_1==OpenRoundBracket))
+					if ((LA174_1==OpenRoundBracket))
 					{
-						alt175 = 1;
+						alt174 = 1;
 					}
-					switch (alt175)
+					switch (alt174)
 					{
 					case 1:
 						{
-						PushFollow(Follow._functionArguments_in_synpred376_Php2864);
+						PushFollow(Follow._functionArguments_in_synpred375_Php2885);
 						functionArguments();
 						PopFollow();
 						if (state.failed) return;
@@ -8202,12 +8232,52 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					break;
 
 				default:
-					goto loop176;
+					goto loop175;
 				}
 			}
 
-			loop176:
+			loop175:
 				;
+
+			}
+
+		}
+		finally
+		{
+		}
+	}
+	// $ANTLR end synpred375_Php
+
+	// $ANTLR start synpred376_Php
+	private void synpred376_Php_fragment()
+	{
+		try
+		{
+			{
+			PushFollow(Follow._predefinedFunctionName_in_synpred376_Php2899);
+			predefinedFunctionName();
+			PopFollow();
+			if (state.failed) return;
+			int alt176=2;
+			int LA176_1 = input.LA(1);
+
+			if ((LA176_1==OpenRoundBracket))
+			{
+				alt176 = 1;
+			}
+			switch (alt176)
+			{
+			case 1:
+				{
+				PushFollow(Follow._functionArguments_in_synpred376_Php2903);
+				functionArguments();
+				PopFollow();
+				if (state.failed) return;
+
+				}
+				break;
+
+			}
 
 			}
 
@@ -8224,8 +8294,13 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._indexer_in_synpred377_Php2913);
-			indexer();
+			PushFollow(Follow._qualifiedName_in_synpred377_Php2916);
+			qualifiedName();
+			PopFollow();
+			if (state.failed) return;
+			Match(input,ClassMember,Follow._ClassMember_in_synpred377_Php2918); if (state.failed) return;
+			PushFollow(Follow._variable_in_synpred377_Php2920);
+			variable();
 			PopFollow();
 			if (state.failed) return;
 
@@ -8244,8 +8319,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._functionArguments_in_synpred378_Php2921);
-			functionArguments();
+			PushFollow(Follow._indexer_in_synpred378_Php2953);
+			indexer();
 			PopFollow();
 			if (state.failed) return;
 
@@ -8264,30 +8339,10 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._memberAccess_in_synpred379_Php2917);
-			memberAccess();
+			PushFollow(Follow._functionArguments_in_synpred379_Php2961);
+			functionArguments();
 			PopFollow();
 			if (state.failed) return;
-			int alt177=2;
-			int LA177_1 = input.LA(1);
-
-			if ((LA177_1==OpenRoundBracket))
-			{
-				alt177 = 1;
-			}
-			switch (alt177)
-			{
-			case 1:
-				{
-				PushFollow(Follow._functionArguments_in_synpred379_Php2921);
-				functionArguments();
-				PopFollow();
-				if (state.failed) return;
-
-				}
-				break;
-
-			}
 
 			}
 
@@ -8304,7 +8359,47 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._variableOrStaticAccessor_in_synpred380_Php2902);
+			PushFollow(Follow._memberAccess_in_synpred380_Php2957);
+			memberAccess();
+			PopFollow();
+			if (state.failed) return;
+			int alt177=2;
+			int LA177_1 = input.LA(1);
+
+			if ((LA177_1==OpenRoundBracket))
+			{
+				alt177 = 1;
+			}
+			switch (alt177)
+			{
+			case 1:
+				{
+				PushFollow(Follow._functionArguments_in_synpred380_Php2961);
+				functionArguments();
+				PopFollow();
+				if (state.failed) return;
+
+				}
+				break;
+
+			}
+
+			}
+
+		}
+		finally
+		{
+		}
+	}
+	// $ANTLR end synpred380_Php
+
+	// $ANTLR start synpred381_Php
+	private void synpred381_Php_fragment()
+	{
+		try
+		{
+			{
+			PushFollow(Follow._variableOrStaticAccessor_in_synpred381_Php2942);
 			variableOrStaticAccessor();
 			PopFollow();
 			if (state.failed) return;
@@ -8319,7 +8414,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			{
 			case 1:
 				{
-				PushFollow(Follow._functionArguments_in_synpred380_Php2906);
+				PushFollow(Follow._functionArguments_in_synpred381_Php2946);
 				functionArguments();
 				PopFollow();
 				if (state.failed) return;
@@ -8347,7 +8442,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					PushFollow(Follow._indexer_in_synpred380_Php2913);
+					PushFollow(Follow._indexer_in_synpred381_Php2953);
 					indexer();
 					PopFollow();
 					if (state.failed) return;
@@ -8356,7 +8451,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					break;
 				case 2:
 					{
-					PushFollow(Follow._memberAccess_in_synpred380_Php2917);
+					PushFollow(Follow._memberAccess_in_synpred381_Php2957);
 					memberAccess();
 					PopFollow();
 					if (state.failed) return;
@@ -8371,7 +8466,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					{
 					case 1:
 						{
-						PushFollow(Follow._functionArguments_in_synpred380_Php2921);
+						PushFollow(Follow._functionArguments_in_synpred381_Php2961);
 						functionArguments();
 						PopFollow();
 						if (state.failed) return;
@@ -8399,26 +8494,6 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		{
 		}
 	}
-	// $ANTLR end synpred380_Php
-
-	// $ANTLR start synpred381_Php
-	private void synpred381_Php_fragment()
-	{
-		try
-		{
-			{
-			PushFollow(Follow._indexer_in_synpred381_Php2941);
-			indexer();
-			PopFollow();
-			if (state.failed) return;
-
-			}
-
-		}
-		finally
-		{
-		}
-	}
 	// $ANTLR end synpred381_Php
 
 	// $ANTLR start synpred382_Php
@@ -8427,8 +8502,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._functionArguments_in_synpred382_Php2949);
-			functionArguments();
+			PushFollow(Follow._indexer_in_synpred382_Php2981);
+			indexer();
 			PopFollow();
 			if (state.failed) return;
 
@@ -8447,30 +8522,10 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._memberAccess_in_synpred383_Php2945);
-			memberAccess();
+			PushFollow(Follow._functionArguments_in_synpred383_Php2989);
+			functionArguments();
 			PopFollow();
 			if (state.failed) return;
-			int alt181=2;
-			int LA181_1 = input.LA(1);
-
-			if ((LA181_1==OpenRoundBracket))
-			{
-				alt181 = 1;
-			}
-			switch (alt181)
-			{
-			case 1:
-				{
-				PushFollow(Follow._functionArguments_in_synpred383_Php2949);
-				functionArguments();
-				PopFollow();
-				if (state.failed) return;
-
-				}
-				break;
-
-			}
 
 			}
 
@@ -8487,11 +8542,51 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._constantOrStaticAccessor_in_synpred384_Php2935);
+			PushFollow(Follow._memberAccess_in_synpred384_Php2985);
+			memberAccess();
+			PopFollow();
+			if (state.failed) return;
+			int alt181=2;
+			int LA181_1 = input.LA(1);
+
+			if ((LA181_1==OpenRoundBracket))
+			{
+				alt181 = 1;
+			}
+			switch (alt181)
+			{
+			case 1:
+				{
+				PushFollow(Follow._functionArguments_in_synpred384_Php2989);
+				functionArguments();
+				PopFollow();
+				if (state.failed) return;
+
+				}
+				break;
+
+			}
+
+			}
+
+		}
+		finally
+		{
+		}
+	}
+	// $ANTLR end synpred384_Php
+
+	// $ANTLR start synpred385_Php
+	private void synpred385_Php_fragment()
+	{
+		try
+		{
+			{
+			PushFollow(Follow._constantOrStaticAccessor_in_synpred385_Php2975);
 			constantOrStaticAccessor();
 			PopFollow();
 			if (state.failed) return;
-			PushFollow(Follow._functionArguments_in_synpred384_Php2937);
+			PushFollow(Follow._functionArguments_in_synpred385_Php2977);
 			functionArguments();
 			PopFollow();
 			if (state.failed) return;
@@ -8513,7 +8608,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					PushFollow(Follow._indexer_in_synpred384_Php2941);
+					PushFollow(Follow._indexer_in_synpred385_Php2981);
 					indexer();
 					PopFollow();
 					if (state.failed) return;
@@ -8522,7 +8617,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					break;
 				case 2:
 					{
-					PushFollow(Follow._memberAccess_in_synpred384_Php2945);
+					PushFollow(Follow._memberAccess_in_synpred385_Php2985);
 					memberAccess();
 					PopFollow();
 					if (state.failed) return;
@@ -8537,7 +8632,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					{
 					case 1:
 						{
-						PushFollow(Follow._functionArguments_in_synpred384_Php2949);
+						PushFollow(Follow._functionArguments_in_synpred385_Php2989);
 						functionArguments();
 						PopFollow();
 						if (state.failed) return;
@@ -8565,26 +8660,6 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		{
 		}
 	}
-	// $ANTLR end synpred384_Php
-
-	// $ANTLR start synpred385_Php
-	private void synpred385_Php_fragment()
-	{
-		try
-		{
-			{
-			PushFollow(Follow._indexer_in_synpred385_Php2967);
-			indexer();
-			PopFollow();
-			if (state.failed) return;
-
-			}
-
-		}
-		finally
-		{
-		}
-	}
 	// $ANTLR end synpred385_Php
 
 	// $ANTLR start synpred386_Php
@@ -8593,8 +8668,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._functionArguments_in_synpred386_Php2975);
-			functionArguments();
+			PushFollow(Follow._indexer_in_synpred386_Php3007);
+			indexer();
 			PopFollow();
 			if (state.failed) return;
 
@@ -8613,30 +8688,10 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._memberAccess_in_synpred387_Php2971);
-			memberAccess();
+			PushFollow(Follow._functionArguments_in_synpred387_Php3015);
+			functionArguments();
 			PopFollow();
 			if (state.failed) return;
-			int alt184=2;
-			int LA184_1 = input.LA(1);
-
-			if ((LA184_1==OpenRoundBracket))
-			{
-				alt184 = 1;
-			}
-			switch (alt184)
-			{
-			case 1:
-				{
-				PushFollow(Follow._functionArguments_in_synpred387_Php2975);
-				functionArguments();
-				PopFollow();
-				if (state.failed) return;
-
-				}
-				break;
-
-			}
 
 			}
 
@@ -8653,7 +8708,47 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		try
 		{
 			{
-			PushFollow(Follow._constantOrStaticAccessor_in_synpred388_Php2963);
+			PushFollow(Follow._memberAccess_in_synpred388_Php3011);
+			memberAccess();
+			PopFollow();
+			if (state.failed) return;
+			int alt184=2;
+			int LA184_1 = input.LA(1);
+
+			if ((LA184_1==OpenRoundBracket))
+			{
+				alt184 = 1;
+			}
+			switch (alt184)
+			{
+			case 1:
+				{
+				PushFollow(Follow._functionArguments_in_synpred388_Php3015);
+				functionArguments();
+				PopFollow();
+				if (state.failed) return;
+
+				}
+				break;
+
+			}
+
+			}
+
+		}
+		finally
+		{
+		}
+	}
+	// $ANTLR end synpred388_Php
+
+	// $ANTLR start synpred389_Php
+	private void synpred389_Php_fragment()
+	{
+		try
+		{
+			{
+			PushFollow(Follow._constantOrStaticAccessor_in_synpred389_Php3003);
 			constantOrStaticAccessor();
 			PopFollow();
 			if (state.failed) return;
@@ -8676,7 +8771,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 				{
 				case 1:
 					{
-					PushFollow(Follow._indexer_in_synpred388_Php2967);
+					PushFollow(Follow._indexer_in_synpred389_Php3007);
 					indexer();
 					PopFollow();
 					if (state.failed) return;
@@ -8685,7 +8780,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					break;
 				case 2:
 					{
-					PushFollow(Follow._memberAccess_in_synpred388_Php2971);
+					PushFollow(Follow._memberAccess_in_synpred389_Php3011);
 					memberAccess();
 					PopFollow();
 					if (state.failed) return;
@@ -8700,7 +8795,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					{
 					case 1:
 						{
-						PushFollow(Follow._functionArguments_in_synpred388_Php2975);
+						PushFollow(Follow._functionArguments_in_synpred389_Php3015);
 						functionArguments();
 						PopFollow();
 						if (state.failed) return;
@@ -8733,7 +8828,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		{
 		}
 	}
-	// $ANTLR end synpred388_Php
+	// $ANTLR end synpred389_Php
 
 	private int SpecialStateTransition58(DFA dfa, int s, IIntStream _input)
 	{
@@ -9319,9 +9414,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 0:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred329_Php_fragment))) {s = 94;}
+				else if ((EvaluatePredicate(synpred348_Php_fragment))) {s = 112;}
 
 				input.Seek(index123_1);
 				break;
@@ -9329,9 +9424,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 1:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred313_Php_fragment))) {s = 79;}
+				else if ((EvaluatePredicate(synpred367_Php_fragment))) {s = 128;}
 
 				input.Seek(index123_1);
 				break;
@@ -9339,9 +9434,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 2:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred352_Php_fragment))) {s = 111;}
+				else if ((EvaluatePredicate(synpred345_Php_fragment))) {s = 109;}
 
 				input.Seek(index123_1);
 				break;
@@ -9349,9 +9444,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 3:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred322_Php_fragment))) {s = 88;}
+				else if ((EvaluatePredicate(synpred328_Php_fragment))) {s = 94;}
 
 				input.Seek(index123_1);
 				break;
@@ -9359,9 +9454,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 4:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred345_Php_fragment))) {s = 108;}
+				else if ((EvaluatePredicate(synpred318_Php_fragment))) {s = 85;}
 
 				input.Seek(index123_1);
 				break;
@@ -9369,9 +9464,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 5:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred368_Php_fragment))) {s = 128;}
+				else if ((EvaluatePredicate(synpred333_Php_fragment))) {s = 99;}
 
 				input.Seek(index123_1);
 				break;
@@ -9379,9 +9474,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 6:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred327_Php_fragment))) {s = 92;}
+				else if ((EvaluatePredicate(synpred313_Php_fragment))) {s = 80;}
 
 				input.Seek(index123_1);
 				break;
@@ -9389,9 +9484,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 7:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred315_Php_fragment))) {s = 81;}
+				else if ((EvaluatePredicate(synpred316_Php_fragment))) {s = 83;}
 
 				input.Seek(index123_1);
 				break;
@@ -9399,9 +9494,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 8:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred320_Php_fragment))) {s = 86;}
+				else if ((EvaluatePredicate(synpred352_Php_fragment))) {s = 115;}
 
 				input.Seek(index123_1);
 				break;
@@ -9409,9 +9504,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 9:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred343_Php_fragment))) {s = 106;}
+				else if ((EvaluatePredicate(synpred357_Php_fragment))) {s = 119;}
 
 				input.Seek(index123_1);
 				break;
@@ -9419,9 +9514,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 10:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred366_Php_fragment))) {s = 126;}
+				else if ((EvaluatePredicate(synpred335_Php_fragment))) {s = 101;}
 
 				input.Seek(index123_1);
 				break;
@@ -9429,9 +9524,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 11:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred362_Php_fragment))) {s = 123;}
+				else if ((EvaluatePredicate(synpred311_Php_fragment))) {s = 78;}
 
 				input.Seek(index123_1);
 				break;
@@ -9439,9 +9534,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 12:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred336_Php_fragment))) {s = 101;}
+				else if ((EvaluatePredicate(synpred340_Php_fragment))) {s = 104;}
 
 				input.Seek(index123_1);
 				break;
@@ -9449,9 +9544,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 13:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred363_Php_fragment))) {s = 117;}
+				else if ((EvaluatePredicate(synpred362_Php_fragment))) {s = 117;}
 
 				input.Seek(index123_1);
 				break;
@@ -9459,9 +9554,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 14:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred359_Php_fragment))) {s = 120;}
+				else if ((EvaluatePredicate(synpred323_Php_fragment))) {s = 90;}
 
 				input.Seek(index123_1);
 				break;
@@ -9469,9 +9564,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 15:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred317_Php_fragment))) {s = 83;}
+				else if ((EvaluatePredicate(synpred337_Php_fragment))) {s = 74;}
 
 				input.Seek(index123_1);
 				break;
@@ -9479,9 +9574,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 16:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred340_Php_fragment))) {s = 103;}
+				else if ((EvaluatePredicate(synpred364_Php_fragment))) {s = 125;}
 
 				input.Seek(index123_1);
 				break;
@@ -9489,9 +9584,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 17:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred333_Php_fragment))) {s = 98;}
+				else if ((EvaluatePredicate(synpred359_Php_fragment))) {s = 121;}
 
 				input.Seek(index123_1);
 				break;
@@ -9499,9 +9594,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 18:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred349_Php_fragment))) {s = 112;}
+				else if ((EvaluatePredicate(synpred315_Php_fragment))) {s = 82;}
 
 				input.Seek(index123_1);
 				break;
@@ -9509,9 +9604,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 19:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((true)) {s = 132;}
+				else if ((EvaluatePredicate(synpred342_Php_fragment))) {s = 106;}
 
 				input.Seek(index123_1);
 				break;
@@ -9519,9 +9614,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 20:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred338_Php_fragment))) {s = 74;}
+				else if ((EvaluatePredicate(synpred350_Php_fragment))) {s = 114;}
 
 				input.Seek(index123_1);
 				break;
@@ -9529,9 +9624,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 21:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred319_Php_fragment))) {s = 85;}
+				else if ((EvaluatePredicate(synpred369_Php_fragment))) {s = 130;}
 
 				input.Seek(index123_1);
 				break;
@@ -9539,9 +9634,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 22:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred357_Php_fragment))) {s = 72;}
+				else if ((EvaluatePredicate(synpred310_Php_fragment))) {s = 77;}
 
 				input.Seek(index123_1);
 				break;
@@ -9549,9 +9644,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 23:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred354_Php_fragment))) {s = 116;}
+				else if ((EvaluatePredicate(synpred330_Php_fragment))) {s = 96;}
 
 				input.Seek(index123_1);
 				break;
@@ -9559,9 +9654,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 24:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred331_Php_fragment))) {s = 96;}
+				else if ((EvaluatePredicate(synpred327_Php_fragment))) {s = 93;}
 
 				input.Seek(index123_1);
 				break;
@@ -9569,9 +9664,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 25:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred351_Php_fragment))) {s = 114;}
+				else if ((true)) {s = 132;}
 
 				input.Seek(index123_1);
 				break;
@@ -9579,9 +9674,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 26:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred324_Php_fragment))) {s = 90;}
+				else if ((EvaluatePredicate(synpred366_Php_fragment))) {s = 127;}
 
 				input.Seek(index123_1);
 				break;
@@ -9589,9 +9684,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 27:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred355_Php_fragment))) {s = 73;}
+				else if ((EvaluatePredicate(synpred332_Php_fragment))) {s = 98;}
 
 				input.Seek(index123_1);
 				break;
@@ -9599,9 +9694,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 28:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred309_Php_fragment))) {s = 70;}
+				else if ((EvaluatePredicate(synpred320_Php_fragment))) {s = 87;}
 
 				input.Seek(index123_1);
 				break;
@@ -9609,9 +9704,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 29:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred370_Php_fragment))) {s = 130;}
+				else if ((EvaluatePredicate(synpred355_Php_fragment))) {s = 118;}
 
 				input.Seek(index123_1);
 				break;
@@ -9619,9 +9714,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 30:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred310_Php_fragment))) {s = 76;}
+				else if ((EvaluatePredicate(synpred334_Php_fragment))) {s = 100;}
 
 				input.Seek(index123_1);
 				break;
@@ -9629,9 +9724,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 31:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred347_Php_fragment))) {s = 110;}
+				else if ((EvaluatePredicate(synpred312_Php_fragment))) {s = 79;}
 
 				input.Seek(index123_1);
 				break;
@@ -9639,9 +9734,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 32:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 69;}
+				else if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 69;}
 
 				input.Seek(index123_1);
 				break;
@@ -9649,9 +9744,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 33:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred344_Php_fragment))) {s = 107;}
+				else if ((EvaluatePredicate(synpred356_Php_fragment))) {s = 72;}
 
 				input.Seek(index123_1);
 				break;
@@ -9659,9 +9754,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 34:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred367_Php_fragment))) {s = 127;}
+				else if ((EvaluatePredicate(synpred339_Php_fragment))) {s = 103;}
 
 				input.Seek(index123_1);
 				break;
@@ -9669,9 +9764,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 35:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred337_Php_fragment))) {s = 102;}
+				else if ((EvaluatePredicate(synpred322_Php_fragment))) {s = 89;}
 
 				input.Seek(index123_1);
 				break;
@@ -9679,9 +9774,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 36:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred330_Php_fragment))) {s = 95;}
+				else if ((EvaluatePredicate(synpred347_Php_fragment))) {s = 75;}
 
 				input.Seek(index123_1);
 				break;
@@ -9689,9 +9784,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 37:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred353_Php_fragment))) {s = 115;}
+				else if ((EvaluatePredicate(synpred361_Php_fragment))) {s = 123;}
 
 				input.Seek(index123_1);
 				break;
@@ -9699,9 +9794,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 38:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred312_Php_fragment))) {s = 78;}
+				else if ((EvaluatePredicate(synpred344_Php_fragment))) {s = 108;}
 
 				input.Seek(index123_1);
 				break;
@@ -9709,9 +9804,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 39:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred365_Php_fragment))) {s = 125;}
+				else if ((EvaluatePredicate(synpred324_Php_fragment))) {s = 91;}
 
 				input.Seek(index123_1);
 				break;
@@ -9719,9 +9814,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 40:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred361_Php_fragment))) {s = 122;}
+				else if ((EvaluatePredicate(synpred346_Php_fragment))) {s = 110;}
 
 				input.Seek(index123_1);
 				break;
@@ -9729,9 +9824,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 41:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred342_Php_fragment))) {s = 105;}
+				else if ((EvaluatePredicate(synpred363_Php_fragment))) {s = 124;}
 
 				input.Seek(index123_1);
 				break;
@@ -9739,9 +9834,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 42:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred335_Php_fragment))) {s = 100;}
+				else if ((EvaluatePredicate(synpred329_Php_fragment))) {s = 95;}
 
 				input.Seek(index123_1);
 				break;
@@ -9749,9 +9844,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 43:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred328_Php_fragment))) {s = 93;}
+				else if ((EvaluatePredicate(synpred317_Php_fragment))) {s = 84;}
 
 				input.Seek(index123_1);
 				break;
@@ -9759,9 +9854,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 44:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred314_Php_fragment))) {s = 80;}
+				else if ((EvaluatePredicate(synpred368_Php_fragment))) {s = 129;}
 
 				input.Seek(index123_1);
 				break;
@@ -9769,9 +9864,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 45:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred321_Php_fragment))) {s = 87;}
+				else if ((EvaluatePredicate(synpred349_Php_fragment))) {s = 113;}
 
 				input.Seek(index123_1);
 				break;
@@ -9779,9 +9874,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 46:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred356_Php_fragment))) {s = 118;}
+				else if ((EvaluatePredicate(synpred308_Php_fragment))) {s = 70;}
 
 				input.Seek(index123_1);
 				break;
@@ -9789,9 +9884,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 47:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred325_Php_fragment))) {s = 91;}
+				else if ((EvaluatePredicate(synpred351_Php_fragment))) {s = 111;}
 
 				input.Seek(index123_1);
 				break;
@@ -9799,9 +9894,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 48:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred339_Php_fragment))) {s = 68;}
+				else if ((EvaluatePredicate(synpred309_Php_fragment))) {s = 76;}
 
 				input.Seek(index123_1);
 				break;
@@ -9809,9 +9904,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 49:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred364_Php_fragment))) {s = 124;}
+				else if ((EvaluatePredicate(synpred331_Php_fragment))) {s = 97;}
 
 				input.Seek(index123_1);
 				break;
@@ -9819,9 +9914,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 50:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred360_Php_fragment))) {s = 121;}
+				else if ((EvaluatePredicate(synpred353_Php_fragment))) {s = 116;}
 
 				input.Seek(index123_1);
 				break;
@@ -9829,9 +9924,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 51:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred348_Php_fragment))) {s = 75;}
+				else if ((EvaluatePredicate(synpred370_Php_fragment))) {s = 131;}
 
 				input.Seek(index123_1);
 				break;
@@ -9839,9 +9934,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 52:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred316_Php_fragment))) {s = 82;}
+				else if ((EvaluatePredicate(synpred336_Php_fragment))) {s = 102;}
 
 				input.Seek(index123_1);
 				break;
@@ -9849,9 +9944,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 53:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred341_Php_fragment))) {s = 104;}
+				else if ((EvaluatePredicate(synpred358_Php_fragment))) {s = 120;}
 
 				input.Seek(index123_1);
 				break;
@@ -9859,9 +9954,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 54:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred334_Php_fragment))) {s = 99;}
+				else if ((EvaluatePredicate(synpred321_Php_fragment))) {s = 88;}
 
 				input.Seek(index123_1);
 				break;
@@ -9869,9 +9964,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 55:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred371_Php_fragment))) {s = 131;}
+				else if ((EvaluatePredicate(synpred325_Php_fragment))) {s = 71;}
 
 				input.Seek(index123_1);
 				break;
@@ -9879,9 +9974,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 56:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred323_Php_fragment))) {s = 89;}
+				else if ((EvaluatePredicate(synpred354_Php_fragment))) {s = 73;}
 
 				input.Seek(index123_1);
 				break;
@@ -9889,9 +9984,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 57:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred346_Php_fragment))) {s = 109;}
+				else if ((EvaluatePredicate(synpred338_Php_fragment))) {s = 68;}
 
 				input.Seek(index123_1);
 				break;
@@ -9899,9 +9994,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 58:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred369_Php_fragment))) {s = 129;}
+				else if ((EvaluatePredicate(synpred341_Php_fragment))) {s = 105;}
 
 				input.Seek(index123_1);
 				break;
@@ -9909,9 +10004,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 59:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred311_Php_fragment))) {s = 77;}
+				else if ((EvaluatePredicate(synpred360_Php_fragment))) {s = 122;}
 
 				input.Seek(index123_1);
 				break;
@@ -9919,9 +10014,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 60:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred358_Php_fragment))) {s = 119;}
+				else if ((EvaluatePredicate(synpred319_Php_fragment))) {s = 86;}
 
 				input.Seek(index123_1);
 				break;
@@ -9929,9 +10024,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 61:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred318_Php_fragment))) {s = 84;}
+				else if ((EvaluatePredicate(synpred314_Php_fragment))) {s = 81;}
 
 				input.Seek(index123_1);
 				break;
@@ -9939,9 +10034,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 62:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred326_Php_fragment))) {s = 71;}
+				else if ((EvaluatePredicate(synpred343_Php_fragment))) {s = 107;}
 
 				input.Seek(index123_1);
 				break;
@@ -9949,9 +10044,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 63:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred350_Php_fragment))) {s = 113;}
+				else if ((EvaluatePredicate(synpred326_Php_fragment))) {s = 92;}
 
 				input.Seek(index123_1);
 				break;
@@ -9959,9 +10054,9 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		case 64:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred307_Php_fragment))) {s = 2;}
+				if ((EvaluatePredicate(synpred306_Php_fragment))) {s = 2;}
 
-				else if ((EvaluatePredicate(synpred332_Php_fragment))) {s = 97;}
+				else if ((EvaluatePredicate(synpred365_Php_fragment))) {s = 126;}
 
 				input.Seek(index123_1);
 				break;
@@ -10042,7 +10137,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						"\x5\x1\x28\x1\x3\x1\x28\x1\x14\x1\xE\x1\xA\x3\x3\x1\xFFFF\x1\x15\x1\xB"+
 						"\x1\x10\x1\xFFFF\x1\x28\x1\xFFFF\x3\x3\x1\x8\x3\x3\x1\x1F\x3\x28\x2\x3"+
 						"\x1\x28\x2\x11\x1\x26\x3\x3\x1\xFFFF\x1\x21\x1\x28\x1\x3\x1\x1B\x1\x27"+
-						"\x1\x3\x1\xF\x1\x1C\x1\xFFFF\x1\x1D\x1\xFFFF\x1\x3\x1\x59\x1\x28\x1\x3"+
+						"\x1\x3\x1\xF\x1\x1C\x1\xFFFF\x1\x1D\x1\xFFFF\x1\x3\x1\x5B\x1\x28\x1\x3"+
 						"\x1\x17\x1\xFFFF\x1\x7\x1\x3\x1\x4",
 					"",
 					"\x1\x29\x1\xFFFF\x1\x29\x2\xFFFF\x1\x29\x6\xFFFF\x6\x29\x1\xFFFF\x1\x29"+
@@ -10231,51 +10326,29 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
 						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x36",
-					"\x1\x4D\x1\xFFFF\x1\x4D\x2\xFFFF\x1\x4D\x6\xFFFF\x6\x4D\x1\xFFFF\x1\x4D"+
-						"\x6\xFFFF\x2\x4D\x2\xFFFF\x2\x4D\x1\xFFFF\x1\x4D\x2\xFFFF\x5\x4D\x4"+
-						"\xFFFF\x2\x4D\x1\xFFFF\x7\x4D\x1\xFFFF\x4\x4D\x4\xFFFF\x4\x4D\x2\xFFFF"+
-						"\x2\x4D\x1\xFFFF\x4\x4D\x4\xFFFF\x3\x4D\x1\xFFFF\x1\x4D\x4\xFFFF\x1\x4D"+
-						"\x3\xFFFF\x4\x4D\x2\xFFFF\x4\x4D\x4\xFFFF\x2\x4D\x1\xFFFF\x2\x4D\x1"+
-						"\xFFFF\x2\x4D\x1\xFFFF\x1\x4D\x2\xFFFF\x2\x4D\x1\xFFFF\x1\x4D\x1\xFFFF"+
-						"\x1\x4D",
+						"\x11\x3\x1\x4E\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x4D",
+					"\x1\x4F\x1\xFFFF\x1\x4F\x2\xFFFF\x1\x4F\x6\xFFFF\x6\x4F\x1\xFFFF\x1\x4F"+
+						"\x6\xFFFF\x2\x4F\x2\xFFFF\x2\x4F\x1\xFFFF\x1\x4F\x2\xFFFF\x5\x4F\x4"+
+						"\xFFFF\x2\x4F\x1\xFFFF\x7\x4F\x1\xFFFF\x4\x4F\x4\xFFFF\x4\x4F\x2\xFFFF"+
+						"\x2\x4F\x1\xFFFF\x4\x4F\x4\xFFFF\x3\x4F\x1\xFFFF\x1\x4F\x4\xFFFF\x1\x4F"+
+						"\x3\xFFFF\x4\x4F\x2\xFFFF\x4\x4F\x4\xFFFF\x2\x4F\x1\xFFFF\x2\x4F\x1"+
+						"\xFFFF\x2\x4F\x1\xFFFF\x1\x4F\x2\xFFFF\x2\x4F\x1\xFFFF\x1\x4F\x1\xFFFF"+
+						"\x1\x4F",
 					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
 						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
 						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
-						"\x8\x3\x1\xFFFF\x1\x4E\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
-					"\x1\x58\x1\x3\x1\x58\x1\xFFFF\x1\x3\x1\x58\x2\xFFFF\x1\x3\x3\xFFFF\x6"+
-						"\x58\x1\xFFFF\x1\x52\x6\xFFFF\x2\x58\x2\xFFFF\x1\x58\x1\x54\x1\xFFFF\x1"+
-						"\x58\x1\xFFFF\x1\x3\x4\x58\x1\x54\x4\xFFFF\x2\x54\x1\xFFFF\x1\x58\x1\x55"+
-						"\x5\x58\x1\xFFFF\x1\x53\x2\x58\x1\x54\x1\xFFFF\x1\x3\x2\xFFFF\x2\x58\x2"+
-						"\x57\x1\x3\x1\xFFFF\x2\x58\x1\x3\x2\x58\x1\x54\x1\x50\x2\xFFFF\x1\x3\x1"+
-						"\xFFFF\x1\x58\x1\x51\x1\x56\x1\xFFFF\x1\x58\x2\xFFFF\x2\x3\x1\x58\x2"+
-						"\xFFFF\x1\x3\x4\x58\x1\xFFFF\x1\x3\x1\x58\x2\x57\x1\x58\x2\xFFFF\x1\x3"+
-						"\x1\xFFFF\x2\x58\x1\x3\x2\x58\x1\x3\x1\x55\x1\x58\x1\xFFFF\x1\x58\x1"+
-						"\xFFFF\x1\x3\x2\x58\x1\x3\x1\x58\x1\xFFFF\x1\x58\x1\x3\x1\x4F",
+						"\x8\x3\x1\xFFFF\x1\x50\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
+					"\x1\x5A\x1\x3\x1\x5A\x1\xFFFF\x1\x3\x1\x5A\x2\xFFFF\x1\x3\x3\xFFFF\x6"+
+						"\x5A\x1\xFFFF\x1\x54\x6\xFFFF\x2\x5A\x2\xFFFF\x1\x5A\x1\x56\x1\xFFFF\x1"+
+						"\x5A\x1\xFFFF\x1\x3\x4\x5A\x1\x56\x4\xFFFF\x2\x56\x1\xFFFF\x1\x5A\x1\x57"+
+						"\x5\x5A\x1\xFFFF\x1\x55\x2\x5A\x1\x56\x1\xFFFF\x1\x3\x2\xFFFF\x2\x5A\x2"+
+						"\x59\x1\x3\x1\xFFFF\x2\x5A\x1\x3\x2\x5A\x1\x56\x1\x52\x2\xFFFF\x1\x3\x1"+
+						"\xFFFF\x1\x5A\x1\x53\x1\x58\x1\xFFFF\x1\x5A\x2\xFFFF\x2\x3\x1\x5A\x2"+
+						"\xFFFF\x1\x3\x4\x5A\x1\xFFFF\x1\x3\x1\x5A\x2\x59\x1\x5A\x2\xFFFF\x1\x3"+
+						"\x1\xFFFF\x2\x5A\x1\x3\x2\x5A\x1\x3\x1\x57\x1\x5A\x1\xFFFF\x1\x5A\x1"+
+						"\xFFFF\x1\x3\x2\x5A\x1\x3\x1\x5A\x1\xFFFF\x1\x5A\x1\x3\x1\x51",
 					"\x1\xFFFF",
-					"\x1\x5A\x1\xFFFF\x1\x5A\x2\xFFFF\x1\x5A\x6\xFFFF\x6\x5A\x1\xFFFF\x1\x5A"+
-						"\x6\xFFFF\x2\x5A\x2\xFFFF\x2\x5A\x1\xFFFF\x1\x5A\x2\xFFFF\x5\x5A\x4"+
-						"\xFFFF\x2\x5A\x1\xFFFF\x7\x5A\x1\xFFFF\x4\x5A\x4\xFFFF\x4\x5A\x2\xFFFF"+
-						"\x2\x5A\x1\xFFFF\x4\x5A\x4\xFFFF\x3\x5A\x1\xFFFF\x1\x5A\x4\xFFFF\x1\x5A"+
-						"\x3\xFFFF\x4\x5A\x2\xFFFF\x4\x5A\x4\xFFFF\x2\x5A\x1\xFFFF\x2\x5A\x1"+
-						"\xFFFF\x2\x5A\x1\xFFFF\x1\x5A\x2\xFFFF\x2\x5A\x1\xFFFF\x1\x5A\x1\xFFFF"+
-						"\x1\x5A",
-					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
-						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
-						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
-						"\x8\x3\x1\xFFFF\x1\x4E\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
-					"\x1\x5B\x1\xFFFF\x1\x5B\x2\xFFFF\x1\x5B\x6\xFFFF\x6\x5B\x1\xFFFF\x1\x5B"+
-						"\x6\xFFFF\x2\x5B\x2\xFFFF\x2\x5B\x1\xFFFF\x1\x5B\x2\xFFFF\x5\x5B\x4"+
-						"\xFFFF\x2\x5B\x1\xFFFF\x7\x5B\x1\xFFFF\x4\x5B\x4\xFFFF\x4\x5B\x2\xFFFF"+
-						"\x2\x5B\x1\xFFFF\x4\x5B\x4\xFFFF\x3\x5B\x1\xFFFF\x1\x5B\x4\xFFFF\x1\x5B"+
-						"\x3\xFFFF\x4\x5B\x2\xFFFF\x4\x5B\x4\xFFFF\x2\x5B\x1\xFFFF\x2\x5B\x1"+
-						"\xFFFF\x2\x5B\x1\xFFFF\x1\x5B\x2\xFFFF\x2\x5B\x1\xFFFF\x1\x5B\x1\xFFFF"+
-						"\x1\x5B",
-					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
-						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
-						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
-						"\x8\x3\x1\xFFFF\x1\x4E\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
 					"\x1\x5C\x1\xFFFF\x1\x5C\x2\xFFFF\x1\x5C\x6\xFFFF\x6\x5C\x1\xFFFF\x1\x5C"+
 						"\x6\xFFFF\x2\x5C\x2\xFFFF\x2\x5C\x1\xFFFF\x1\x5C\x2\xFFFF\x5\x5C\x4"+
 						"\xFFFF\x2\x5C\x1\xFFFF\x7\x5C\x1\xFFFF\x4\x5C\x4\xFFFF\x4\x5C\x2\xFFFF"+
@@ -10286,7 +10359,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
 						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
 						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
-						"\x8\x3\x1\xFFFF\x1\x4E\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
+						"\x8\x3\x1\xFFFF\x1\x50\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
 					"\x1\x5D\x1\xFFFF\x1\x5D\x2\xFFFF\x1\x5D\x6\xFFFF\x6\x5D\x1\xFFFF\x1\x5D"+
 						"\x6\xFFFF\x2\x5D\x2\xFFFF\x2\x5D\x1\xFFFF\x1\x5D\x2\xFFFF\x5\x5D\x4"+
 						"\xFFFF\x2\x5D\x1\xFFFF\x7\x5D\x1\xFFFF\x4\x5D\x4\xFFFF\x4\x5D\x2\xFFFF"+
@@ -10297,7 +10370,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
 						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
 						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
-						"\x8\x3\x1\xFFFF\x1\x4E\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
+						"\x8\x3\x1\xFFFF\x1\x50\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
 					"\x1\x5E\x1\xFFFF\x1\x5E\x2\xFFFF\x1\x5E\x6\xFFFF\x6\x5E\x1\xFFFF\x1\x5E"+
 						"\x6\xFFFF\x2\x5E\x2\xFFFF\x2\x5E\x1\xFFFF\x1\x5E\x2\xFFFF\x5\x5E\x4"+
 						"\xFFFF\x2\x5E\x1\xFFFF\x7\x5E\x1\xFFFF\x4\x5E\x4\xFFFF\x4\x5E\x2\xFFFF"+
@@ -10308,7 +10381,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
 						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
 						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
-						"\x8\x3\x1\xFFFF\x1\x4E\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
+						"\x8\x3\x1\xFFFF\x1\x50\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
 					"\x1\x5F\x1\xFFFF\x1\x5F\x2\xFFFF\x1\x5F\x6\xFFFF\x6\x5F\x1\xFFFF\x1\x5F"+
 						"\x6\xFFFF\x2\x5F\x2\xFFFF\x2\x5F\x1\xFFFF\x1\x5F\x2\xFFFF\x5\x5F\x4"+
 						"\xFFFF\x2\x5F\x1\xFFFF\x7\x5F\x1\xFFFF\x4\x5F\x4\xFFFF\x4\x5F\x2\xFFFF"+
@@ -10319,7 +10392,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
 						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
 						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
-						"\x8\x3\x1\xFFFF\x1\x4E\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
+						"\x8\x3\x1\xFFFF\x1\x50\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
 					"\x1\x60\x1\xFFFF\x1\x60\x2\xFFFF\x1\x60\x6\xFFFF\x6\x60\x1\xFFFF\x1\x60"+
 						"\x6\xFFFF\x2\x60\x2\xFFFF\x2\x60\x1\xFFFF\x1\x60\x2\xFFFF\x5\x60\x4"+
 						"\xFFFF\x2\x60\x1\xFFFF\x7\x60\x1\xFFFF\x4\x60\x4\xFFFF\x4\x60\x2\xFFFF"+
@@ -10330,7 +10403,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
 						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
 						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
-						"\x8\x3\x1\xFFFF\x1\x4E\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
+						"\x8\x3\x1\xFFFF\x1\x50\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
 					"\x1\x61\x1\xFFFF\x1\x61\x2\xFFFF\x1\x61\x6\xFFFF\x6\x61\x1\xFFFF\x1\x61"+
 						"\x6\xFFFF\x2\x61\x2\xFFFF\x2\x61\x1\xFFFF\x1\x61\x2\xFFFF\x5\x61\x4"+
 						"\xFFFF\x2\x61\x1\xFFFF\x7\x61\x1\xFFFF\x4\x61\x4\xFFFF\x4\x61\x2\xFFFF"+
@@ -10341,7 +10414,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
 						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
 						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
-						"\x8\x3\x1\xFFFF\x1\x4E\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
+						"\x8\x3\x1\xFFFF\x1\x50\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
 					"\x1\x62\x1\xFFFF\x1\x62\x2\xFFFF\x1\x62\x6\xFFFF\x6\x62\x1\xFFFF\x1\x62"+
 						"\x6\xFFFF\x2\x62\x2\xFFFF\x2\x62\x1\xFFFF\x1\x62\x2\xFFFF\x5\x62\x4"+
 						"\xFFFF\x2\x62\x1\xFFFF\x7\x62\x1\xFFFF\x4\x62\x4\xFFFF\x4\x62\x2\xFFFF"+
@@ -10352,7 +10425,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
 						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
 						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
-						"\x8\x3\x1\xFFFF\x1\x4E\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
+						"\x8\x3\x1\xFFFF\x1\x50\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
 					"\x1\x63\x1\xFFFF\x1\x63\x2\xFFFF\x1\x63\x6\xFFFF\x6\x63\x1\xFFFF\x1\x63"+
 						"\x6\xFFFF\x2\x63\x2\xFFFF\x2\x63\x1\xFFFF\x1\x63\x2\xFFFF\x5\x63\x4"+
 						"\xFFFF\x2\x63\x1\xFFFF\x7\x63\x1\xFFFF\x4\x63\x4\xFFFF\x4\x63\x2\xFFFF"+
@@ -10363,7 +10436,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
 						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
 						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
-						"\x8\x3\x1\xFFFF\x1\x4E\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
+						"\x8\x3\x1\xFFFF\x1\x50\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
 					"\x1\x64\x1\xFFFF\x1\x64\x2\xFFFF\x1\x64\x6\xFFFF\x6\x64\x1\xFFFF\x1\x64"+
 						"\x6\xFFFF\x2\x64\x2\xFFFF\x2\x64\x1\xFFFF\x1\x64\x2\xFFFF\x5\x64\x4"+
 						"\xFFFF\x2\x64\x1\xFFFF\x7\x64\x1\xFFFF\x4\x64\x4\xFFFF\x4\x64\x2\xFFFF"+
@@ -10374,8 +10447,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
 						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
 						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
-						"\x8\x3\x1\xFFFF\x1\x4E\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
-					"\x1\xFFFF",
+						"\x8\x3\x1\xFFFF\x1\x50\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
 					"\x1\x65\x1\xFFFF\x1\x65\x2\xFFFF\x1\x65\x6\xFFFF\x6\x65\x1\xFFFF\x1\x65"+
 						"\x6\xFFFF\x2\x65\x2\xFFFF\x2\x65\x1\xFFFF\x1\x65\x2\xFFFF\x5\x65\x4"+
 						"\xFFFF\x2\x65\x1\xFFFF\x7\x65\x1\xFFFF\x4\x65\x4\xFFFF\x4\x65\x2\xFFFF"+
@@ -10386,7 +10458,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
 						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
 						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
-						"\x8\x3\x1\xFFFF\x1\x4E\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
+						"\x8\x3\x1\xFFFF\x1\x50\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
 					"\x1\x66\x1\xFFFF\x1\x66\x2\xFFFF\x1\x66\x6\xFFFF\x6\x66\x1\xFFFF\x1\x66"+
 						"\x6\xFFFF\x2\x66\x2\xFFFF\x2\x66\x1\xFFFF\x1\x66\x2\xFFFF\x5\x66\x4"+
 						"\xFFFF\x2\x66\x1\xFFFF\x7\x66\x1\xFFFF\x4\x66\x4\xFFFF\x4\x66\x2\xFFFF"+
@@ -10397,7 +10469,8 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
 						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
 						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
-						"\x8\x3\x1\xFFFF\x1\x4E\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
+						"\x8\x3\x1\xFFFF\x1\x50\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
+					"\x1\xFFFF",
 					"\x1\x67\x1\xFFFF\x1\x67\x2\xFFFF\x1\x67\x6\xFFFF\x6\x67\x1\xFFFF\x1\x67"+
 						"\x6\xFFFF\x2\x67\x2\xFFFF\x2\x67\x1\xFFFF\x1\x67\x2\xFFFF\x5\x67\x4"+
 						"\xFFFF\x2\x67\x1\xFFFF\x7\x67\x1\xFFFF\x4\x67\x4\xFFFF\x4\x67\x2\xFFFF"+
@@ -10408,7 +10481,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
 						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
 						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
-						"\x8\x3\x1\xFFFF\x1\x4E\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
+						"\x8\x3\x1\xFFFF\x1\x50\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
 					"\x1\x68\x1\xFFFF\x1\x68\x2\xFFFF\x1\x68\x6\xFFFF\x6\x68\x1\xFFFF\x1\x68"+
 						"\x6\xFFFF\x2\x68\x2\xFFFF\x2\x68\x1\xFFFF\x1\x68\x2\xFFFF\x5\x68\x4"+
 						"\xFFFF\x2\x68\x1\xFFFF\x7\x68\x1\xFFFF\x4\x68\x4\xFFFF\x4\x68\x2\xFFFF"+
@@ -10419,69 +10492,99 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
 						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
 						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
-						"\x8\x3\x1\xFFFF\x1\x4E\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
+						"\x8\x3\x1\xFFFF\x1\x50\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
+					"\x1\x69\x1\xFFFF\x1\x69\x2\xFFFF\x1\x69\x6\xFFFF\x6\x69\x1\xFFFF\x1\x69"+
+						"\x6\xFFFF\x2\x69\x2\xFFFF\x2\x69\x1\xFFFF\x1\x69\x2\xFFFF\x5\x69\x4"+
+						"\xFFFF\x2\x69\x1\xFFFF\x7\x69\x1\xFFFF\x4\x69\x4\xFFFF\x4\x69\x2\xFFFF"+
+						"\x2\x69\x1\xFFFF\x4\x69\x4\xFFFF\x3\x69\x1\xFFFF\x1\x69\x4\xFFFF\x1\x69"+
+						"\x3\xFFFF\x4\x69\x2\xFFFF\x4\x69\x4\xFFFF\x2\x69\x1\xFFFF\x2\x69\x1"+
+						"\xFFFF\x2\x69\x1\xFFFF\x1\x69\x2\xFFFF\x2\x69\x1\xFFFF\x1\x69\x1\xFFFF"+
+						"\x1\x69",
+					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
+						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
+						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
+						"\x8\x3\x1\xFFFF\x1\x50\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
+					"\x1\x6A\x1\xFFFF\x1\x6A\x2\xFFFF\x1\x6A\x6\xFFFF\x6\x6A\x1\xFFFF\x1\x6A"+
+						"\x6\xFFFF\x2\x6A\x2\xFFFF\x2\x6A\x1\xFFFF\x1\x6A\x2\xFFFF\x5\x6A\x4"+
+						"\xFFFF\x2\x6A\x1\xFFFF\x7\x6A\x1\xFFFF\x4\x6A\x4\xFFFF\x4\x6A\x2\xFFFF"+
+						"\x2\x6A\x1\xFFFF\x4\x6A\x4\xFFFF\x3\x6A\x1\xFFFF\x1\x6A\x4\xFFFF\x1\x6A"+
+						"\x3\xFFFF\x4\x6A\x2\xFFFF\x4\x6A\x4\xFFFF\x2\x6A\x1\xFFFF\x2\x6A\x1"+
+						"\xFFFF\x2\x6A\x1\xFFFF\x1\x6A\x2\xFFFF\x2\x6A\x1\xFFFF\x1\x6A\x1\xFFFF"+
+						"\x1\x6A",
+					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
+						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
+						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
+						"\x8\x3\x1\xFFFF\x1\x50\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
+					"\x1\x6B\x1\xFFFF\x1\x6B\x2\xFFFF\x1\x6B\x6\xFFFF\x6\x6B\x1\xFFFF\x1\x6B"+
+						"\x6\xFFFF\x2\x6B\x2\xFFFF\x2\x6B\x1\xFFFF\x1\x6B\x2\xFFFF\x5\x6B\x4"+
+						"\xFFFF\x2\x6B\x1\xFFFF\x7\x6B\x1\xFFFF\x4\x6B\x4\xFFFF\x4\x6B\x2\xFFFF"+
+						"\x2\x6B\x1\xFFFF\x4\x6B\x4\xFFFF\x3\x6B\x1\xFFFF\x1\x6B\x4\xFFFF\x1\x6B"+
+						"\x3\xFFFF\x4\x6B\x2\xFFFF\x4\x6B\x4\xFFFF\x2\x6B\x1\xFFFF\x2\x6B\x1"+
+						"\xFFFF\x2\x6B\x1\xFFFF\x1\x6B\x2\xFFFF\x2\x6B\x1\xFFFF\x1\x6B\x1\xFFFF"+
+						"\x1\x6B",
+					"\x1\xFFFF",
 					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
 						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x69",
+						"\x11\x3\x1\x6C\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x6D",
 					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x3\xFFFF\x1\x3\x1"+
 						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
 						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
 						"\xFFFF\x3\x3",
-					"\x1\x58\x1\xFFFF\x1\x58\x2\xFFFF\x1\x58\x6\xFFFF\x6\x58\x1\xFFFF\x1\x58"+
-						"\x6\xFFFF\x2\x58\x2\xFFFF\x2\x58\x1\xFFFF\x1\x58\x2\xFFFF\x5\x58\x4"+
-						"\xFFFF\x2\x58\x1\xFFFF\x7\x58\x1\xFFFF\x4\x58\x4\xFFFF\x4\x58\x2\xFFFF"+
-						"\x2\x58\x1\xFFFF\x4\x58\x4\xFFFF\x3\x58\x1\xFFFF\x1\x58\x4\xFFFF\x1\x58"+
-						"\x3\xFFFF\x4\x58\x2\xFFFF\x4\x58\x4\xFFFF\x2\x58\x1\xFFFF\x2\x58\x1"+
-						"\xFFFF\x2\x58\x1\xFFFF\x1\x58\x2\xFFFF\x2\x58\x1\xFFFF\x1\x58\x1\xFFFF"+
-						"\x1\x58",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+					"\x1\x5A\x1\xFFFF\x1\x5A\x2\xFFFF\x1\x5A\x6\xFFFF\x6\x5A\x1\xFFFF\x1\x5A"+
+						"\x6\xFFFF\x2\x5A\x2\xFFFF\x2\x5A\x1\xFFFF\x1\x5A\x2\xFFFF\x5\x5A\x4"+
+						"\xFFFF\x2\x5A\x1\xFFFF\x7\x5A\x1\xFFFF\x4\x5A\x4\xFFFF\x4\x5A\x2\xFFFF"+
+						"\x2\x5A\x1\xFFFF\x4\x5A\x4\xFFFF\x3\x5A\x1\xFFFF\x1\x5A\x4\xFFFF\x1\x5A"+
+						"\x3\xFFFF\x4\x5A\x2\xFFFF\x4\x5A\x4\xFFFF\x2\x5A\x1\xFFFF\x2\x5A\x1"+
+						"\xFFFF\x2\x5A\x1\xFFFF\x1\x5A\x2\xFFFF\x2\x5A\x1\xFFFF\x1\x5A\x1\xFFFF"+
+						"\x1\x5A",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
 						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x6C\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x6A",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6E\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x6C\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x6D",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x70\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x6C\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x6F",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x6C\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x6A",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x6C\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x6A",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x6C\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x6A",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x6C\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x6A",
+						"\x11\x3\x1\x70\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x6E",
 					"\x3\x3\x1\xFFFF\x1\x3\x1\x72\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
 						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x6C\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\x11\x3\x1\x70\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
 						"\xFFFF\x2\x3\x1\x71",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x74\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
 						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x6C\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x6A",
+						"\x11\x3\x1\x70\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x73",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x70\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x6E",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x70\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x6E",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x70\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x6E",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x70\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x6E",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x76\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x70\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x75",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x70\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x6E",
 					"\x3\x3\x1\xFFFF\x1\x3\x1\x35\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
 						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
@@ -10490,18 +10593,18 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
 						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x73",
+						"\x11\x3\x1\x77\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x78",
 					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
 						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x74",
+						"\x11\x3\x1\x79\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x7A",
 					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
 						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x75",
+						"\x11\x3\x1\x7B\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x7C",
 					"\x1\xFFFF",
 					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
 						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
@@ -10512,34 +10615,14 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
 						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x76",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x77",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x78",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x79",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x7A",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7B\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x7C\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
 						"\xFFFF\x2\x3\x1\x7D",
 					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7E\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x7E",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
 						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
 						"\xFFFF\x2\x3\x1\x7F",
@@ -10554,76 +10637,36 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
 						"\xFFFF\x2\x3\x1\x81",
 					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x82\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x83\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x84",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x85\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x86",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
 						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
 						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x82",
-					"\x1\x83\x1\xFFFF\x1\x83\x2\xFFFF\x1\x83\x6\xFFFF\x6\x83\x1\xFFFF\x1\x83"+
-						"\x6\xFFFF\x2\x83\x2\xFFFF\x2\x83\x1\xFFFF\x1\x83\x2\xFFFF\x5\x83\x4"+
-						"\xFFFF\x2\x83\x1\xFFFF\x7\x83\x1\xFFFF\x4\x83\x4\xFFFF\x4\x83\x2\xFFFF"+
-						"\x2\x83\x1\xFFFF\x4\x83\x4\xFFFF\x3\x83\x1\xFFFF\x1\x83\x4\xFFFF\x1\x83"+
-						"\x3\xFFFF\x4\x83\x2\xFFFF\x4\x83\x4\xFFFF\x2\x83\x1\xFFFF\x2\x83\x1"+
-						"\xFFFF\x2\x83\x1\xFFFF\x1\x83\x2\xFFFF\x2\x83\x1\xFFFF\x1\x83\x1\xFFFF"+
-						"\x1\x83",
-					"\x1\x84\x1\xFFFF\x1\x84\x2\xFFFF\x1\x84\x6\xFFFF\x6\x84\x1\xFFFF\x1\x84"+
-						"\x6\xFFFF\x2\x84\x2\xFFFF\x2\x84\x1\xFFFF\x1\x84\x2\xFFFF\x5\x84\x4"+
-						"\xFFFF\x2\x84\x1\xFFFF\x7\x84\x1\xFFFF\x4\x84\x4\xFFFF\x4\x84\x2\xFFFF"+
-						"\x2\x84\x1\xFFFF\x4\x84\x4\xFFFF\x3\x84\x1\xFFFF\x1\x84\x4\xFFFF\x1\x84"+
-						"\x3\xFFFF\x4\x84\x2\xFFFF\x4\x84\x4\xFFFF\x2\x84\x1\xFFFF\x2\x84\x1"+
-						"\xFFFF\x2\x84\x1\xFFFF\x1\x84\x2\xFFFF\x2\x84\x1\xFFFF\x1\x84\x1\xFFFF"+
-						"\x1\x84",
-					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
-						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
-						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
-						"\x8\x3\x1\xFFFF\x1\x85\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
+						"\xFFFF\x2\x3\x1\x87",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x88",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x89",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x8A\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x4D",
 					"\x1\xFFFF",
-					"\x1\x86\x1\xFFFF\x1\x86\x2\xFFFF\x1\x86\x6\xFFFF\x6\x86\x1\xFFFF\x1\x86"+
-						"\x6\xFFFF\x2\x86\x2\xFFFF\x2\x86\x1\xFFFF\x1\x86\x2\xFFFF\x5\x86\x4"+
-						"\xFFFF\x2\x86\x1\xFFFF\x7\x86\x1\xFFFF\x4\x86\x4\xFFFF\x4\x86\x2\xFFFF"+
-						"\x2\x86\x1\xFFFF\x4\x86\x4\xFFFF\x3\x86\x1\xFFFF\x1\x86\x4\xFFFF\x1\x86"+
-						"\x3\xFFFF\x4\x86\x2\xFFFF\x4\x86\x4\xFFFF\x2\x86\x1\xFFFF\x2\x86\x1"+
-						"\xFFFF\x2\x86\x1\xFFFF\x1\x86\x2\xFFFF\x2\x86\x1\xFFFF\x1\x86\x1\xFFFF"+
-						"\x1\x86",
-					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
-						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
-						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
-						"\x8\x3\x1\xFFFF\x1\x85\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
-					"\x1\x87\x1\xFFFF\x1\x87\x2\xFFFF\x1\x87\x6\xFFFF\x6\x87\x1\xFFFF\x1\x87"+
-						"\x6\xFFFF\x2\x87\x2\xFFFF\x2\x87\x1\xFFFF\x1\x87\x2\xFFFF\x5\x87\x4"+
-						"\xFFFF\x2\x87\x1\xFFFF\x7\x87\x1\xFFFF\x4\x87\x4\xFFFF\x4\x87\x2\xFFFF"+
-						"\x2\x87\x1\xFFFF\x4\x87\x4\xFFFF\x3\x87\x1\xFFFF\x1\x87\x4\xFFFF\x1\x87"+
-						"\x3\xFFFF\x4\x87\x2\xFFFF\x4\x87\x4\xFFFF\x2\x87\x1\xFFFF\x2\x87\x1"+
-						"\xFFFF\x2\x87\x1\xFFFF\x1\x87\x2\xFFFF\x2\x87\x1\xFFFF\x1\x87\x1\xFFFF"+
-						"\x1\x87",
-					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
-						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
-						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
-						"\x8\x3\x1\xFFFF\x1\x85\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
-					"\x1\x88\x1\xFFFF\x1\x88\x2\xFFFF\x1\x88\x6\xFFFF\x6\x88\x1\xFFFF\x1\x88"+
-						"\x6\xFFFF\x2\x88\x2\xFFFF\x2\x88\x1\xFFFF\x1\x88\x2\xFFFF\x5\x88\x4"+
-						"\xFFFF\x2\x88\x1\xFFFF\x7\x88\x1\xFFFF\x4\x88\x4\xFFFF\x4\x88\x2\xFFFF"+
-						"\x2\x88\x1\xFFFF\x4\x88\x4\xFFFF\x3\x88\x1\xFFFF\x1\x88\x4\xFFFF\x1\x88"+
-						"\x3\xFFFF\x4\x88\x2\xFFFF\x4\x88\x4\xFFFF\x2\x88\x1\xFFFF\x2\x88\x1"+
-						"\xFFFF\x2\x88\x1\xFFFF\x1\x88\x2\xFFFF\x2\x88\x1\xFFFF\x1\x88\x1\xFFFF"+
-						"\x1\x88",
-					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
-						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
-						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
-						"\x8\x3\x1\xFFFF\x1\x85\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
-					"\x1\x89\x1\xFFFF\x1\x89\x2\xFFFF\x1\x89\x6\xFFFF\x6\x89\x1\xFFFF\x1\x89"+
-						"\x6\xFFFF\x2\x89\x2\xFFFF\x2\x89\x1\xFFFF\x1\x89\x2\xFFFF\x5\x89\x4"+
-						"\xFFFF\x2\x89\x1\xFFFF\x7\x89\x1\xFFFF\x4\x89\x4\xFFFF\x4\x89\x2\xFFFF"+
-						"\x2\x89\x1\xFFFF\x4\x89\x4\xFFFF\x3\x89\x1\xFFFF\x1\x89\x4\xFFFF\x1\x89"+
-						"\x3\xFFFF\x4\x89\x2\xFFFF\x4\x89\x4\xFFFF\x2\x89\x1\xFFFF\x2\x89\x1"+
-						"\xFFFF\x2\x89\x1\xFFFF\x1\x89\x2\xFFFF\x2\x89\x1\xFFFF\x1\x89\x1\xFFFF"+
-						"\x1\x89",
-					"\x1\x8A\x1\xFFFF\x1\x8A\x2\xFFFF\x1\x8A\x6\xFFFF\x6\x8A\x1\xFFFF\x1\x8A"+
-						"\x6\xFFFF\x2\x8A\x2\xFFFF\x2\x8A\x1\xFFFF\x1\x8A\x2\xFFFF\x5\x8A\x4"+
-						"\xFFFF\x2\x8A\x1\xFFFF\x7\x8A\x1\xFFFF\x4\x8A\x4\xFFFF\x4\x8A\x2\xFFFF"+
-						"\x2\x8A\x1\xFFFF\x4\x8A\x4\xFFFF\x3\x8A\x1\xFFFF\x1\x8A\x4\xFFFF\x1\x8A"+
-						"\x3\xFFFF\x4\x8A\x2\xFFFF\x4\x8A\x4\xFFFF\x2\x8A\x1\xFFFF\x2\x8A\x1"+
-						"\xFFFF\x2\x8A\x1\xFFFF\x1\x8A\x2\xFFFF\x2\x8A\x1\xFFFF\x1\x8A\x1\xFFFF"+
-						"\x1\x8A",
 					"\x1\x8B\x1\xFFFF\x1\x8B\x2\xFFFF\x1\x8B\x6\xFFFF\x6\x8B\x1\xFFFF\x1\x8B"+
 						"\x6\xFFFF\x2\x8B\x2\xFFFF\x2\x8B\x1\xFFFF\x1\x8B\x2\xFFFF\x5\x8B\x4"+
 						"\xFFFF\x2\x8B\x1\xFFFF\x7\x8B\x1\xFFFF\x4\x8B\x4\xFFFF\x4\x8B\x2\xFFFF"+
@@ -10638,13 +10681,11 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						"\x3\xFFFF\x4\x8C\x2\xFFFF\x4\x8C\x4\xFFFF\x2\x8C\x1\xFFFF\x2\x8C\x1"+
 						"\xFFFF\x2\x8C\x1\xFFFF\x1\x8C\x2\xFFFF\x2\x8C\x1\xFFFF\x1\x8C\x1\xFFFF"+
 						"\x1\x8C",
-					"\x1\x8D\x1\xFFFF\x1\x8D\x2\xFFFF\x1\x8D\x6\xFFFF\x6\x8D\x1\xFFFF\x1\x8D"+
-						"\x6\xFFFF\x2\x8D\x2\xFFFF\x2\x8D\x1\xFFFF\x1\x8D\x2\xFFFF\x5\x8D\x4"+
-						"\xFFFF\x2\x8D\x1\xFFFF\x7\x8D\x1\xFFFF\x4\x8D\x4\xFFFF\x4\x8D\x2\xFFFF"+
-						"\x2\x8D\x1\xFFFF\x4\x8D\x4\xFFFF\x3\x8D\x1\xFFFF\x1\x8D\x4\xFFFF\x1\x8D"+
-						"\x3\xFFFF\x4\x8D\x2\xFFFF\x4\x8D\x4\xFFFF\x2\x8D\x1\xFFFF\x2\x8D\x1"+
-						"\xFFFF\x2\x8D\x1\xFFFF\x1\x8D\x2\xFFFF\x2\x8D\x1\xFFFF\x1\x8D\x1\xFFFF"+
-						"\x1\x8D",
+					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
+						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
+						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
+						"\x8\x3\x1\xFFFF\x1\x8D\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
+					"\x1\xFFFF",
 					"\x1\x8E\x1\xFFFF\x1\x8E\x2\xFFFF\x1\x8E\x6\xFFFF\x6\x8E\x1\xFFFF\x1\x8E"+
 						"\x6\xFFFF\x2\x8E\x2\xFFFF\x2\x8E\x1\xFFFF\x1\x8E\x2\xFFFF\x5\x8E\x4"+
 						"\xFFFF\x2\x8E\x1\xFFFF\x7\x8E\x1\xFFFF\x4\x8E\x4\xFFFF\x4\x8E\x2\xFFFF"+
@@ -10652,6 +10693,10 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						"\x3\xFFFF\x4\x8E\x2\xFFFF\x4\x8E\x4\xFFFF\x2\x8E\x1\xFFFF\x2\x8E\x1"+
 						"\xFFFF\x2\x8E\x1\xFFFF\x1\x8E\x2\xFFFF\x2\x8E\x1\xFFFF\x1\x8E\x1\xFFFF"+
 						"\x1\x8E",
+					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
+						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
+						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
+						"\x8\x3\x1\xFFFF\x1\x8D\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
 					"\x1\x8F\x1\xFFFF\x1\x8F\x2\xFFFF\x1\x8F\x6\xFFFF\x6\x8F\x1\xFFFF\x1\x8F"+
 						"\x6\xFFFF\x2\x8F\x2\xFFFF\x2\x8F\x1\xFFFF\x1\x8F\x2\xFFFF\x5\x8F\x4"+
 						"\xFFFF\x2\x8F\x1\xFFFF\x7\x8F\x1\xFFFF\x4\x8F\x4\xFFFF\x4\x8F\x2\xFFFF"+
@@ -10659,6 +10704,10 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						"\x3\xFFFF\x4\x8F\x2\xFFFF\x4\x8F\x4\xFFFF\x2\x8F\x1\xFFFF\x2\x8F\x1"+
 						"\xFFFF\x2\x8F\x1\xFFFF\x1\x8F\x2\xFFFF\x2\x8F\x1\xFFFF\x1\x8F\x1\xFFFF"+
 						"\x1\x8F",
+					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
+						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
+						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
+						"\x8\x3\x1\xFFFF\x1\x8D\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
 					"\x1\x90\x1\xFFFF\x1\x90\x2\xFFFF\x1\x90\x6\xFFFF\x6\x90\x1\xFFFF\x1\x90"+
 						"\x6\xFFFF\x2\x90\x2\xFFFF\x2\x90\x1\xFFFF\x1\x90\x2\xFFFF\x5\x90\x4"+
 						"\xFFFF\x2\x90\x1\xFFFF\x7\x90\x1\xFFFF\x4\x90\x4\xFFFF\x4\x90\x2\xFFFF"+
@@ -10666,241 +10715,181 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						"\x3\xFFFF\x4\x90\x2\xFFFF\x4\x90\x4\xFFFF\x2\x90\x1\xFFFF\x2\x90\x1"+
 						"\xFFFF\x2\x90\x1\xFFFF\x1\x90\x2\xFFFF\x2\x90\x1\xFFFF\x1\x90\x1\xFFFF"+
 						"\x1\x90",
-					"\x1\x9A\x1\x3\x1\x9A\x1\xFFFF\x1\x3\x1\x9A\x2\xFFFF\x1\x3\x3\xFFFF\x6"+
-						"\x9A\x1\xFFFF\x1\x94\x6\xFFFF\x2\x9A\x2\xFFFF\x1\x9A\x1\x96\x1\xFFFF\x1"+
-						"\x9A\x1\xFFFF\x1\x3\x4\x9A\x1\x96\x4\xFFFF\x2\x96\x1\xFFFF\x1\x9A\x1\x97"+
-						"\x5\x9A\x1\xFFFF\x1\x95\x2\x9A\x1\x96\x1\xFFFF\x1\x3\x2\xFFFF\x2\x9A\x2"+
-						"\x99\x1\x3\x1\xFFFF\x2\x9A\x1\x3\x2\x9A\x1\x96\x1\x92\x2\xFFFF\x1\x3\x1"+
-						"\xFFFF\x1\x9A\x1\x93\x1\x98\x1\xFFFF\x1\x9A\x2\xFFFF\x2\x3\x1\x9A\x2"+
-						"\xFFFF\x1\x3\x4\x9A\x1\xFFFF\x1\x3\x1\x9A\x2\x99\x1\x9A\x2\xFFFF\x1\x3"+
-						"\x1\xFFFF\x2\x9A\x1\x3\x2\x9A\x1\x3\x1\x97\x1\x9A\x1\xFFFF\x1\x9A\x1"+
-						"\xFFFF\x1\x3\x2\x9A\x1\x3\x1\x9A\x1\xFFFF\x1\x9A\x1\x3\x1\x91",
+					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
+						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
+						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
+						"\x8\x3\x1\xFFFF\x1\x8D\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
 					"\x1\xFFFF",
-					"\x1\x9B\x1\xFFFF\x1\x9B\x2\xFFFF\x1\x9B\x6\xFFFF\x6\x9B\x1\xFFFF\x1\x9B"+
-						"\x6\xFFFF\x2\x9B\x2\xFFFF\x2\x9B\x1\xFFFF\x1\x9B\x2\xFFFF\x5\x9B\x4"+
-						"\xFFFF\x2\x9B\x1\xFFFF\x7\x9B\x1\xFFFF\x4\x9B\x4\xFFFF\x4\x9B\x2\xFFFF"+
-						"\x2\x9B\x1\xFFFF\x4\x9B\x4\xFFFF\x3\x9B\x1\xFFFF\x1\x9B\x4\xFFFF\x1\x9B"+
-						"\x3\xFFFF\x4\x9B\x2\xFFFF\x4\x9B\x4\xFFFF\x2\x9B\x1\xFFFF\x2\x9B\x1"+
-						"\xFFFF\x2\x9B\x1\xFFFF\x1\x9B\x2\xFFFF\x2\x9B\x1\xFFFF\x1\x9B\x1\xFFFF"+
-						"\x1\x9B",
-					"\x1\xA5\x1\x3\x1\xA5\x1\xFFFF\x1\x3\x1\xA5\x2\xFFFF\x1\x3\x3\xFFFF\x6"+
-						"\xA5\x1\xFFFF\x1\x9F\x6\xFFFF\x2\xA5\x2\xFFFF\x1\xA5\x1\xA1\x1\xFFFF\x1"+
-						"\xA5\x1\xFFFF\x1\x3\x4\xA5\x1\xA1\x4\xFFFF\x2\xA1\x1\xFFFF\x1\xA5\x1\xA2"+
-						"\x5\xA5\x1\xFFFF\x1\xA0\x2\xA5\x1\xA1\x1\xFFFF\x1\x3\x2\xFFFF\x2\xA5\x2"+
-						"\xA4\x1\x3\x1\xFFFF\x2\xA5\x1\x3\x2\xA5\x1\xA1\x1\x9D\x2\xFFFF\x1\x3\x1"+
-						"\xFFFF\x1\xA5\x1\x9E\x1\xA3\x1\xFFFF\x1\xA5\x2\xFFFF\x2\x3\x1\xA5\x2"+
-						"\xFFFF\x1\x3\x4\xA5\x1\xFFFF\x1\x3\x1\xA5\x2\xA4\x1\xA5\x2\xFFFF\x1\x3"+
-						"\x1\xFFFF\x2\xA5\x1\x3\x2\xA5\x1\x3\x1\xA2\x1\xA5\x1\xFFFF\x1\xA5\x1"+
-						"\xFFFF\x1\x3\x2\xA5\x1\x3\x1\xA5\x1\xFFFF\x1\xA5\x1\x3\x1\x9C",
-					"\x1\xA6\x1\xFFFF\x1\xA6\x2\xFFFF\x1\xA6\x6\xFFFF\x6\xA6\x1\xFFFF\x1\xA6"+
-						"\x6\xFFFF\x2\xA6\x2\xFFFF\x2\xA6\x1\xFFFF\x1\xA6\x2\xFFFF\x5\xA6\x4"+
-						"\xFFFF\x2\xA6\x1\xFFFF\x7\xA6\x1\xFFFF\x4\xA6\x4\xFFFF\x4\xA6\x2\xFFFF"+
-						"\x2\xA6\x1\xFFFF\x4\xA6\x4\xFFFF\x3\xA6\x1\xFFFF\x1\xA6\x4\xFFFF\x1\xA6"+
-						"\x3\xFFFF\x4\xA6\x2\xFFFF\x4\xA6\x4\xFFFF\x2\xA6\x1\xFFFF\x2\xA6\x1"+
-						"\xFFFF\x2\xA6\x1\xFFFF\x1\xA6\x2\xFFFF\x2\xA6\x1\xFFFF\x1\xA6\x1\xFFFF"+
-						"\x1\xA6",
-					"\x1\xA7\x1\xFFFF\x1\xA7\x2\xFFFF\x1\xA7\x6\xFFFF\x6\xA7\x1\xFFFF\x1\xA7"+
-						"\x6\xFFFF\x2\xA7\x2\xFFFF\x2\xA7\x1\xFFFF\x1\xA7\x2\xFFFF\x5\xA7\x4"+
-						"\xFFFF\x2\xA7\x1\xFFFF\x7\xA7\x1\xFFFF\x4\xA7\x4\xFFFF\x4\xA7\x2\xFFFF"+
-						"\x2\xA7\x1\xFFFF\x4\xA7\x4\xFFFF\x3\xA7\x1\xFFFF\x1\xA7\x4\xFFFF\x1\xA7"+
-						"\x3\xFFFF\x4\xA7\x2\xFFFF\x4\xA7\x4\xFFFF\x2\xA7\x1\xFFFF\x2\xA7\x1"+
-						"\xFFFF\x2\xA7\x1\xFFFF\x1\xA7\x2\xFFFF\x2\xA7\x1\xFFFF\x1\xA7\x1\xFFFF"+
-						"\x1\xA7",
-					"\x1\xA8\x1\xFFFF\x1\xA8\x2\xFFFF\x1\xA8\x6\xFFFF\x6\xA8\x1\xFFFF\x1\xA8"+
-						"\x6\xFFFF\x2\xA8\x2\xFFFF\x2\xA8\x1\xFFFF\x1\xA8\x2\xFFFF\x5\xA8\x4"+
-						"\xFFFF\x2\xA8\x1\xFFFF\x7\xA8\x1\xFFFF\x4\xA8\x4\xFFFF\x4\xA8\x2\xFFFF"+
-						"\x2\xA8\x1\xFFFF\x4\xA8\x4\xFFFF\x3\xA8\x1\xFFFF\x1\xA8\x4\xFFFF\x1\xA8"+
-						"\x3\xFFFF\x4\xA8\x2\xFFFF\x4\xA8\x4\xFFFF\x2\xA8\x1\xFFFF\x2\xA8\x1"+
-						"\xFFFF\x2\xA8\x1\xFFFF\x1\xA8\x2\xFFFF\x2\xA8\x1\xFFFF\x1\xA8\x1\xFFFF"+
-						"\x1\xA8",
-					"\x1\xA9\x1\xFFFF\x1\xA9\x2\xFFFF\x1\xA9\x6\xFFFF\x6\xA9\x1\xFFFF\x1\xA9"+
-						"\x6\xFFFF\x2\xA9\x2\xFFFF\x2\xA9\x1\xFFFF\x1\xA9\x2\xFFFF\x5\xA9\x4"+
-						"\xFFFF\x2\xA9\x1\xFFFF\x7\xA9\x1\xFFFF\x4\xA9\x4\xFFFF\x4\xA9\x2\xFFFF"+
-						"\x2\xA9\x1\xFFFF\x4\xA9\x4\xFFFF\x3\xA9\x1\xFFFF\x1\xA9\x4\xFFFF\x1\xA9"+
-						"\x3\xFFFF\x4\xA9\x2\xFFFF\x4\xA9\x4\xFFFF\x2\xA9\x1\xFFFF\x2\xA9\x1"+
-						"\xFFFF\x2\xA9\x1\xFFFF\x1\xA9\x2\xFFFF\x2\xA9\x1\xFFFF\x1\xA9\x1\xFFFF"+
-						"\x1\xA9",
+					"\x1\x91\x1\xFFFF\x1\x91\x2\xFFFF\x1\x91\x6\xFFFF\x6\x91\x1\xFFFF\x1\x91"+
+						"\x6\xFFFF\x2\x91\x2\xFFFF\x2\x91\x1\xFFFF\x1\x91\x2\xFFFF\x5\x91\x4"+
+						"\xFFFF\x2\x91\x1\xFFFF\x7\x91\x1\xFFFF\x4\x91\x4\xFFFF\x4\x91\x2\xFFFF"+
+						"\x2\x91\x1\xFFFF\x4\x91\x4\xFFFF\x3\x91\x1\xFFFF\x1\x91\x4\xFFFF\x1\x91"+
+						"\x3\xFFFF\x4\x91\x2\xFFFF\x4\x91\x4\xFFFF\x2\x91\x1\xFFFF\x2\x91\x1"+
+						"\xFFFF\x2\x91\x1\xFFFF\x1\x91\x2\xFFFF\x2\x91\x1\xFFFF\x1\x91\x1\xFFFF"+
+						"\x1\x91",
+					"\x1\xFFFF",
+					"\x1\x92\x1\xFFFF\x1\x92\x2\xFFFF\x1\x92\x6\xFFFF\x6\x92\x1\xFFFF\x1\x92"+
+						"\x6\xFFFF\x2\x92\x2\xFFFF\x2\x92\x1\xFFFF\x1\x92\x2\xFFFF\x5\x92\x4"+
+						"\xFFFF\x2\x92\x1\xFFFF\x7\x92\x1\xFFFF\x4\x92\x4\xFFFF\x4\x92\x2\xFFFF"+
+						"\x2\x92\x1\xFFFF\x4\x92\x4\xFFFF\x3\x92\x1\xFFFF\x1\x92\x4\xFFFF\x1\x92"+
+						"\x3\xFFFF\x4\x92\x2\xFFFF\x4\x92\x4\xFFFF\x2\x92\x1\xFFFF\x2\x92\x1"+
+						"\xFFFF\x2\x92\x1\xFFFF\x1\x92\x2\xFFFF\x2\x92\x1\xFFFF\x1\x92\x1\xFFFF"+
+						"\x1\x92",
+					"\x1\xFFFF",
+					"\x1\x93\x1\xFFFF\x1\x93\x2\xFFFF\x1\x93\x6\xFFFF\x6\x93\x1\xFFFF\x1\x93"+
+						"\x6\xFFFF\x2\x93\x2\xFFFF\x2\x93\x1\xFFFF\x1\x93\x2\xFFFF\x5\x93\x4"+
+						"\xFFFF\x2\x93\x1\xFFFF\x7\x93\x1\xFFFF\x4\x93\x4\xFFFF\x4\x93\x2\xFFFF"+
+						"\x2\x93\x1\xFFFF\x4\x93\x4\xFFFF\x3\x93\x1\xFFFF\x1\x93\x4\xFFFF\x1\x93"+
+						"\x3\xFFFF\x4\x93\x2\xFFFF\x4\x93\x4\xFFFF\x2\x93\x1\xFFFF\x2\x93\x1"+
+						"\xFFFF\x2\x93\x1\xFFFF\x1\x93\x2\xFFFF\x2\x93\x1\xFFFF\x1\x93\x1\xFFFF"+
+						"\x1\x93",
+					"\x1\x94\x1\xFFFF\x1\x94\x2\xFFFF\x1\x94\x6\xFFFF\x6\x94\x1\xFFFF\x1\x94"+
+						"\x6\xFFFF\x2\x94\x2\xFFFF\x2\x94\x1\xFFFF\x1\x94\x2\xFFFF\x5\x94\x4"+
+						"\xFFFF\x2\x94\x1\xFFFF\x7\x94\x1\xFFFF\x4\x94\x4\xFFFF\x4\x94\x2\xFFFF"+
+						"\x2\x94\x1\xFFFF\x4\x94\x4\xFFFF\x3\x94\x1\xFFFF\x1\x94\x4\xFFFF\x1\x94"+
+						"\x3\xFFFF\x4\x94\x2\xFFFF\x4\x94\x4\xFFFF\x2\x94\x1\xFFFF\x2\x94\x1"+
+						"\xFFFF\x2\x94\x1\xFFFF\x1\x94\x2\xFFFF\x2\x94\x1\xFFFF\x1\x94\x1\xFFFF"+
+						"\x1\x94",
+					"\x1\x95\x1\xFFFF\x1\x95\x2\xFFFF\x1\x95\x6\xFFFF\x6\x95\x1\xFFFF\x1\x95"+
+						"\x6\xFFFF\x2\x95\x2\xFFFF\x2\x95\x1\xFFFF\x1\x95\x2\xFFFF\x5\x95\x4"+
+						"\xFFFF\x2\x95\x1\xFFFF\x7\x95\x1\xFFFF\x4\x95\x4\xFFFF\x4\x95\x2\xFFFF"+
+						"\x2\x95\x1\xFFFF\x4\x95\x4\xFFFF\x3\x95\x1\xFFFF\x1\x95\x4\xFFFF\x1\x95"+
+						"\x3\xFFFF\x4\x95\x2\xFFFF\x4\x95\x4\xFFFF\x2\x95\x1\xFFFF\x2\x95\x1"+
+						"\xFFFF\x2\x95\x1\xFFFF\x1\x95\x2\xFFFF\x2\x95\x1\xFFFF\x1\x95\x1\xFFFF"+
+						"\x1\x95",
+					"\x1\x96\x1\xFFFF\x1\x96\x2\xFFFF\x1\x96\x6\xFFFF\x6\x96\x1\xFFFF\x1\x96"+
+						"\x6\xFFFF\x2\x96\x2\xFFFF\x2\x96\x1\xFFFF\x1\x96\x2\xFFFF\x5\x96\x4"+
+						"\xFFFF\x2\x96\x1\xFFFF\x7\x96\x1\xFFFF\x4\x96\x4\xFFFF\x4\x96\x2\xFFFF"+
+						"\x2\x96\x1\xFFFF\x4\x96\x4\xFFFF\x3\x96\x1\xFFFF\x1\x96\x4\xFFFF\x1\x96"+
+						"\x3\xFFFF\x4\x96\x2\xFFFF\x4\x96\x4\xFFFF\x2\x96\x1\xFFFF\x2\x96\x1"+
+						"\xFFFF\x2\x96\x1\xFFFF\x1\x96\x2\xFFFF\x2\x96\x1\xFFFF\x1\x96\x1\xFFFF"+
+						"\x1\x96",
+					"\x1\x97\x1\xFFFF\x1\x97\x2\xFFFF\x1\x97\x6\xFFFF\x6\x97\x1\xFFFF\x1\x97"+
+						"\x6\xFFFF\x2\x97\x2\xFFFF\x2\x97\x1\xFFFF\x1\x97\x2\xFFFF\x5\x97\x4"+
+						"\xFFFF\x2\x97\x1\xFFFF\x7\x97\x1\xFFFF\x4\x97\x4\xFFFF\x4\x97\x2\xFFFF"+
+						"\x2\x97\x1\xFFFF\x4\x97\x4\xFFFF\x3\x97\x1\xFFFF\x1\x97\x4\xFFFF\x1\x97"+
+						"\x3\xFFFF\x4\x97\x2\xFFFF\x4\x97\x4\xFFFF\x2\x97\x1\xFFFF\x2\x97\x1"+
+						"\xFFFF\x2\x97\x1\xFFFF\x1\x97\x2\xFFFF\x2\x97\x1\xFFFF\x1\x97\x1\xFFFF"+
+						"\x1\x97",
+					"\x1\x98\x1\xFFFF\x1\x98\x2\xFFFF\x1\x98\x6\xFFFF\x6\x98\x1\xFFFF\x1\x98"+
+						"\x6\xFFFF\x2\x98\x2\xFFFF\x2\x98\x1\xFFFF\x1\x98\x2\xFFFF\x5\x98\x4"+
+						"\xFFFF\x2\x98\x1\xFFFF\x7\x98\x1\xFFFF\x4\x98\x4\xFFFF\x4\x98\x2\xFFFF"+
+						"\x2\x98\x1\xFFFF\x4\x98\x4\xFFFF\x3\x98\x1\xFFFF\x1\x98\x4\xFFFF\x1\x98"+
+						"\x3\xFFFF\x4\x98\x2\xFFFF\x4\x98\x4\xFFFF\x2\x98\x1\xFFFF\x2\x98\x1"+
+						"\xFFFF\x2\x98\x1\xFFFF\x1\x98\x2\xFFFF\x2\x98\x1\xFFFF\x1\x98\x1\xFFFF"+
+						"\x1\x98",
+					"\x1\xA2\x1\x3\x1\xA2\x1\xFFFF\x1\x3\x1\xA2\x2\xFFFF\x1\x3\x3\xFFFF\x6"+
+						"\xA2\x1\xFFFF\x1\x9C\x6\xFFFF\x2\xA2\x2\xFFFF\x1\xA2\x1\x9E\x1\xFFFF\x1"+
+						"\xA2\x1\xFFFF\x1\x3\x4\xA2\x1\x9E\x4\xFFFF\x2\x9E\x1\xFFFF\x1\xA2\x1\x9F"+
+						"\x5\xA2\x1\xFFFF\x1\x9D\x2\xA2\x1\x9E\x1\xFFFF\x1\x3\x2\xFFFF\x2\xA2\x2"+
+						"\xA1\x1\x3\x1\xFFFF\x2\xA2\x1\x3\x2\xA2\x1\x9E\x1\x9A\x2\xFFFF\x1\x3\x1"+
+						"\xFFFF\x1\xA2\x1\x9B\x1\xA0\x1\xFFFF\x1\xA2\x2\xFFFF\x2\x3\x1\xA2\x2"+
+						"\xFFFF\x1\x3\x4\xA2\x1\xFFFF\x1\x3\x1\xA2\x2\xA1\x1\xA2\x2\xFFFF\x1\x3"+
+						"\x1\xFFFF\x2\xA2\x1\x3\x2\xA2\x1\x3\x1\x9F\x1\xA2\x1\xFFFF\x1\xA2\x1"+
+						"\xFFFF\x1\x3\x2\xA2\x1\x3\x1\xA2\x1\xFFFF\x1\xA2\x1\x3\x1\x99",
+					"\x1\xFFFF",
+					"\x1\xA3\x1\xFFFF\x1\xA3\x2\xFFFF\x1\xA3\x6\xFFFF\x6\xA3\x1\xFFFF\x1\xA3"+
+						"\x6\xFFFF\x2\xA3\x2\xFFFF\x2\xA3\x1\xFFFF\x1\xA3\x2\xFFFF\x5\xA3\x4"+
+						"\xFFFF\x2\xA3\x1\xFFFF\x7\xA3\x1\xFFFF\x4\xA3\x4\xFFFF\x4\xA3\x2\xFFFF"+
+						"\x2\xA3\x1\xFFFF\x4\xA3\x4\xFFFF\x3\xA3\x1\xFFFF\x1\xA3\x4\xFFFF\x1\xA3"+
+						"\x3\xFFFF\x4\xA3\x2\xFFFF\x4\xA3\x4\xFFFF\x2\xA3\x1\xFFFF\x2\xA3\x1"+
+						"\xFFFF\x2\xA3\x1\xFFFF\x1\xA3\x2\xFFFF\x2\xA3\x1\xFFFF\x1\xA3\x1\xFFFF"+
+						"\x1\xA3",
+					"\x1\xAD\x1\x3\x1\xAD\x1\xFFFF\x1\x3\x1\xAD\x2\xFFFF\x1\x3\x3\xFFFF\x6"+
+						"\xAD\x1\xFFFF\x1\xA7\x6\xFFFF\x2\xAD\x2\xFFFF\x1\xAD\x1\xA9\x1\xFFFF\x1"+
+						"\xAD\x1\xFFFF\x1\x3\x4\xAD\x1\xA9\x4\xFFFF\x2\xA9\x1\xFFFF\x1\xAD\x1\xAA"+
+						"\x5\xAD\x1\xFFFF\x1\xA8\x2\xAD\x1\xA9\x1\xFFFF\x1\x3\x2\xFFFF\x2\xAD\x2"+
+						"\xAC\x1\x3\x1\xFFFF\x2\xAD\x1\x3\x2\xAD\x1\xA9\x1\xA5\x2\xFFFF\x1\x3\x1"+
+						"\xFFFF\x1\xAD\x1\xA6\x1\xAB\x1\xFFFF\x1\xAD\x2\xFFFF\x2\x3\x1\xAD\x2"+
+						"\xFFFF\x1\x3\x4\xAD\x1\xFFFF\x1\x3\x1\xAD\x2\xAC\x1\xAD\x2\xFFFF\x1\x3"+
+						"\x1\xFFFF\x2\xAD\x1\x3\x2\xAD\x1\x3\x1\xAA\x1\xAD\x1\xFFFF\x1\xAD\x1"+
+						"\xFFFF\x1\x3\x2\xAD\x1\x3\x1\xAD\x1\xFFFF\x1\xAD\x1\x3\x1\xA4",
+					"\x1\xAE\x1\xFFFF\x1\xAE\x2\xFFFF\x1\xAE\x6\xFFFF\x6\xAE\x1\xFFFF\x1\xAE"+
+						"\x6\xFFFF\x2\xAE\x2\xFFFF\x2\xAE\x1\xFFFF\x1\xAE\x2\xFFFF\x5\xAE\x4"+
+						"\xFFFF\x2\xAE\x1\xFFFF\x7\xAE\x1\xFFFF\x4\xAE\x4\xFFFF\x4\xAE\x2\xFFFF"+
+						"\x2\xAE\x1\xFFFF\x4\xAE\x4\xFFFF\x3\xAE\x1\xFFFF\x1\xAE\x4\xFFFF\x1\xAE"+
+						"\x3\xFFFF\x4\xAE\x2\xFFFF\x4\xAE\x4\xFFFF\x2\xAE\x1\xFFFF\x2\xAE\x1"+
+						"\xFFFF\x2\xAE\x1\xFFFF\x1\xAE\x2\xFFFF\x2\xAE\x1\xFFFF\x1\xAE\x1\xFFFF"+
+						"\x1\xAE",
+					"\x1\xAF\x1\xFFFF\x1\xAF\x2\xFFFF\x1\xAF\x6\xFFFF\x6\xAF\x1\xFFFF\x1\xAF"+
+						"\x6\xFFFF\x2\xAF\x2\xFFFF\x2\xAF\x1\xFFFF\x1\xAF\x2\xFFFF\x5\xAF\x4"+
+						"\xFFFF\x2\xAF\x1\xFFFF\x7\xAF\x1\xFFFF\x4\xAF\x4\xFFFF\x4\xAF\x2\xFFFF"+
+						"\x2\xAF\x1\xFFFF\x4\xAF\x4\xFFFF\x3\xAF\x1\xFFFF\x1\xAF\x4\xFFFF\x1\xAF"+
+						"\x3\xFFFF\x4\xAF\x2\xFFFF\x4\xAF\x4\xFFFF\x2\xAF\x1\xFFFF\x2\xAF\x1"+
+						"\xFFFF\x2\xAF\x1\xFFFF\x1\xAF\x2\xFFFF\x2\xAF\x1\xFFFF\x1\xAF\x1\xFFFF"+
+						"\x1\xAF",
+					"\x1\xB0\x1\xFFFF\x1\xB0\x2\xFFFF\x1\xB0\x6\xFFFF\x6\xB0\x1\xFFFF\x1\xB0"+
+						"\x6\xFFFF\x2\xB0\x2\xFFFF\x2\xB0\x1\xFFFF\x1\xB0\x2\xFFFF\x5\xB0\x4"+
+						"\xFFFF\x2\xB0\x1\xFFFF\x7\xB0\x1\xFFFF\x4\xB0\x4\xFFFF\x4\xB0\x2\xFFFF"+
+						"\x2\xB0\x1\xFFFF\x4\xB0\x4\xFFFF\x3\xB0\x1\xFFFF\x1\xB0\x4\xFFFF\x1\xB0"+
+						"\x3\xFFFF\x4\xB0\x2\xFFFF\x4\xB0\x4\xFFFF\x2\xB0\x1\xFFFF\x2\xB0\x1"+
+						"\xFFFF\x2\xB0\x1\xFFFF\x1\xB0\x2\xFFFF\x2\xB0\x1\xFFFF\x1\xB0\x1\xFFFF"+
+						"\x1\xB0",
+					"\x1\xB1\x1\xFFFF\x1\xB1\x2\xFFFF\x1\xB1\x6\xFFFF\x6\xB1\x1\xFFFF\x1\xB1"+
+						"\x6\xFFFF\x2\xB1\x2\xFFFF\x2\xB1\x1\xFFFF\x1\xB1\x2\xFFFF\x5\xB1\x4"+
+						"\xFFFF\x2\xB1\x1\xFFFF\x7\xB1\x1\xFFFF\x4\xB1\x4\xFFFF\x4\xB1\x2\xFFFF"+
+						"\x2\xB1\x1\xFFFF\x4\xB1\x4\xFFFF\x3\xB1\x1\xFFFF\x1\xB1\x4\xFFFF\x1\xB1"+
+						"\x3\xFFFF\x4\xB1\x2\xFFFF\x4\xB1\x4\xFFFF\x2\xB1\x1\xFFFF\x2\xB1\x1"+
+						"\xFFFF\x2\xB1\x1\xFFFF\x1\xB1\x2\xFFFF\x2\xB1\x1\xFFFF\x1\xB1\x1\xFFFF"+
+						"\x1\xB1",
+					"\x1\xFFFF",
 					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
 						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x69",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x11\x3\x1\xB2\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x6D",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
 						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
 						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xAA",
+						"\xFFFF\x2\x3\x1\xB3",
 					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x3\xFFFF\x1\x3\x1"+
 						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
 						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
 						"\xFFFF\x3\x3",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
 						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
 						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xAB",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\xFFFF\x2\x3\x1\xB4",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
 						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
 						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xAC",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\xFFFF\x2\x3\x1\xB5",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
 						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
 						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xAD",
+						"\xFFFF\x2\x3\x1\xB6",
 					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
 						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x73",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x74",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x75",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x76",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x77",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\x11\x3\x1\xB7\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
 						"\xFFFF\x2\x3\x1\x78",
 					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
 						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x79",
+						"\x11\x3\x1\xB8\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x7A",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\xB9\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x7C",
 					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
 						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
 						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x7A",
-					"\x1\x9A\x1\xFFFF\x1\x9A\x2\xFFFF\x1\x9A\x6\xFFFF\x6\x9A\x1\xFFFF\x1\x9A"+
-						"\x6\xFFFF\x2\x9A\x2\xFFFF\x2\x9A\x1\xFFFF\x1\x9A\x2\xFFFF\x5\x9A\x4"+
-						"\xFFFF\x2\x9A\x1\xFFFF\x7\x9A\x1\xFFFF\x4\x9A\x4\xFFFF\x4\x9A\x2\xFFFF"+
-						"\x2\x9A\x1\xFFFF\x4\x9A\x4\xFFFF\x3\x9A\x1\xFFFF\x1\x9A\x4\xFFFF\x1\x9A"+
-						"\x3\xFFFF\x4\x9A\x2\xFFFF\x4\x9A\x4\xFFFF\x2\x9A\x1\xFFFF\x2\x9A\x1"+
-						"\xFFFF\x2\x9A\x1\xFFFF\x1\x9A\x2\xFFFF\x2\x9A\x1\xFFFF\x1\x9A\x1\xFFFF"+
-						"\x1\x9A",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7B\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\xAF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xAE",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\xB1\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7B\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\xAF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xB0",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\xB3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7B\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\xAF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xB2",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7B\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\xAF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xAE",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7B\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\xAF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xAE",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7B\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\xAF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xAE",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7B\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\xAF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xAE",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\xB5\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7B\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\xAF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xB4",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7B\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\xAF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xAE",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7B\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x7C\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
 						"\xFFFF\x2\x3\x1\x7D",
-					"\x1\xA5\x1\xFFFF\x1\xA5\x2\xFFFF\x1\xA5\x6\xFFFF\x6\xA5\x1\xFFFF\x1\xA5"+
-						"\x6\xFFFF\x2\xA5\x2\xFFFF\x2\xA5\x1\xFFFF\x1\xA5\x2\xFFFF\x5\xA5\x4"+
-						"\xFFFF\x2\xA5\x1\xFFFF\x7\xA5\x1\xFFFF\x4\xA5\x4\xFFFF\x4\xA5\x2\xFFFF"+
-						"\x2\xA5\x1\xFFFF\x4\xA5\x4\xFFFF\x3\xA5\x1\xFFFF\x1\xA5\x4\xFFFF\x1\xA5"+
-						"\x3\xFFFF\x4\xA5\x2\xFFFF\x4\xA5\x4\xFFFF\x2\xA5\x1\xFFFF\x2\xA5\x1"+
-						"\xFFFF\x2\xA5\x1\xFFFF\x1\xA5\x2\xFFFF\x2\xA5\x1\xFFFF\x1\xA5\x1\xFFFF"+
-						"\x1\xA5",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7E\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xB6",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\xB8\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7E\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xB7",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\xBA\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7E\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xB9",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7E\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xB6",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7E\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xB6",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7E\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xB6",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7E\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xB6",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\xBC\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7E\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xBB",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7E\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xB6",
 					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7E\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x7E",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
 						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
 						"\xFFFF\x2\x3\x1\x7F",
@@ -10914,181 +10903,215 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
 						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
 						"\xFFFF\x2\x3\x1\x81",
+					"\x1\xA2\x1\xFFFF\x1\xA2\x2\xFFFF\x1\xA2\x6\xFFFF\x6\xA2\x1\xFFFF\x1\xA2"+
+						"\x6\xFFFF\x2\xA2\x2\xFFFF\x2\xA2\x1\xFFFF\x1\xA2\x2\xFFFF\x5\xA2\x4"+
+						"\xFFFF\x2\xA2\x1\xFFFF\x7\xA2\x1\xFFFF\x4\xA2\x4\xFFFF\x4\xA2\x2\xFFFF"+
+						"\x2\xA2\x1\xFFFF\x4\xA2\x4\xFFFF\x3\xA2\x1\xFFFF\x1\xA2\x4\xFFFF\x1\xA2"+
+						"\x3\xFFFF\x4\xA2\x2\xFFFF\x4\xA2\x4\xFFFF\x2\xA2\x1\xFFFF\x2\xA2\x1"+
+						"\xFFFF\x2\xA2\x1\xFFFF\x1\xA2\x2\xFFFF\x2\xA2\x1\xFFFF\x1\xA2\x1\xFFFF"+
+						"\x1\xA2",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x82\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\xBB\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xBA",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\xBD\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x82\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\xBB\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xBC",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\xBF\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x82\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\xBB\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xBE",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x82\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\xBB\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xBA",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x82\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\xBB\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xBA",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x82\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\xBB\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xBA",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x82\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\xBB\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xBA",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\xC1\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x82\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\xBB\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xC0",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x82\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\xBB\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xBA",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x82\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x83\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x84",
+					"\x1\xAD\x1\xFFFF\x1\xAD\x2\xFFFF\x1\xAD\x6\xFFFF\x6\xAD\x1\xFFFF\x1\xAD"+
+						"\x6\xFFFF\x2\xAD\x2\xFFFF\x2\xAD\x1\xFFFF\x1\xAD\x2\xFFFF\x5\xAD\x4"+
+						"\xFFFF\x2\xAD\x1\xFFFF\x7\xAD\x1\xFFFF\x4\xAD\x4\xFFFF\x4\xAD\x2\xFFFF"+
+						"\x2\xAD\x1\xFFFF\x4\xAD\x4\xFFFF\x3\xAD\x1\xFFFF\x1\xAD\x4\xFFFF\x1\xAD"+
+						"\x3\xFFFF\x4\xAD\x2\xFFFF\x4\xAD\x4\xFFFF\x2\xAD\x1\xFFFF\x2\xAD\x1"+
+						"\xFFFF\x2\xAD\x1\xFFFF\x1\xAD\x2\xFFFF\x2\xAD\x1\xFFFF\x1\xAD\x1\xFFFF"+
+						"\x1\xAD",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x85\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xC2",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\xC4\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x85\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xC3",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\xC6\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x85\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xC5",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x85\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xC2",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x85\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xC2",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x85\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xC2",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x85\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xC2",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\xC8\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x85\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xC7",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x85\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xC2",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x85\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x86",
 					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
 						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
 						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\x82",
-					"\x1\xBD\x1\xFFFF\x1\xBD\x2\xFFFF\x1\xBD\x6\xFFFF\x6\xBD\x1\xFFFF\x1\xBD"+
-						"\x6\xFFFF\x2\xBD\x2\xFFFF\x2\xBD\x1\xFFFF\x1\xBD\x2\xFFFF\x5\xBD\x4"+
-						"\xFFFF\x2\xBD\x1\xFFFF\x7\xBD\x1\xFFFF\x4\xBD\x4\xFFFF\x4\xBD\x2\xFFFF"+
-						"\x2\xBD\x1\xFFFF\x4\xBD\x4\xFFFF\x3\xBD\x1\xFFFF\x1\xBD\x4\xFFFF\x1\xBD"+
-						"\x3\xFFFF\x4\xBD\x2\xFFFF\x4\xBD\x4\xFFFF\x2\xBD\x1\xFFFF\x2\xBD\x1"+
-						"\xFFFF\x2\xBD\x1\xFFFF\x1\xBD\x2\xFFFF\x2\xBD\x1\xFFFF\x1\xBD\x1\xFFFF"+
-						"\x1\xBD",
-					"\x1\xBE\x1\xFFFF\x1\xBE\x2\xFFFF\x1\xBE\x6\xFFFF\x6\xBE\x1\xFFFF\x1\xBE"+
-						"\x6\xFFFF\x2\xBE\x2\xFFFF\x2\xBE\x1\xFFFF\x1\xBE\x2\xFFFF\x5\xBE\x4"+
-						"\xFFFF\x2\xBE\x1\xFFFF\x7\xBE\x1\xFFFF\x4\xBE\x4\xFFFF\x4\xBE\x2\xFFFF"+
-						"\x2\xBE\x1\xFFFF\x4\xBE\x4\xFFFF\x3\xBE\x1\xFFFF\x1\xBE\x4\xFFFF\x1\xBE"+
-						"\x3\xFFFF\x4\xBE\x2\xFFFF\x4\xBE\x4\xFFFF\x2\xBE\x1\xFFFF\x2\xBE\x1"+
-						"\xFFFF\x2\xBE\x1\xFFFF\x1\xBE\x2\xFFFF\x2\xBE\x1\xFFFF\x1\xBE\x1\xFFFF"+
-						"\x1\xBE",
-					"\x1\xBF\x1\xFFFF\x1\xBF\x2\xFFFF\x1\xBF\x6\xFFFF\x6\xBF\x1\xFFFF\x1\xBF"+
-						"\x6\xFFFF\x2\xBF\x2\xFFFF\x2\xBF\x1\xFFFF\x1\xBF\x2\xFFFF\x5\xBF\x4"+
-						"\xFFFF\x2\xBF\x1\xFFFF\x7\xBF\x1\xFFFF\x4\xBF\x4\xFFFF\x4\xBF\x2\xFFFF"+
-						"\x2\xBF\x1\xFFFF\x4\xBF\x4\xFFFF\x3\xBF\x1\xFFFF\x1\xBF\x4\xFFFF\x1\xBF"+
-						"\x3\xFFFF\x4\xBF\x2\xFFFF\x4\xBF\x4\xFFFF\x2\xBF\x1\xFFFF\x2\xBF\x1"+
-						"\xFFFF\x2\xBF\x1\xFFFF\x1\xBF\x2\xFFFF\x2\xBF\x1\xFFFF\x1\xBF\x1\xFFFF"+
-						"\x1\xBF",
-					"\x1\xC0\x1\xFFFF\x1\xC0\x2\xFFFF\x1\xC0\x6\xFFFF\x6\xC0\x1\xFFFF\x1\xC0"+
-						"\x6\xFFFF\x2\xC0\x2\xFFFF\x2\xC0\x1\xFFFF\x1\xC0\x2\xFFFF\x5\xC0\x4"+
-						"\xFFFF\x2\xC0\x1\xFFFF\x7\xC0\x1\xFFFF\x4\xC0\x4\xFFFF\x4\xC0\x2\xFFFF"+
-						"\x2\xC0\x1\xFFFF\x4\xC0\x4\xFFFF\x3\xC0\x1\xFFFF\x1\xC0\x4\xFFFF\x1\xC0"+
-						"\x3\xFFFF\x4\xC0\x2\xFFFF\x4\xC0\x4\xFFFF\x2\xC0\x1\xFFFF\x2\xC0\x1"+
-						"\xFFFF\x2\xC0\x1\xFFFF\x1\xC0\x2\xFFFF\x2\xC0\x1\xFFFF\x1\xC0\x1\xFFFF"+
-						"\x1\xC0",
-					"\x1\xC1\x1\xFFFF\x1\xC1\x2\xFFFF\x1\xC1\x6\xFFFF\x6\xC1\x1\xFFFF\x1\xC1"+
-						"\x6\xFFFF\x2\xC1\x2\xFFFF\x2\xC1\x1\xFFFF\x1\xC1\x2\xFFFF\x5\xC1\x4"+
-						"\xFFFF\x2\xC1\x1\xFFFF\x7\xC1\x1\xFFFF\x4\xC1\x4\xFFFF\x4\xC1\x2\xFFFF"+
-						"\x2\xC1\x1\xFFFF\x4\xC1\x4\xFFFF\x3\xC1\x1\xFFFF\x1\xC1\x4\xFFFF\x1\xC1"+
-						"\x3\xFFFF\x4\xC1\x2\xFFFF\x4\xC1\x4\xFFFF\x2\xC1\x1\xFFFF\x2\xC1\x1"+
-						"\xFFFF\x2\xC1\x1\xFFFF\x1\xC1\x2\xFFFF\x2\xC1\x1\xFFFF\x1\xC1\x1\xFFFF"+
-						"\x1\xC1",
+						"\xFFFF\x2\x3\x1\x87",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x88",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x37\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\x89",
 					"\x1\xFFFF",
-					"\x1\xC2\x1\xFFFF\x1\xC2\x2\xFFFF\x1\xC2\x6\xFFFF\x6\xC2\x1\xFFFF\x1\xC2"+
-						"\x6\xFFFF\x2\xC2\x2\xFFFF\x2\xC2\x1\xFFFF\x1\xC2\x2\xFFFF\x5\xC2\x4"+
-						"\xFFFF\x2\xC2\x1\xFFFF\x7\xC2\x1\xFFFF\x4\xC2\x4\xFFFF\x4\xC2\x2\xFFFF"+
-						"\x2\xC2\x1\xFFFF\x4\xC2\x4\xFFFF\x3\xC2\x1\xFFFF\x1\xC2\x4\xFFFF\x1\xC2"+
-						"\x3\xFFFF\x4\xC2\x2\xFFFF\x4\xC2\x4\xFFFF\x2\xC2\x1\xFFFF\x2\xC2\x1"+
-						"\xFFFF\x2\xC2\x1\xFFFF\x1\xC2\x2\xFFFF\x2\xC2\x1\xFFFF\x1\xC2\x1\xFFFF"+
-						"\x1\xC2",
-					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
-						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
-						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
-						"\x8\x3\x1\xFFFF\x1\x85\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
-					"\x1\xC3\x1\xFFFF\x1\xC3\x2\xFFFF\x1\xC3\x6\xFFFF\x6\xC3\x1\xFFFF\x1\xC3"+
-						"\x6\xFFFF\x2\xC3\x2\xFFFF\x2\xC3\x1\xFFFF\x1\xC3\x2\xFFFF\x5\xC3\x4"+
-						"\xFFFF\x2\xC3\x1\xFFFF\x7\xC3\x1\xFFFF\x4\xC3\x4\xFFFF\x4\xC3\x2\xFFFF"+
-						"\x2\xC3\x1\xFFFF\x4\xC3\x4\xFFFF\x3\xC3\x1\xFFFF\x1\xC3\x4\xFFFF\x1\xC3"+
-						"\x3\xFFFF\x4\xC3\x2\xFFFF\x4\xC3\x4\xFFFF\x2\xC3\x1\xFFFF\x2\xC3\x1"+
-						"\xFFFF\x2\xC3\x1\xFFFF\x1\xC3\x2\xFFFF\x2\xC3\x1\xFFFF\x1\xC3\x1\xFFFF"+
-						"\x1\xC3",
-					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
-						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
-						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
-						"\x8\x3\x1\xFFFF\x1\x85\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
-					"\x1\xC4\x1\xFFFF\x1\xC4\x2\xFFFF\x1\xC4\x6\xFFFF\x6\xC4\x1\xFFFF\x1\xC4"+
-						"\x6\xFFFF\x2\xC4\x2\xFFFF\x2\xC4\x1\xFFFF\x1\xC4\x2\xFFFF\x5\xC4\x4"+
-						"\xFFFF\x2\xC4\x1\xFFFF\x7\xC4\x1\xFFFF\x4\xC4\x4\xFFFF\x4\xC4\x2\xFFFF"+
-						"\x2\xC4\x1\xFFFF\x4\xC4\x4\xFFFF\x3\xC4\x1\xFFFF\x1\xC4\x4\xFFFF\x1\xC4"+
-						"\x3\xFFFF\x4\xC4\x2\xFFFF\x4\xC4\x4\xFFFF\x2\xC4\x1\xFFFF\x2\xC4\x1"+
-						"\xFFFF\x2\xC4\x1\xFFFF\x1\xC4\x2\xFFFF\x2\xC4\x1\xFFFF\x1\xC4\x1\xFFFF"+
-						"\x1\xC4",
-					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
-						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
-						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
-						"\x8\x3\x1\xFFFF\x1\x85\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
-					"\x1\xC5\x1\xFFFF\x1\xC5\x2\xFFFF\x1\xC5\x6\xFFFF\x6\xC5\x1\xFFFF\x1\xC5"+
-						"\x6\xFFFF\x2\xC5\x2\xFFFF\x2\xC5\x1\xFFFF\x1\xC5\x2\xFFFF\x5\xC5\x4"+
-						"\xFFFF\x2\xC5\x1\xFFFF\x7\xC5\x1\xFFFF\x4\xC5\x4\xFFFF\x4\xC5\x2\xFFFF"+
-						"\x2\xC5\x1\xFFFF\x4\xC5\x4\xFFFF\x3\xC5\x1\xFFFF\x1\xC5\x4\xFFFF\x1\xC5"+
-						"\x3\xFFFF\x4\xC5\x2\xFFFF\x4\xC5\x4\xFFFF\x2\xC5\x1\xFFFF\x2\xC5\x1"+
-						"\xFFFF\x2\xC5\x1\xFFFF\x1\xC5\x2\xFFFF\x2\xC5\x1\xFFFF\x1\xC5\x1\xFFFF"+
-						"\x1\xC5",
-					"\x1\xC6\x1\xFFFF\x1\xC6\x2\xFFFF\x1\xC6\x6\xFFFF\x6\xC6\x1\xFFFF\x1\xC6"+
-						"\x6\xFFFF\x2\xC6\x2\xFFFF\x2\xC6\x1\xFFFF\x1\xC6\x2\xFFFF\x5\xC6\x4"+
-						"\xFFFF\x2\xC6\x1\xFFFF\x7\xC6\x1\xFFFF\x4\xC6\x4\xFFFF\x4\xC6\x2\xFFFF"+
-						"\x2\xC6\x1\xFFFF\x4\xC6\x4\xFFFF\x3\xC6\x1\xFFFF\x1\xC6\x4\xFFFF\x1\xC6"+
-						"\x3\xFFFF\x4\xC6\x2\xFFFF\x4\xC6\x4\xFFFF\x2\xC6\x1\xFFFF\x2\xC6\x1"+
-						"\xFFFF\x2\xC6\x1\xFFFF\x1\xC6\x2\xFFFF\x2\xC6\x1\xFFFF\x1\xC6\x1\xFFFF"+
-						"\x1\xC6",
-					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
-						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
-						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
-						"\x8\x3\x1\xFFFF\x1\x85\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
-					"\x1\xC7\x1\xFFFF\x1\xC7\x2\xFFFF\x1\xC7\x6\xFFFF\x6\xC7\x1\xFFFF\x1\xC7"+
-						"\x6\xFFFF\x2\xC7\x2\xFFFF\x2\xC7\x1\xFFFF\x1\xC7\x2\xFFFF\x5\xC7\x4"+
-						"\xFFFF\x2\xC7\x1\xFFFF\x7\xC7\x1\xFFFF\x4\xC7\x4\xFFFF\x4\xC7\x2\xFFFF"+
-						"\x2\xC7\x1\xFFFF\x4\xC7\x4\xFFFF\x3\xC7\x1\xFFFF\x1\xC7\x4\xFFFF\x1\xC7"+
-						"\x3\xFFFF\x4\xC7\x2\xFFFF\x4\xC7\x4\xFFFF\x2\xC7\x1\xFFFF\x2\xC7\x1"+
-						"\xFFFF\x2\xC7\x1\xFFFF\x1\xC7\x2\xFFFF\x2\xC7\x1\xFFFF\x1\xC7\x1\xFFFF"+
-						"\x1\xC7",
-					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
-						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
-						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
-						"\x8\x3\x1\xFFFF\x1\x85\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
-					"\x1\xC8\x1\xFFFF\x1\xC8\x2\xFFFF\x1\xC8\x6\xFFFF\x6\xC8\x1\xFFFF\x1\xC8"+
-						"\x6\xFFFF\x2\xC8\x2\xFFFF\x2\xC8\x1\xFFFF\x1\xC8\x2\xFFFF\x5\xC8\x4"+
-						"\xFFFF\x2\xC8\x1\xFFFF\x7\xC8\x1\xFFFF\x4\xC8\x4\xFFFF\x4\xC8\x2\xFFFF"+
-						"\x2\xC8\x1\xFFFF\x4\xC8\x4\xFFFF\x3\xC8\x1\xFFFF\x1\xC8\x4\xFFFF\x1\xC8"+
-						"\x3\xFFFF\x4\xC8\x2\xFFFF\x4\xC8\x4\xFFFF\x2\xC8\x1\xFFFF\x2\xC8\x1"+
-						"\xFFFF\x2\xC8\x1\xFFFF\x1\xC8\x2\xFFFF\x2\xC8\x1\xFFFF\x1\xC8\x1\xFFFF"+
-						"\x1\xC8",
-					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
-						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
-						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
-						"\x8\x3\x1\xFFFF\x1\x85\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xAA",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xAB",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xAC",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xAD",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7B\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\xC9\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xCA",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7B\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\xC9\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xCB",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7B\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\xC9\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xCC",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7B\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\xC9\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xCD",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7E\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xCE",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7E\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xCF",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7E\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xD0",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7E\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xD1",
+					"\x1\xC9\x1\xFFFF\x1\xC9\x2\xFFFF\x1\xC9\x6\xFFFF\x6\xC9\x1\xFFFF\x1\xC9"+
+						"\x6\xFFFF\x2\xC9\x2\xFFFF\x2\xC9\x1\xFFFF\x1\xC9\x2\xFFFF\x5\xC9\x4"+
+						"\xFFFF\x2\xC9\x1\xFFFF\x7\xC9\x1\xFFFF\x4\xC9\x4\xFFFF\x4\xC9\x2\xFFFF"+
+						"\x2\xC9\x1\xFFFF\x4\xC9\x4\xFFFF\x3\xC9\x1\xFFFF\x1\xC9\x4\xFFFF\x1\xC9"+
+						"\x3\xFFFF\x4\xC9\x2\xFFFF\x4\xC9\x4\xFFFF\x2\xC9\x1\xFFFF\x2\xC9\x1"+
+						"\xFFFF\x2\xC9\x1\xFFFF\x1\xC9\x2\xFFFF\x2\xC9\x1\xFFFF\x1\xC9\x1\xFFFF"+
+						"\x1\xC9",
+					"\x1\xCA\x1\xFFFF\x1\xCA\x2\xFFFF\x1\xCA\x6\xFFFF\x6\xCA\x1\xFFFF\x1\xCA"+
+						"\x6\xFFFF\x2\xCA\x2\xFFFF\x2\xCA\x1\xFFFF\x1\xCA\x2\xFFFF\x5\xCA\x4"+
+						"\xFFFF\x2\xCA\x1\xFFFF\x7\xCA\x1\xFFFF\x4\xCA\x4\xFFFF\x4\xCA\x2\xFFFF"+
+						"\x2\xCA\x1\xFFFF\x4\xCA\x4\xFFFF\x3\xCA\x1\xFFFF\x1\xCA\x4\xFFFF\x1\xCA"+
+						"\x3\xFFFF\x4\xCA\x2\xFFFF\x4\xCA\x4\xFFFF\x2\xCA\x1\xFFFF\x2\xCA\x1"+
+						"\xFFFF\x2\xCA\x1\xFFFF\x1\xCA\x2\xFFFF\x2\xCA\x1\xFFFF\x1\xCA\x1\xFFFF"+
+						"\x1\xCA",
+					"\x1\xCB\x1\xFFFF\x1\xCB\x2\xFFFF\x1\xCB\x6\xFFFF\x6\xCB\x1\xFFFF\x1\xCB"+
+						"\x6\xFFFF\x2\xCB\x2\xFFFF\x2\xCB\x1\xFFFF\x1\xCB\x2\xFFFF\x5\xCB\x4"+
+						"\xFFFF\x2\xCB\x1\xFFFF\x7\xCB\x1\xFFFF\x4\xCB\x4\xFFFF\x4\xCB\x2\xFFFF"+
+						"\x2\xCB\x1\xFFFF\x4\xCB\x4\xFFFF\x3\xCB\x1\xFFFF\x1\xCB\x4\xFFFF\x1\xCB"+
+						"\x3\xFFFF\x4\xCB\x2\xFFFF\x4\xCB\x4\xFFFF\x2\xCB\x1\xFFFF\x2\xCB\x1"+
+						"\xFFFF\x2\xCB\x1\xFFFF\x1\xCB\x2\xFFFF\x2\xCB\x1\xFFFF\x1\xCB\x1\xFFFF"+
+						"\x1\xCB",
+					"\x1\xCC\x1\xFFFF\x1\xCC\x2\xFFFF\x1\xCC\x6\xFFFF\x6\xCC\x1\xFFFF\x1\xCC"+
+						"\x6\xFFFF\x2\xCC\x2\xFFFF\x2\xCC\x1\xFFFF\x1\xCC\x2\xFFFF\x5\xCC\x4"+
+						"\xFFFF\x2\xCC\x1\xFFFF\x7\xCC\x1\xFFFF\x4\xCC\x4\xFFFF\x4\xCC\x2\xFFFF"+
+						"\x2\xCC\x1\xFFFF\x4\xCC\x4\xFFFF\x3\xCC\x1\xFFFF\x1\xCC\x4\xFFFF\x1\xCC"+
+						"\x3\xFFFF\x4\xCC\x2\xFFFF\x4\xCC\x4\xFFFF\x2\xCC\x1\xFFFF\x2\xCC\x1"+
+						"\xFFFF\x2\xCC\x1\xFFFF\x1\xCC\x2\xFFFF\x2\xCC\x1\xFFFF\x1\xCC\x1\xFFFF"+
+						"\x1\xCC",
 					"\x1\xFFFF",
+					"\x1\xFFFF",
+					"\x1\xFFFF",
+					"\x1\xCD\x1\xFFFF\x1\xCD\x2\xFFFF\x1\xCD\x6\xFFFF\x6\xCD\x1\xFFFF\x1\xCD"+
+						"\x6\xFFFF\x2\xCD\x2\xFFFF\x2\xCD\x1\xFFFF\x1\xCD\x2\xFFFF\x5\xCD\x4"+
+						"\xFFFF\x2\xCD\x1\xFFFF\x7\xCD\x1\xFFFF\x4\xCD\x4\xFFFF\x4\xCD\x2\xFFFF"+
+						"\x2\xCD\x1\xFFFF\x4\xCD\x4\xFFFF\x3\xCD\x1\xFFFF\x1\xCD\x4\xFFFF\x1\xCD"+
+						"\x3\xFFFF\x4\xCD\x2\xFFFF\x4\xCD\x4\xFFFF\x2\xCD\x1\xFFFF\x2\xCD\x1"+
+						"\xFFFF\x2\xCD\x1\xFFFF\x1\xCD\x2\xFFFF\x2\xCD\x1\xFFFF\x1\xCD\x1\xFFFF"+
+						"\x1\xCD",
+					"\x1\xFFFF",
+					"\x1\xCE\x1\xFFFF\x1\xCE\x2\xFFFF\x1\xCE\x6\xFFFF\x6\xCE\x1\xFFFF\x1\xCE"+
+						"\x6\xFFFF\x2\xCE\x2\xFFFF\x2\xCE\x1\xFFFF\x1\xCE\x2\xFFFF\x5\xCE\x4"+
+						"\xFFFF\x2\xCE\x1\xFFFF\x7\xCE\x1\xFFFF\x4\xCE\x4\xFFFF\x4\xCE\x2\xFFFF"+
+						"\x2\xCE\x1\xFFFF\x4\xCE\x4\xFFFF\x3\xCE\x1\xFFFF\x1\xCE\x4\xFFFF\x1\xCE"+
+						"\x3\xFFFF\x4\xCE\x2\xFFFF\x4\xCE\x4\xFFFF\x2\xCE\x1\xFFFF\x2\xCE\x1"+
+						"\xFFFF\x2\xCE\x1\xFFFF\x1\xCE\x2\xFFFF\x2\xCE\x1\xFFFF\x1\xCE\x1\xFFFF"+
+						"\x1\xCE",
+					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
+						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
+						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
+						"\x8\x3\x1\xFFFF\x1\x8D\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
+					"\x1\xCF\x1\xFFFF\x1\xCF\x2\xFFFF\x1\xCF\x6\xFFFF\x6\xCF\x1\xFFFF\x1\xCF"+
+						"\x6\xFFFF\x2\xCF\x2\xFFFF\x2\xCF\x1\xFFFF\x1\xCF\x2\xFFFF\x5\xCF\x4"+
+						"\xFFFF\x2\xCF\x1\xFFFF\x7\xCF\x1\xFFFF\x4\xCF\x4\xFFFF\x4\xCF\x2\xFFFF"+
+						"\x2\xCF\x1\xFFFF\x4\xCF\x4\xFFFF\x3\xCF\x1\xFFFF\x1\xCF\x4\xFFFF\x1\xCF"+
+						"\x3\xFFFF\x4\xCF\x2\xFFFF\x4\xCF\x4\xFFFF\x2\xCF\x1\xFFFF\x2\xCF\x1"+
+						"\xFFFF\x2\xCF\x1\xFFFF\x1\xCF\x2\xFFFF\x2\xCF\x1\xFFFF\x1\xCF\x1\xFFFF"+
+						"\x1\xCF",
+					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
+						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
+						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
+						"\x8\x3\x1\xFFFF\x1\x8D\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
+					"\x1\xD0\x1\xFFFF\x1\xD0\x2\xFFFF\x1\xD0\x6\xFFFF\x6\xD0\x1\xFFFF\x1\xD0"+
+						"\x6\xFFFF\x2\xD0\x2\xFFFF\x2\xD0\x1\xFFFF\x1\xD0\x2\xFFFF\x5\xD0\x4"+
+						"\xFFFF\x2\xD0\x1\xFFFF\x7\xD0\x1\xFFFF\x4\xD0\x4\xFFFF\x4\xD0\x2\xFFFF"+
+						"\x2\xD0\x1\xFFFF\x4\xD0\x4\xFFFF\x3\xD0\x1\xFFFF\x1\xD0\x4\xFFFF\x1\xD0"+
+						"\x3\xFFFF\x4\xD0\x2\xFFFF\x4\xD0\x4\xFFFF\x2\xD0\x1\xFFFF\x2\xD0\x1"+
+						"\xFFFF\x2\xD0\x1\xFFFF\x1\xD0\x2\xFFFF\x2\xD0\x1\xFFFF\x1\xD0\x1\xFFFF"+
+						"\x1\xD0",
+					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
+						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
+						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
+						"\x8\x3\x1\xFFFF\x1\x8D\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
+					"\x1\xD1\x1\xFFFF\x1\xD1\x2\xFFFF\x1\xD1\x6\xFFFF\x6\xD1\x1\xFFFF\x1\xD1"+
+						"\x6\xFFFF\x2\xD1\x2\xFFFF\x2\xD1\x1\xFFFF\x1\xD1\x2\xFFFF\x5\xD1\x4"+
+						"\xFFFF\x2\xD1\x1\xFFFF\x7\xD1\x1\xFFFF\x4\xD1\x4\xFFFF\x4\xD1\x2\xFFFF"+
+						"\x2\xD1\x1\xFFFF\x4\xD1\x4\xFFFF\x3\xD1\x1\xFFFF\x1\xD1\x4\xFFFF\x1\xD1"+
+						"\x3\xFFFF\x4\xD1\x2\xFFFF\x4\xD1\x4\xFFFF\x2\xD1\x1\xFFFF\x2\xD1\x1"+
+						"\xFFFF\x2\xD1\x1\xFFFF\x1\xD1\x2\xFFFF\x2\xD1\x1\xFFFF\x1\xD1\x1\xFFFF"+
+						"\x1\xD1",
 					"\x1\xD2\x1\xFFFF\x1\xD2\x2\xFFFF\x1\xD2\x6\xFFFF\x6\xD2\x1\xFFFF\x1\xD2"+
 						"\x6\xFFFF\x2\xD2\x2\xFFFF\x2\xD2\x1\xFFFF\x1\xD2\x2\xFFFF\x5\xD2\x4"+
 						"\xFFFF\x2\xD2\x1\xFFFF\x7\xD2\x1\xFFFF\x4\xD2\x4\xFFFF\x4\xD2\x2\xFFFF"+
@@ -11096,6 +11119,10 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						"\x3\xFFFF\x4\xD2\x2\xFFFF\x4\xD2\x4\xFFFF\x2\xD2\x1\xFFFF\x2\xD2\x1"+
 						"\xFFFF\x2\xD2\x1\xFFFF\x1\xD2\x2\xFFFF\x2\xD2\x1\xFFFF\x1\xD2\x1\xFFFF"+
 						"\x1\xD2",
+					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
+						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
+						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
+						"\x8\x3\x1\xFFFF\x1\x8D\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
 					"\x1\xD3\x1\xFFFF\x1\xD3\x2\xFFFF\x1\xD3\x6\xFFFF\x6\xD3\x1\xFFFF\x1\xD3"+
 						"\x6\xFFFF\x2\xD3\x2\xFFFF\x2\xD3\x1\xFFFF\x1\xD3\x2\xFFFF\x5\xD3\x4"+
 						"\xFFFF\x2\xD3\x1\xFFFF\x7\xD3\x1\xFFFF\x4\xD3\x4\xFFFF\x4\xD3\x2\xFFFF"+
@@ -11103,6 +11130,10 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						"\x3\xFFFF\x4\xD3\x2\xFFFF\x4\xD3\x4\xFFFF\x2\xD3\x1\xFFFF\x2\xD3\x1"+
 						"\xFFFF\x2\xD3\x1\xFFFF\x1\xD3\x2\xFFFF\x2\xD3\x1\xFFFF\x1\xD3\x1\xFFFF"+
 						"\x1\xD3",
+					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
+						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
+						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
+						"\x8\x3\x1\xFFFF\x1\x8D\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
 					"\x1\xD4\x1\xFFFF\x1\xD4\x2\xFFFF\x1\xD4\x6\xFFFF\x6\xD4\x1\xFFFF\x1\xD4"+
 						"\x6\xFFFF\x2\xD4\x2\xFFFF\x2\xD4\x1\xFFFF\x1\xD4\x2\xFFFF\x5\xD4\x4"+
 						"\xFFFF\x2\xD4\x1\xFFFF\x7\xD4\x1\xFFFF\x4\xD4\x4\xFFFF\x4\xD4\x2\xFFFF"+
@@ -11110,81 +11141,167 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 						"\x3\xFFFF\x4\xD4\x2\xFFFF\x4\xD4\x4\xFFFF\x2\xD4\x1\xFFFF\x2\xD4\x1"+
 						"\xFFFF\x2\xD4\x1\xFFFF\x1\xD4\x2\xFFFF\x2\xD4\x1\xFFFF\x1\xD4\x1\xFFFF"+
 						"\x1\xD4",
-					"\x1\xD5\x1\xFFFF\x1\xD5\x2\xFFFF\x1\xD5\x6\xFFFF\x6\xD5\x1\xFFFF\x1\xD5"+
-						"\x6\xFFFF\x2\xD5\x2\xFFFF\x2\xD5\x1\xFFFF\x1\xD5\x2\xFFFF\x5\xD5\x4"+
-						"\xFFFF\x2\xD5\x1\xFFFF\x7\xD5\x1\xFFFF\x4\xD5\x4\xFFFF\x4\xD5\x2\xFFFF"+
-						"\x2\xD5\x1\xFFFF\x4\xD5\x4\xFFFF\x3\xD5\x1\xFFFF\x1\xD5\x4\xFFFF\x1\xD5"+
-						"\x3\xFFFF\x4\xD5\x2\xFFFF\x4\xD5\x4\xFFFF\x2\xD5\x1\xFFFF\x2\xD5\x1"+
-						"\xFFFF\x2\xD5\x1\xFFFF\x1\xD5\x2\xFFFF\x2\xD5\x1\xFFFF\x1\xD5\x1\xFFFF"+
-						"\x1\xD5",
-					"\x1\xD6\x1\xFFFF\x1\xD6\x2\xFFFF\x1\xD6\x6\xFFFF\x6\xD6\x1\xFFFF\x1\xD6"+
-						"\x6\xFFFF\x2\xD6\x2\xFFFF\x2\xD6\x1\xFFFF\x1\xD6\x2\xFFFF\x5\xD6\x4"+
-						"\xFFFF\x2\xD6\x1\xFFFF\x7\xD6\x1\xFFFF\x4\xD6\x4\xFFFF\x4\xD6\x2\xFFFF"+
-						"\x2\xD6\x1\xFFFF\x4\xD6\x4\xFFFF\x3\xD6\x1\xFFFF\x1\xD6\x4\xFFFF\x1\xD6"+
-						"\x3\xFFFF\x4\xD6\x2\xFFFF\x4\xD6\x4\xFFFF\x2\xD6\x1\xFFFF\x2\xD6\x1"+
-						"\xFFFF\x2\xD6\x1\xFFFF\x1\xD6\x2\xFFFF\x2\xD6\x1\xFFFF\x1\xD6\x1\xFFFF"+
-						"\x1\xD6",
-					"\x1\xD7\x1\xFFFF\x1\xD7\x2\xFFFF\x1\xD7\x6\xFFFF\x6\xD7\x1\xFFFF\x1\xD7"+
-						"\x6\xFFFF\x2\xD7\x2\xFFFF\x2\xD7\x1\xFFFF\x1\xD7\x2\xFFFF\x5\xD7\x4"+
-						"\xFFFF\x2\xD7\x1\xFFFF\x7\xD7\x1\xFFFF\x4\xD7\x4\xFFFF\x4\xD7\x2\xFFFF"+
-						"\x2\xD7\x1\xFFFF\x4\xD7\x4\xFFFF\x3\xD7\x1\xFFFF\x1\xD7\x4\xFFFF\x1\xD7"+
-						"\x3\xFFFF\x4\xD7\x2\xFFFF\x4\xD7\x4\xFFFF\x2\xD7\x1\xFFFF\x2\xD7\x1"+
-						"\xFFFF\x2\xD7\x1\xFFFF\x1\xD7\x2\xFFFF\x2\xD7\x1\xFFFF\x1\xD7\x1\xFFFF"+
-						"\x1\xD7",
-					"\x1\xD8\x1\xFFFF\x1\xD8\x2\xFFFF\x1\xD8\x6\xFFFF\x6\xD8\x1\xFFFF\x1\xD8"+
-						"\x6\xFFFF\x2\xD8\x2\xFFFF\x2\xD8\x1\xFFFF\x1\xD8\x2\xFFFF\x5\xD8\x4"+
-						"\xFFFF\x2\xD8\x1\xFFFF\x7\xD8\x1\xFFFF\x4\xD8\x4\xFFFF\x4\xD8\x2\xFFFF"+
-						"\x2\xD8\x1\xFFFF\x4\xD8\x4\xFFFF\x3\xD8\x1\xFFFF\x1\xD8\x4\xFFFF\x1\xD8"+
-						"\x3\xFFFF\x4\xD8\x2\xFFFF\x4\xD8\x4\xFFFF\x2\xD8\x1\xFFFF\x2\xD8\x1"+
-						"\xFFFF\x2\xD8\x1\xFFFF\x1\xD8\x2\xFFFF\x2\xD8\x1\xFFFF\x1\xD8\x1\xFFFF"+
-						"\x1\xD8",
-					"\x1\xD9\x1\xFFFF\x1\xD9\x2\xFFFF\x1\xD9\x6\xFFFF\x6\xD9\x1\xFFFF\x1\xD9"+
-						"\x6\xFFFF\x2\xD9\x2\xFFFF\x2\xD9\x1\xFFFF\x1\xD9\x2\xFFFF\x5\xD9\x4"+
-						"\xFFFF\x2\xD9\x1\xFFFF\x7\xD9\x1\xFFFF\x4\xD9\x4\xFFFF\x4\xD9\x2\xFFFF"+
-						"\x2\xD9\x1\xFFFF\x4\xD9\x4\xFFFF\x3\xD9\x1\xFFFF\x1\xD9\x4\xFFFF\x1\xD9"+
-						"\x3\xFFFF\x4\xD9\x2\xFFFF\x4\xD9\x4\xFFFF\x2\xD9\x1\xFFFF\x2\xD9\x1"+
-						"\xFFFF\x2\xD9\x1\xFFFF\x1\xD9\x2\xFFFF\x2\xD9\x1\xFFFF\x1\xD9\x1\xFFFF"+
-						"\x1\xD9",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7B\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\xC9\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xCA",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7B\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\xC9\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xCB",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7B\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\xC9\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xCC",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7B\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
-						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
-						"\x11\x3\x1\xC9\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xCD",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7E\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+					"\x3\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x4\x3\x2"+
+						"\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x1\xFFFF\xE\x3"+
+						"\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF\x14\x3\x1\xFFFF"+
+						"\x8\x3\x1\xFFFF\x1\x8D\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
 						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xCE",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7E\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\xFFFF\x2\x3\x1\xB3",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
 						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xCF",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7E\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\xFFFF\x2\x3\x1\xB4",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
 						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xD0",
-					"\x3\x3\x1\xFFFF\x1\x3\x1\x6B\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
-						"\x7E\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\xFFFF\x2\x3\x1\xB5",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x2C\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
 						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
 						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
-						"\xFFFF\x2\x3\x1\xD1"
+						"\xFFFF\x2\x3\x1\xB6",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x82\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\xD5\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xD6",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x82\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\xD5\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xD7",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x82\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\xD5\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xD8",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x82\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\xD5\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xD9",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x85\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xDA",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x85\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xDB",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x85\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xDC",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x85\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xDD",
+					"\x1\xFFFF",
+					"\x1\xDE\x1\xFFFF\x1\xDE\x2\xFFFF\x1\xDE\x6\xFFFF\x6\xDE\x1\xFFFF\x1\xDE"+
+						"\x6\xFFFF\x2\xDE\x2\xFFFF\x2\xDE\x1\xFFFF\x1\xDE\x2\xFFFF\x5\xDE\x4"+
+						"\xFFFF\x2\xDE\x1\xFFFF\x7\xDE\x1\xFFFF\x4\xDE\x4\xFFFF\x4\xDE\x2\xFFFF"+
+						"\x2\xDE\x1\xFFFF\x4\xDE\x4\xFFFF\x3\xDE\x1\xFFFF\x1\xDE\x4\xFFFF\x1\xDE"+
+						"\x3\xFFFF\x4\xDE\x2\xFFFF\x4\xDE\x4\xFFFF\x2\xDE\x1\xFFFF\x2\xDE\x1"+
+						"\xFFFF\x2\xDE\x1\xFFFF\x1\xDE\x2\xFFFF\x2\xDE\x1\xFFFF\x1\xDE\x1\xFFFF"+
+						"\x1\xDE",
+					"\x1\xDF\x1\xFFFF\x1\xDF\x2\xFFFF\x1\xDF\x6\xFFFF\x6\xDF\x1\xFFFF\x1\xDF"+
+						"\x6\xFFFF\x2\xDF\x2\xFFFF\x2\xDF\x1\xFFFF\x1\xDF\x2\xFFFF\x5\xDF\x4"+
+						"\xFFFF\x2\xDF\x1\xFFFF\x7\xDF\x1\xFFFF\x4\xDF\x4\xFFFF\x4\xDF\x2\xFFFF"+
+						"\x2\xDF\x1\xFFFF\x4\xDF\x4\xFFFF\x3\xDF\x1\xFFFF\x1\xDF\x4\xFFFF\x1\xDF"+
+						"\x3\xFFFF\x4\xDF\x2\xFFFF\x4\xDF\x4\xFFFF\x2\xDF\x1\xFFFF\x2\xDF\x1"+
+						"\xFFFF\x2\xDF\x1\xFFFF\x1\xDF\x2\xFFFF\x2\xDF\x1\xFFFF\x1\xDF\x1\xFFFF"+
+						"\x1\xDF",
+					"\x1\xE0\x1\xFFFF\x1\xE0\x2\xFFFF\x1\xE0\x6\xFFFF\x6\xE0\x1\xFFFF\x1\xE0"+
+						"\x6\xFFFF\x2\xE0\x2\xFFFF\x2\xE0\x1\xFFFF\x1\xE0\x2\xFFFF\x5\xE0\x4"+
+						"\xFFFF\x2\xE0\x1\xFFFF\x7\xE0\x1\xFFFF\x4\xE0\x4\xFFFF\x4\xE0\x2\xFFFF"+
+						"\x2\xE0\x1\xFFFF\x4\xE0\x4\xFFFF\x3\xE0\x1\xFFFF\x1\xE0\x4\xFFFF\x1\xE0"+
+						"\x3\xFFFF\x4\xE0\x2\xFFFF\x4\xE0\x4\xFFFF\x2\xE0\x1\xFFFF\x2\xE0\x1"+
+						"\xFFFF\x2\xE0\x1\xFFFF\x1\xE0\x2\xFFFF\x2\xE0\x1\xFFFF\x1\xE0\x1\xFFFF"+
+						"\x1\xE0",
+					"\x1\xE1\x1\xFFFF\x1\xE1\x2\xFFFF\x1\xE1\x6\xFFFF\x6\xE1\x1\xFFFF\x1\xE1"+
+						"\x6\xFFFF\x2\xE1\x2\xFFFF\x2\xE1\x1\xFFFF\x1\xE1\x2\xFFFF\x5\xE1\x4"+
+						"\xFFFF\x2\xE1\x1\xFFFF\x7\xE1\x1\xFFFF\x4\xE1\x4\xFFFF\x4\xE1\x2\xFFFF"+
+						"\x2\xE1\x1\xFFFF\x4\xE1\x4\xFFFF\x3\xE1\x1\xFFFF\x1\xE1\x4\xFFFF\x1\xE1"+
+						"\x3\xFFFF\x4\xE1\x2\xFFFF\x4\xE1\x4\xFFFF\x2\xE1\x1\xFFFF\x2\xE1\x1"+
+						"\xFFFF\x2\xE1\x1\xFFFF\x1\xE1\x2\xFFFF\x2\xE1\x1\xFFFF\x1\xE1\x1\xFFFF"+
+						"\x1\xE1",
+					"\x1\xE2\x1\xFFFF\x1\xE2\x2\xFFFF\x1\xE2\x6\xFFFF\x6\xE2\x1\xFFFF\x1\xE2"+
+						"\x6\xFFFF\x2\xE2\x2\xFFFF\x2\xE2\x1\xFFFF\x1\xE2\x2\xFFFF\x5\xE2\x4"+
+						"\xFFFF\x2\xE2\x1\xFFFF\x7\xE2\x1\xFFFF\x4\xE2\x4\xFFFF\x4\xE2\x2\xFFFF"+
+						"\x2\xE2\x1\xFFFF\x4\xE2\x4\xFFFF\x3\xE2\x1\xFFFF\x1\xE2\x4\xFFFF\x1\xE2"+
+						"\x3\xFFFF\x4\xE2\x2\xFFFF\x4\xE2\x4\xFFFF\x2\xE2\x1\xFFFF\x2\xE2\x1"+
+						"\xFFFF\x2\xE2\x1\xFFFF\x1\xE2\x2\xFFFF\x2\xE2\x1\xFFFF\x1\xE2\x1\xFFFF"+
+						"\x1\xE2",
+					"\x1\xE3\x1\xFFFF\x1\xE3\x2\xFFFF\x1\xE3\x6\xFFFF\x6\xE3\x1\xFFFF\x1\xE3"+
+						"\x6\xFFFF\x2\xE3\x2\xFFFF\x2\xE3\x1\xFFFF\x1\xE3\x2\xFFFF\x5\xE3\x4"+
+						"\xFFFF\x2\xE3\x1\xFFFF\x7\xE3\x1\xFFFF\x4\xE3\x4\xFFFF\x4\xE3\x2\xFFFF"+
+						"\x2\xE3\x1\xFFFF\x4\xE3\x4\xFFFF\x3\xE3\x1\xFFFF\x1\xE3\x4\xFFFF\x1\xE3"+
+						"\x3\xFFFF\x4\xE3\x2\xFFFF\x4\xE3\x4\xFFFF\x2\xE3\x1\xFFFF\x2\xE3\x1"+
+						"\xFFFF\x2\xE3\x1\xFFFF\x1\xE3\x2\xFFFF\x2\xE3\x1\xFFFF\x1\xE3\x1\xFFFF"+
+						"\x1\xE3",
+					"\x1\xE4\x1\xFFFF\x1\xE4\x2\xFFFF\x1\xE4\x6\xFFFF\x6\xE4\x1\xFFFF\x1\xE4"+
+						"\x6\xFFFF\x2\xE4\x2\xFFFF\x2\xE4\x1\xFFFF\x1\xE4\x2\xFFFF\x5\xE4\x4"+
+						"\xFFFF\x2\xE4\x1\xFFFF\x7\xE4\x1\xFFFF\x4\xE4\x4\xFFFF\x4\xE4\x2\xFFFF"+
+						"\x2\xE4\x1\xFFFF\x4\xE4\x4\xFFFF\x3\xE4\x1\xFFFF\x1\xE4\x4\xFFFF\x1\xE4"+
+						"\x3\xFFFF\x4\xE4\x2\xFFFF\x4\xE4\x4\xFFFF\x2\xE4\x1\xFFFF\x2\xE4\x1"+
+						"\xFFFF\x2\xE4\x1\xFFFF\x1\xE4\x2\xFFFF\x2\xE4\x1\xFFFF\x1\xE4\x1\xFFFF"+
+						"\x1\xE4",
+					"\x1\xE5\x1\xFFFF\x1\xE5\x2\xFFFF\x1\xE5\x6\xFFFF\x6\xE5\x1\xFFFF\x1\xE5"+
+						"\x6\xFFFF\x2\xE5\x2\xFFFF\x2\xE5\x1\xFFFF\x1\xE5\x2\xFFFF\x5\xE5\x4"+
+						"\xFFFF\x2\xE5\x1\xFFFF\x7\xE5\x1\xFFFF\x4\xE5\x4\xFFFF\x4\xE5\x2\xFFFF"+
+						"\x2\xE5\x1\xFFFF\x4\xE5\x4\xFFFF\x3\xE5\x1\xFFFF\x1\xE5\x4\xFFFF\x1\xE5"+
+						"\x3\xFFFF\x4\xE5\x2\xFFFF\x4\xE5\x4\xFFFF\x2\xE5\x1\xFFFF\x2\xE5\x1"+
+						"\xFFFF\x2\xE5\x1\xFFFF\x1\xE5\x2\xFFFF\x2\xE5\x1\xFFFF\x1\xE5\x1\xFFFF"+
+						"\x1\xE5",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x82\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\xD5\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xD6",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x82\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\xD5\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xD7",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x82\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\xD5\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xD8",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x82\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\xD5\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xD9",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x85\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xDA",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x85\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xDB",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x85\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xDC",
+					"\x3\x3\x1\xFFFF\x1\x3\x1\x6F\x1\xFFFF\x3\x3\x2\xFFFF\x8\x3\x4\xFFFF\x1"+
+						"\x85\x3\x3\x2\xFFFF\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3"+
+						"\x1\xFFFF\xE\x3\x2\xFFFF\x10\x3\x1\xFFFF\x3\x3\x1\xFFFF\x1\x3\x1\xFFFF"+
+						"\x11\x3\x1\x2D\x2\x3\x1\xFFFF\x8\x3\x1\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1"+
+						"\xFFFF\x2\x3\x1\xDD"
 				};
 				DFA2_eot = DFA.UnpackEncodedString(DFA2_eotS);
 				DFA2_eof = DFA.UnpackEncodedString(DFA2_eofS);
@@ -11327,7 +11444,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			this.transition = DFA8_transition;
 		}
 
-		public override string Description { get { return "155:1: statement : ( BodyString |{...}? => commaList ( SemiColon )? | bracketedBlock | classDefinition | interfaceDefinition | functionDefinition | namespaceBlock | If OpenRoundBracket expression CloseRoundBracket statement ( conditional )? | While OpenRoundBracket expression CloseRoundBracket statement | Do statement While OpenRoundBracket expression CloseRoundBracket SemiColon | For OpenRoundBracket forInit forCondition forUpdate CloseRoundBracket statement | Foreach OpenRoundBracket expression As arrayEntry CloseRoundBracket statement | Switch OpenRoundBracket expression CloseRoundBracket OpenCurlyBracket cases CloseCurlyBracket | tryStatement | UnquotedString Colon | simpleStatement ( SemiColon |{...}?) | SemiColon );"; } }
+		public override string Description { get { return "156:1: statement : ( BodyString |{...}? => commaList ( SemiColon )? | bracketedBlock | classDefinition | interfaceDefinition | functionDefinition | namespaceBlock | If OpenRoundBracket expression CloseRoundBracket statement ( conditional )? | While OpenRoundBracket expression CloseRoundBracket statement | Do statement While OpenRoundBracket expression CloseRoundBracket SemiColon | For OpenRoundBracket forInit forCondition forUpdate CloseRoundBracket statement | Foreach OpenRoundBracket expression As arrayEntry CloseRoundBracket statement | Switch OpenRoundBracket expression CloseRoundBracket OpenCurlyBracket cases CloseCurlyBracket | tryStatement | UnquotedString Colon | simpleStatement ( SemiColon | BodyString ) | SemiColon );"; } }
 
 		public override void Error(NoViableAltException nvae)
 		{
@@ -11393,7 +11510,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			this.transition = DFA24_transition;
 		}
 
-		public override string Description { get { return "193:1: classMember : ( ( fieldModifier )* Function ( Ampersand )? qualifiedName parametersDefinition ( bracketedBlock | SemiColon ) | varDefinition SemiColon | fieldDefinition SemiColon | constDefinition SemiColon | Use qualifiedName ( Comma qualifiedName )* SemiColon );"; } }
+		public override string Description { get { return "197:1: classMember : ( ( fieldModifier )* Function ( Ampersand )? qualifiedName parametersDefinition ( bracketedBlock | SemiColon ) | varDefinition SemiColon | fieldDefinition SemiColon | constDefinition SemiColon | Use qualifiedName ( Comma qualifiedName )* SemiColon );"; } }
 
 		public override void Error(NoViableAltException nvae)
 		{
@@ -11536,7 +11653,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			this.transition = DFA39_transition;
 		}
 
-		public override string Description { get { return "319:18: ( functionArguments )?"; } }
+		public override string Description { get { return "323:18: ( functionArguments )?"; } }
 
 		public override void Error(NoViableAltException nvae)
 		{
@@ -11679,7 +11796,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			this.transition = DFA41_transition;
 		}
 
-		public override string Description { get { return "368:30: ( functionArguments )?"; } }
+		public override string Description { get { return "372:30: ( functionArguments )?"; } }
 
 		public override void Error(NoViableAltException nvae)
 		{
@@ -11822,7 +11939,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			this.transition = DFA42_transition;
 		}
 
-		public override string Description { get { return "372:32: ( functionArguments )?"; } }
+		public override string Description { get { return "377:32: ( functionArguments )?"; } }
 
 		public override void Error(NoViableAltException nvae)
 		{
@@ -11965,7 +12082,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			this.transition = DFA44_transition;
 		}
 
-		public override string Description { get { return "375:30: ( functionArguments )?"; } }
+		public override string Description { get { return "380:30: ( functionArguments )?"; } }
 
 		public override void Error(NoViableAltException nvae)
 		{
@@ -12090,7 +12207,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			this.transition = DFA46_transition;
 		}
 
-		public override string Description { get { return "()+ loopback of 212:26: ( Catch OpenRoundBracket qualifiedName variable CloseRoundBracket bracketedBlock )+"; } }
+		public override string Description { get { return "()+ loopback of 216:26: ( Catch OpenRoundBracket qualifiedName variable CloseRoundBracket bracketedBlock )+"; } }
 
 		public override void Error(NoViableAltException nvae)
 		{
@@ -12214,7 +12331,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			this.transition = DFA47_transition;
 		}
 
-		public override string Description { get { return "213:7: ( Finally bracketedBlock )?"; } }
+		public override string Description { get { return "217:7: ( Finally bracketedBlock )?"; } }
 
 		public override void Error(NoViableAltException nvae)
 		{
@@ -12353,7 +12470,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			this.transition = DFA58_transition;
 		}
 
-		public override string Description { get { return "155:1: statement : ( BodyString |{...}? => commaList ( SemiColon )? | bracketedBlock | classDefinition | interfaceDefinition | functionDefinition | namespaceBlock | If OpenRoundBracket expression CloseRoundBracket statement ( conditional )? | While OpenRoundBracket expression CloseRoundBracket statement | Do statement While OpenRoundBracket expression CloseRoundBracket SemiColon | For OpenRoundBracket forInit forCondition forUpdate CloseRoundBracket statement | Foreach OpenRoundBracket expression As arrayEntry CloseRoundBracket statement | Switch OpenRoundBracket expression CloseRoundBracket OpenCurlyBracket cases CloseCurlyBracket | tryStatement | UnquotedString Colon | simpleStatement ( SemiColon |{...}?) | SemiColon );"; } }
+		public override string Description { get { return "156:1: statement : ( BodyString |{...}? => commaList ( SemiColon )? | bracketedBlock | classDefinition | interfaceDefinition | functionDefinition | namespaceBlock | If OpenRoundBracket expression CloseRoundBracket statement ( conditional )? | While OpenRoundBracket expression CloseRoundBracket statement | Do statement While OpenRoundBracket expression CloseRoundBracket SemiColon | For OpenRoundBracket forInit forCondition forUpdate CloseRoundBracket statement | Foreach OpenRoundBracket expression As arrayEntry CloseRoundBracket statement | Switch OpenRoundBracket expression CloseRoundBracket OpenCurlyBracket cases CloseCurlyBracket | tryStatement | UnquotedString Colon | simpleStatement ( SemiColon | BodyString ) | SemiColon );"; } }
 
 		public override void Error(NoViableAltException nvae)
 		{
@@ -12496,7 +12613,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			this.transition = DFA60_transition;
 		}
 
-		public override string Description { get { return "319:18: ( functionArguments )?"; } }
+		public override string Description { get { return "323:18: ( functionArguments )?"; } }
 
 		public override void Error(NoViableAltException nvae)
 		{
@@ -12522,13 +12639,13 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			"\x1\x2E\x1\x30\x1\x31\x1\x3A\x1\x33\x1\x35\x1\x36\x1\x37\x1\x38\x1\x39"+
 			"\x1\x3B\x1\x3C\x1\x3D\x1\x3E\x1\x3F\x1\x40\x1\x41\x1\x42\x1\x43";
 		private const string DFA123_specialS =
-			"\x1\xFFFF\x1\x30\x1\xFFFF\x1\x20\x1\x1C\x1\x3E\x1\x16\x1\x1B\x1\x14\x1"+
-			"\x33\x1\x1E\x1\xFFFF\x1\x3B\x1\x26\x1\x1\x1\x2C\x1\x7\x1\x34\x1\xF\x1"+
-			"\x3D\x1\x15\x1\x8\x1\x2D\x1\x3\x1\x38\x1\x1A\x1\x2F\x1\x6\x1\x2B\x1\x0"+
-			"\x1\x24\x1\x18\x1\x40\x1\x11\x1\x36\x1\x2A\x1\xC\x1\x23\x1\x10\x1\x35\x1"+
-			"\x29\x1\x9\x1\x21\x1\x4\x1\x39\x1\x1F\x1\x2\x1\x12\x1\x3F\x1\x19\x1\x25"+
-			"\x1\x17\x1\xD\x1\x2E\x1\x3C\x1\xE\x1\x32\x1\x28\x1\xB\x1\x31\x1\x27\x1"+
-			"\xA\x1\x22\x1\x5\x1\x3A\x1\x1D\x1\x37\x1\x13\x41\xFFFF";
+			"\x1\xFFFF\x1\x39\x1\xFFFF\x1\x20\x1\x2E\x1\x37\x1\x21\x1\x38\x1\xF\x1"+
+			"\x24\x1\x30\x1\xFFFF\x1\x16\x1\xB\x1\x1F\x1\x6\x1\x3D\x1\x12\x1\x7\x1"+
+			"\x2B\x1\x4\x1\x3C\x1\x1C\x1\x36\x1\x23\x1\xE\x1\x27\x1\x3F\x1\x18\x1\x3"+
+			"\x1\x2A\x1\x17\x1\x31\x1\x1B\x1\x5\x1\x1E\x1\xA\x1\x34\x1\x22\x1\xC\x1"+
+			"\x3A\x1\x13\x1\x3E\x1\x26\x1\x2\x1\x28\x1\x2F\x1\x0\x1\x2D\x1\x14\x1\x8"+
+			"\x1\x32\x1\xD\x1\x1D\x1\x9\x1\x35\x1\x11\x1\x3B\x1\x25\x1\x29\x1\x10\x1"+
+			"\x40\x1\x1A\x1\x1\x1\x2C\x1\x15\x1\x33\x1\x19\x41\xFFFF";
 		private static readonly string[] DFA123_transitionS =
 			{
 				"\x1\x2A\x1\x2\x1\x22\x1\xFFFF\x1\x2\x1\x2D\x2\xFFFF\x1\x2\x3\xFFFF\x1"+
@@ -12709,7 +12826,7 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 			this.transition = DFA123_transition;
 		}
 
-		public override string Description { get { return "354:22: ( expression | OpenCurlyBracket expression CloseCurlyBracket | New | Clone | Echo | Print | If | Else | ElseIf | For | Foreach | While | Do | Try | Catch | Finally | Switch | Case | Default | Namespace | Function | Break | Continue | Goto | Return | Throw | Global | Static | And | Or | Xor | Instanceof | Null | List | Class | Interface | Extends | Implements | Abstract | Var | Const | As | Require | RequireOnce | Include | IncludeOnce | Public | Private | Protected | True | False | HaltCompiler | Die | Empty | Exit | Eval | Isset | IntType | IntegerType | BoolType | BooleanType | FloatType | DoubleType | RealType | StringType | ObjectType | Use )"; } }
+		public override string Description { get { return "358:22: ( expression | OpenCurlyBracket expression CloseCurlyBracket | New | Clone | Echo | Print | If | Else | ElseIf | For | Foreach | While | Do | Try | Catch | Finally | Switch | Case | Default | Namespace | Function | Break | Continue | Goto | Return | Throw | Global | Static | And | Or | Xor | Instanceof | Null | List | Class | Interface | Extends | Implements | Abstract | Var | Const | As | Require | RequireOnce | Include | IncludeOnce | Public | Private | Protected | True | False | HaltCompiler | Die | Empty | Exit | Eval | Isset | IntType | IntegerType | BoolType | BooleanType | FloatType | DoubleType | RealType | StringType | ObjectType | Use )"; } }
 
 		public override void Error(NoViableAltException nvae)
 		{
@@ -12804,279 +12921,281 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _130_in_variableVariable2973 = new BitSet(new ulong[]{0x0UL,0x4000000008000000UL,0x4UL});
 		public static readonly BitSet _131_in_qualifiedName2997 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0x2UL});
 		public static readonly BitSet _131_in_qualifiedName3176 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0x2UL});
-		public static readonly BitSet _Abstract_in_classModifier864 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Abstract_in_fieldModifier877 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Abstract_in_classModifier885 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Abstract_in_fieldModifier898 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Abstract_in_memberAccess2470 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Abstract_in_synpred344_Php2673 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _accessModifier_in_fieldModifier873 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Abstract_in_synpred343_Php2694 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _accessModifier_in_fieldModifier894 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _addition_in_bitWiseShift1835 = new BitSet(new ulong[]{0x2UL,0x200000000000UL});
 		public static readonly BitSet _addition_in_bitWiseShift1840 = new BitSet(new ulong[]{0x2UL,0x200000000000UL});
 		public static readonly BitSet _Ampersand_in_atomOrReference2139 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xFADB0F3C42E1ECF0UL,0xEUL});
-		public static readonly BitSet _Ampersand_in_bitwiseAnd1691 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _Ampersand_in_classMember674 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
+		public static readonly BitSet _Ampersand_in_bitwiseAnd1712 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _Ampersand_in_classMember695 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
 		public static readonly BitSet _Ampersand_in_functionDefinition1448 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
-		public static readonly BitSet _Ampersand_in_interfaceMember561 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
+		public static readonly BitSet _Ampersand_in_interfaceMember582 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
 		public static readonly BitSet _Ampersand_in_paramName1523 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL});
-		public static readonly BitSet _Ampersand_in_synpred305_Php1691 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _Ampersand_in_synpred304_Php1712 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _And_in_memberAccess2450 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _And_in_synpred119_Php1512 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _And_in_synpred334_Php2623 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _And_in_synpred119_Php1533 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _And_in_synpred333_Php2644 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _And_in_weakLogicalAnd1607 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _anonymousFunctionDefinition_in_atomOrReference2146 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _anonymousFunctionDefinition_in_synpred169_Php2181 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _anonymousFunctionDefinition_in_synpred169_Php2202 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _ArrayAssign_in_keyValuePair2244 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _arrayDeclaration_in_atom2305 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _arrayEntry_in_arrayDeclaration2177 = new BitSet(new ulong[]{0x12000000UL});
 		public static readonly BitSet _arrayEntry_in_arrayDeclaration2182 = new BitSet(new ulong[]{0x12000000UL});
 		public static readonly BitSet _arrayEntry_in_arrayDeclaration2199 = new BitSet(new ulong[]{0x14000000UL});
 		public static readonly BitSet _arrayEntry_in_arrayDeclaration2204 = new BitSet(new ulong[]{0x14000000UL});
-		public static readonly BitSet _arrayEntry_in_statement383 = new BitSet(new ulong[]{0x2000000UL});
-		public static readonly BitSet _arrayEntry_in_synpred292_Php383 = new BitSet(new ulong[]{0x2000000UL});
+		public static readonly BitSet _arrayEntry_in_statement384 = new BitSet(new ulong[]{0x2000000UL});
+		public static readonly BitSet _arrayEntry_in_synpred292_Php384 = new BitSet(new ulong[]{0x2000000UL});
 		public static readonly BitSet _ArrayType_in_arrayDeclaration2172 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
 		public static readonly BitSet _As_in_memberAccess2476 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _As_in_qualifiedNameWithAs355 = new BitSet(new ulong[]{0x0UL,0x200000000000000UL});
-		public static readonly BitSet _As_in_statement381 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _As_in_synpred292_Php381 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _As_in_synpred347_Php2685 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _As_in_statement382 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _As_in_synpred292_Php382 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _As_in_synpred346_Php2706 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _assignment_in_assignment1632 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _assignment_in_increment2061 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _assignment_in_synpred119_Php1514 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _assignment_in_synpred121_Php1538 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _assignment_in_synpred161_Php2072 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _assignment_in_synpred119_Php1535 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _assignment_in_synpred121_Php1559 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _assignment_in_synpred161_Php2093 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _assignment_in_weakLogicalAnd1604 = new BitSet(new ulong[]{0x42UL});
 		public static readonly BitSet _assignment_in_weakLogicalAnd1609 = new BitSet(new ulong[]{0x42UL});
 		public static readonly BitSet _atom_in_atomOrReference2156 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _atom_in_constDefinition761 = new BitSet(new ulong[]{0x10000002UL});
-		public static readonly BitSet _atom_in_constDefinition771 = new BitSet(new ulong[]{0x10000002UL});
-		public static readonly BitSet _atom_in_fieldDefinition834 = new BitSet(new ulong[]{0x10000002UL});
-		public static readonly BitSet _atom_in_fieldDefinition849 = new BitSet(new ulong[]{0x10000002UL});
+		public static readonly BitSet _atom_in_constDefinition782 = new BitSet(new ulong[]{0x10000002UL});
+		public static readonly BitSet _atom_in_constDefinition792 = new BitSet(new ulong[]{0x10000002UL});
+		public static readonly BitSet _atom_in_fieldDefinition855 = new BitSet(new ulong[]{0x10000002UL});
+		public static readonly BitSet _atom_in_fieldDefinition870 = new BitSet(new ulong[]{0x10000002UL});
 		public static readonly BitSet _atom_in_paramDef1505 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _atom_in_simpleStatement1169 = new BitSet(new ulong[]{0x10000002UL});
 		public static readonly BitSet _atom_in_simpleStatement1181 = new BitSet(new ulong[]{0x10000002UL});
-		public static readonly BitSet _atom_in_synpred171_Php2197 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _atom_in_synpred80_Php1006 = new BitSet(new ulong[]{0x10000002UL});
-		public static readonly BitSet _atom_in_synpred80_Php1021 = new BitSet(new ulong[]{0x10000002UL});
-		public static readonly BitSet _atom_in_varDefinition791 = new BitSet(new ulong[]{0x10000002UL});
-		public static readonly BitSet _atom_in_varDefinition806 = new BitSet(new ulong[]{0x10000002UL});
+		public static readonly BitSet _atom_in_synpred171_Php2218 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _atom_in_synpred80_Php1027 = new BitSet(new ulong[]{0x10000002UL});
+		public static readonly BitSet _atom_in_synpred80_Php1042 = new BitSet(new ulong[]{0x10000002UL});
+		public static readonly BitSet _atom_in_varDefinition812 = new BitSet(new ulong[]{0x10000002UL});
+		public static readonly BitSet _atom_in_varDefinition827 = new BitSet(new ulong[]{0x10000002UL});
 		public static readonly BitSet _atomOrReference_in_newOrClone2127 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Bang_in_logicalNot1910 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _bitwiseAnd_in_bitwiseXor1669 = new BitSet(new ulong[]{0x2UL,0x1UL});
-		public static readonly BitSet _bitwiseAnd_in_bitwiseXor1675 = new BitSet(new ulong[]{0x2UL,0x1UL});
-		public static readonly BitSet _bitwiseAnd_in_synpred304_Php1675 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _bitwiseOr_in_logicalAnd1633 = new BitSet(new ulong[]{0x2UL,0x20000UL});
-		public static readonly BitSet _bitwiseOr_in_logicalAnd1639 = new BitSet(new ulong[]{0x2UL,0x20000UL});
-		public static readonly BitSet _bitwiseOr_in_synpred302_Php1639 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _bitwiseAnd_in_bitwiseXor1690 = new BitSet(new ulong[]{0x2UL,0x1UL});
+		public static readonly BitSet _bitwiseAnd_in_bitwiseXor1696 = new BitSet(new ulong[]{0x2UL,0x1UL});
+		public static readonly BitSet _bitwiseAnd_in_synpred303_Php1696 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _bitwiseOr_in_logicalAnd1654 = new BitSet(new ulong[]{0x2UL,0x20000UL});
+		public static readonly BitSet _bitwiseOr_in_logicalAnd1660 = new BitSet(new ulong[]{0x2UL,0x20000UL});
+		public static readonly BitSet _bitwiseOr_in_synpred301_Php1660 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _bitWiseShift_in_comparisionCheck1817 = new BitSet(new ulong[]{0x20000002UL});
 		public static readonly BitSet _bitWiseShift_in_comparisionCheck1822 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _bitwiseXor_in_bitwiseOr1651 = new BitSet(new ulong[]{0x2UL,0x100000000UL});
-		public static readonly BitSet _bitwiseXor_in_bitwiseOr1657 = new BitSet(new ulong[]{0x2UL,0x100000000UL});
-		public static readonly BitSet _bitwiseXor_in_synpred303_Php1657 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _bitwiseXor_in_bitwiseOr1672 = new BitSet(new ulong[]{0x2UL,0x100000000UL});
+		public static readonly BitSet _bitwiseXor_in_bitwiseOr1678 = new BitSet(new ulong[]{0x2UL,0x100000000UL});
+		public static readonly BitSet _bitwiseXor_in_synpred302_Php1678 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _BodyString_in_prog327 = new BitSet(new ulong[]{0x0UL,0x200000UL});
-		public static readonly BitSet _BodyString_in_statement226 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _BodyString_in_statement227 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _BodyString_in_statement454 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _BodyString_in_synpred1_Php110 = new BitSet(new ulong[]{0x0UL,0x200000UL});
 		public static readonly BitSet _boolean_in_atom2295 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _boolean_in_synpred189_Php2371 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _boolean_in_synpred189_Php2392 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _BooleanType_in_memberAccess2525 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _BooleanType_in_synpred366_Php2791 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _BooleanType_in_synpred365_Php2812 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _BoolType_in_memberAccess2521 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _BoolType_in_synpred365_Php2777 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _BoolType_in_synpred364_Php2798 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _bracketedBlock_in_anonymousFunctionDefinition1435 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _bracketedBlock_in_classMember685 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _bracketedBlock_in_classMember706 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _bracketedBlock_in_functionDefinition1455 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _bracketedBlock_in_namespaceBlock411 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _bracketedBlock_in_statement256 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _bracketedBlock_in_synpred71_Php910 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _bracketedBlock_in_synpred72_Php925 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _bracketedBlock_in_statement257 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _bracketedBlock_in_synpred71_Php931 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _bracketedBlock_in_synpred72_Php946 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _bracketedBlock_in_tryStatement1094 = new BitSet(new ulong[]{0x100000UL});
 		public static readonly BitSet _bracketedBlock_in_tryStatement1110 = new BitSet(new ulong[]{0x80000000100002UL});
 		public static readonly BitSet _bracketedBlock_in_tryStatement1120 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Break_in_memberAccess2436 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Break_in_simpleStatement1195 = new BitSet(new ulong[]{0x2UL,0x1000UL});
-		public static readonly BitSet _Break_in_synpred327_Php2585 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Break_in_synpred83_Php1047 = new BitSet(new ulong[]{0x2UL,0x1000UL});
-		public static readonly BitSet _Case_in_casestatement1276 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _Break_in_synpred326_Php2606 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Break_in_synpred83_Php1068 = new BitSet(new ulong[]{0x2UL,0x1000UL});
+		public static readonly BitSet _Case_in_casestatement1297 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _Case_in_memberAccess2428 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Case_in_synpred323_Php2569 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _cases_in_statement405 = new BitSet(new ulong[]{0x1000000UL});
-		public static readonly BitSet _cases_in_synpred293_Php405 = new BitSet(new ulong[]{0x1000000UL});
-		public static readonly BitSet _casestatement_in_cases1246 = new BitSet(new ulong[]{0x400080000UL});
-		public static readonly BitSet _casestatement_in_cases1255 = new BitSet(new ulong[]{0x80002UL});
-		public static readonly BitSet _casestatement_in_cases1264 = new BitSet(new ulong[]{0x80002UL});
-		public static readonly BitSet _casestatement_in_synpred298_Php1246 = new BitSet(new ulong[]{0x400080000UL});
-		public static readonly BitSet _casestatement_in_synpred298_Php1255 = new BitSet(new ulong[]{0x80002UL});
+		public static readonly BitSet _Case_in_synpred322_Php2590 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _cases_in_statement406 = new BitSet(new ulong[]{0x1000000UL});
+		public static readonly BitSet _cases_in_synpred293_Php406 = new BitSet(new ulong[]{0x1000000UL});
+		public static readonly BitSet _casestatement_in_cases1267 = new BitSet(new ulong[]{0x400080000UL});
+		public static readonly BitSet _casestatement_in_cases1276 = new BitSet(new ulong[]{0x80002UL});
+		public static readonly BitSet _casestatement_in_cases1285 = new BitSet(new ulong[]{0x80002UL});
+		public static readonly BitSet _casestatement_in_synpred297_Php1267 = new BitSet(new ulong[]{0x400080000UL});
+		public static readonly BitSet _casestatement_in_synpred297_Php1276 = new BitSet(new ulong[]{0x80002UL});
 		public static readonly BitSet _Catch_in_memberAccess2422 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Catch_in_synpred320_Php2557 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Catch_in_synpred71_Php900 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
+		public static readonly BitSet _Catch_in_synpred319_Php2578 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Catch_in_synpred71_Php921 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
 		public static readonly BitSet _Catch_in_tryStatement1100 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _Class_in_classDefinition594 = new BitSet(new ulong[]{0x0UL,0x200000000000000UL});
+		public static readonly BitSet _Class_in_classDefinition615 = new BitSet(new ulong[]{0x0UL,0x200000000000000UL});
 		public static readonly BitSet _Class_in_memberAccess2462 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Class_in_synpred340_Php2657 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _classDefinition_in_statement264 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _classDefinition_in_synpred10_Php264 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _classMember_in_classDefinition641 = new BitSet(new ulong[]{0x1000000041000010UL,0x7001003800000000UL});
+		public static readonly BitSet _Class_in_synpred339_Php2678 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _classDefinition_in_statement265 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _classDefinition_in_synpred10_Php265 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _classMember_in_classDefinition662 = new BitSet(new ulong[]{0x1000000041000010UL,0x7001003800000000UL});
 		public static readonly BitSet _ClassMember_in_constantOrStaticAccessor2769 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0x2UL});
 		public static readonly BitSet _ClassMember_in_synpred287_Php2743 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL,0x4UL});
+		public static readonly BitSet _ClassMember_in_synpred377_Php2918 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL,0x4UL});
 		public static readonly BitSet _ClassMember_in_variableOrStaticAccessor2743 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL,0x4UL});
-		public static readonly BitSet _classModifier_in_classDefinition589 = new BitSet(new ulong[]{0x200000UL});
+		public static readonly BitSet _classModifier_in_classDefinition610 = new BitSet(new ulong[]{0x200000UL});
 		public static readonly BitSet _Clone_in_memberAccess2400 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Clone_in_newOrClone2120 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xF2DB0F3C42E1ECF0UL,0xEUL});
-		public static readonly BitSet _Clone_in_synpred167_Php2144 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xF2DB0F3C42E1ECF0UL,0xEUL});
-		public static readonly BitSet _Clone_in_synpred309_Php2503 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _CloseCurlyBracket_in_bracketedBlock473 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _CloseCurlyBracket_in_classDefinition646 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _CloseCurlyBracket_in_indexer2458 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _CloseCurlyBracket_in_interfaceDefinition523 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Clone_in_synpred167_Php2165 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xF2DB0F3C42E1ECF0UL,0xEUL});
+		public static readonly BitSet _Clone_in_synpred308_Php2524 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _CloseCurlyBracket_in_bracketedBlock494 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _CloseCurlyBracket_in_classDefinition667 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _CloseCurlyBracket_in_indexer2479 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _CloseCurlyBracket_in_interfaceDefinition544 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _CloseCurlyBracket_in_memberAccess2391 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _CloseCurlyBracket_in_statement407 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _CloseCurlyBracket_in_synpred293_Php407 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _CloseCurlyBracket_in_statement408 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _CloseCurlyBracket_in_synpred293_Php408 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _CloseCurlyBracket_in_variableVariable2984 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _CloseRoundBracket_in_arrayDeclaration2191 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _CloseRoundBracket_in_conditional1163 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
+		public static readonly BitSet _CloseRoundBracket_in_conditional1184 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
 		public static readonly BitSet _CloseRoundBracket_in_functionArguments2342 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _CloseRoundBracket_in_increment2075 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _CloseRoundBracket_in_listVariables1663 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _CloseRoundBracket_in_negateOrCast1967 = new BitSet(new ulong[]{0xF7F61FACC0BF0370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _CloseRoundBracket_in_parametersDefinition1480 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _CloseRoundBracket_in_statement302 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
-		public static readonly BitSet _CloseRoundBracket_in_statement325 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
-		public static readonly BitSet _CloseRoundBracket_in_statement345 = new BitSet(new ulong[]{0x0UL,0x100000000000UL});
-		public static readonly BitSet _CloseRoundBracket_in_statement365 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
-		public static readonly BitSet _CloseRoundBracket_in_statement385 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
-		public static readonly BitSet _CloseRoundBracket_in_statement401 = new BitSet(new ulong[]{0x0UL,0x8000000UL});
-		public static readonly BitSet _CloseRoundBracket_in_synpred125_Php1576 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _CloseRoundBracket_in_synpred147_Php1943 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _CloseRoundBracket_in_synpred15_Php302 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
-		public static readonly BitSet _CloseRoundBracket_in_synpred16_Php325 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
-		public static readonly BitSet _CloseRoundBracket_in_synpred290_Php345 = new BitSet(new ulong[]{0x0UL,0x100000000000UL});
-		public static readonly BitSet _CloseRoundBracket_in_synpred291_Php365 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
-		public static readonly BitSet _CloseRoundBracket_in_synpred292_Php385 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
-		public static readonly BitSet _CloseRoundBracket_in_synpred293_Php401 = new BitSet(new ulong[]{0x0UL,0x8000000UL});
-		public static readonly BitSet _CloseRoundBracket_in_synpred71_Php908 = new BitSet(new ulong[]{0x0UL,0x8000000UL});
+		public static readonly BitSet _CloseRoundBracket_in_statement303 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
+		public static readonly BitSet _CloseRoundBracket_in_statement326 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
+		public static readonly BitSet _CloseRoundBracket_in_statement346 = new BitSet(new ulong[]{0x0UL,0x100000000000UL});
+		public static readonly BitSet _CloseRoundBracket_in_statement366 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
+		public static readonly BitSet _CloseRoundBracket_in_statement386 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
+		public static readonly BitSet _CloseRoundBracket_in_statement402 = new BitSet(new ulong[]{0x0UL,0x8000000UL});
+		public static readonly BitSet _CloseRoundBracket_in_synpred125_Php1597 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _CloseRoundBracket_in_synpred147_Php1964 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _CloseRoundBracket_in_synpred15_Php303 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
+		public static readonly BitSet _CloseRoundBracket_in_synpred16_Php326 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
+		public static readonly BitSet _CloseRoundBracket_in_synpred290_Php346 = new BitSet(new ulong[]{0x0UL,0x100000000000UL});
+		public static readonly BitSet _CloseRoundBracket_in_synpred291_Php366 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
+		public static readonly BitSet _CloseRoundBracket_in_synpred292_Php386 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
+		public static readonly BitSet _CloseRoundBracket_in_synpred293_Php402 = new BitSet(new ulong[]{0x0UL,0x8000000UL});
+		public static readonly BitSet _CloseRoundBracket_in_synpred71_Php929 = new BitSet(new ulong[]{0x0UL,0x8000000UL});
 		public static readonly BitSet _CloseRoundBracket_in_tryStatement1108 = new BitSet(new ulong[]{0x0UL,0x8000000UL});
 		public static readonly BitSet _CloseSquareBracket_in_arrayDeclaration2213 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _CloseSquareBracket_in_indexer2446 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Colon_in_statement425 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Colon_in_synpred295_Php425 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Colon_in_synpred300_Php1600 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _Colon_in_ternary1600 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _CloseSquareBracket_in_indexer2467 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Colon_in_statement426 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Colon_in_synpred295_Php426 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Colon_in_synpred299_Php1621 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _Colon_in_ternary1621 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _Comma_in_arrayDeclaration2180 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _Comma_in_arrayDeclaration2186 = new BitSet(new ulong[]{0x2000000UL});
 		public static readonly BitSet _Comma_in_arrayDeclaration2202 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _Comma_in_arrayDeclaration2208 = new BitSet(new ulong[]{0x4000000UL});
-		public static readonly BitSet _Comma_in_classDefinition621 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
-		public static readonly BitSet _Comma_in_classMember735 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
+		public static readonly BitSet _Comma_in_classDefinition642 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
+		public static readonly BitSet _Comma_in_classMember756 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
 		public static readonly BitSet _Comma_in_commaList1539 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _Comma_in_constDefinition765 = new BitSet(new ulong[]{0x0UL,0x200000000000000UL});
-		public static readonly BitSet _Comma_in_fieldDefinition841 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL});
+		public static readonly BitSet _Comma_in_constDefinition786 = new BitSet(new ulong[]{0x0UL,0x200000000000000UL});
+		public static readonly BitSet _Comma_in_fieldDefinition862 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL});
 		public static readonly BitSet _Comma_in_functionArguments2334 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _Comma_in_interfaceDefinition498 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
+		public static readonly BitSet _Comma_in_interfaceDefinition519 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
 		public static readonly BitSet _Comma_in_listVariables1656 = new BitSet(new ulong[]{0xF7F61F2CD2BF0250UL,0xF2DB0F3C42E1ECF0UL,0xEUL});
 		public static readonly BitSet _Comma_in_parametersDefinition1472 = new BitSet(new ulong[]{0xF7F61F2CC0BF0370UL,0xFADB0F3C42E1ECF0UL,0xAUL});
 		public static readonly BitSet _Comma_in_simpleStatement1152 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL,0x4UL});
 		public static readonly BitSet _Comma_in_simpleStatement1174 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL});
-		public static readonly BitSet _Comma_in_synpred125_Php1564 = new BitSet(new ulong[]{0xF7F61F2CD2BF0250UL,0xF2DB0F3C42E1ECF0UL,0xEUL});
-		public static readonly BitSet _Comma_in_synpred76_Php981 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL,0x4UL});
-		public static readonly BitSet _Comma_in_synpred80_Php1013 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL});
+		public static readonly BitSet _Comma_in_synpred125_Php1585 = new BitSet(new ulong[]{0xF7F61F2CD2BF0250UL,0xF2DB0F3C42E1ECF0UL,0xEUL});
+		public static readonly BitSet _Comma_in_synpred76_Php1002 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL,0x4UL});
+		public static readonly BitSet _Comma_in_synpred80_Php1034 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL});
 		public static readonly BitSet _Comma_in_useStatement375 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
-		public static readonly BitSet _Comma_in_varDefinition798 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL});
-		public static readonly BitSet _commaList_in_forCondition1214 = new BitSet(new ulong[]{0x0UL,0x100000000000UL});
-		public static readonly BitSet _commaList_in_forInit1197 = new BitSet(new ulong[]{0x0UL,0x100000000000UL});
-		public static readonly BitSet _commaList_in_forUpdate1231 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Comma_in_varDefinition819 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL});
+		public static readonly BitSet _commaList_in_forCondition1235 = new BitSet(new ulong[]{0x0UL,0x100000000000UL});
+		public static readonly BitSet _commaList_in_forInit1218 = new BitSet(new ulong[]{0x0UL,0x100000000000UL});
+		public static readonly BitSet _commaList_in_forUpdate1252 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _commaList_in_simpleStatement1135 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _commaList_in_statement239 = new BitSet(new ulong[]{0x2UL,0x100000000000UL});
-		public static readonly BitSet _commaList_in_synpred6_Php239 = new BitSet(new ulong[]{0x2UL,0x100000000000UL});
-		public static readonly BitSet _commaList_in_synpred73_Php949 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _comparisionCheck_in_equalityCheck1705 = new BitSet(new ulong[]{0x400000000002UL});
-		public static readonly BitSet _comparisionCheck_in_equalityCheck1711 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _comparisionCheck_in_synpred306_Php1711 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _commaList_in_statement240 = new BitSet(new ulong[]{0x2UL,0x100000000000UL});
+		public static readonly BitSet _commaList_in_synpred6_Php240 = new BitSet(new ulong[]{0x2UL,0x100000000000UL});
+		public static readonly BitSet _commaList_in_synpred73_Php970 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _comparisionCheck_in_equalityCheck1726 = new BitSet(new ulong[]{0x400000000002UL});
+		public static readonly BitSet _comparisionCheck_in_equalityCheck1732 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _comparisionCheck_in_synpred305_Php1732 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _ComparisionOperator_in_comparisionCheck1820 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _ComparisionOperator_in_synpred134_Php1729 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _conditional_in_conditional1169 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _conditional_in_statement308 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _conditional_in_synpred15_Php308 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _conditional_in_synpred289_Php308 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _conditional_in_synpred297_Php1169 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Const_in_constDefinition755 = new BitSet(new ulong[]{0x0UL,0x200000000000000UL});
+		public static readonly BitSet _ComparisionOperator_in_synpred134_Php1750 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _conditional_in_conditional1190 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _conditional_in_statement309 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _conditional_in_synpred15_Php309 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _conditional_in_synpred289_Php309 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _conditional_in_synpred296_Php1190 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Const_in_constDefinition776 = new BitSet(new ulong[]{0x0UL,0x200000000000000UL});
 		public static readonly BitSet _Const_in_memberAccess2474 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Const_in_synpred346_Php2681 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Const_in_synpred345_Php2702 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _constantOrFunctionCall_in_atomOrReference2151 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _constantOrFunctionCall_in_synpred170_Php2189 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _constantOrFunctionCall_in_synpred170_Php2210 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _constantOrStaticAccessor_in_atom2317 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _constantOrStaticAccessor_in_constantOrFunctionCall2850 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
+		public static readonly BitSet _constantOrStaticAccessor_in_constantOrFunctionCall2871 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
 		public static readonly BitSet _constantOrStaticAccessor_in_name2681 = new BitSet(new ulong[]{0x0UL,0x38000200UL});
-		public static readonly BitSet _constantOrStaticAccessor_in_nameOrFunctionCall2935 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _constantOrStaticAccessor_in_nameOrFunctionCall2963 = new BitSet(new ulong[]{0x0UL,0x28000200UL});
+		public static readonly BitSet _constantOrStaticAccessor_in_nameOrFunctionCall2975 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
+		public static readonly BitSet _constantOrStaticAccessor_in_nameOrFunctionCall3003 = new BitSet(new ulong[]{0x0UL,0x28000200UL});
 		public static readonly BitSet _constantOrStaticAccessor_in_newOrClone2104 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _constantOrStaticAccessor_in_synpred164_Php2117 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _constantOrStaticAccessor_in_synpred164_Php2138 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _constantOrStaticAccessor_in_synpred285_Php2681 = new BitSet(new ulong[]{0x0UL,0x38000200UL});
-		public static readonly BitSet _constantOrStaticAccessor_in_synpred376_Php2850 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _constantOrStaticAccessor_in_synpred384_Php2935 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _constantOrStaticAccessor_in_synpred388_Php2963 = new BitSet(new ulong[]{0x0UL,0x28000200UL});
-		public static readonly BitSet _constDefinition_in_classMember719 = new BitSet(new ulong[]{0x0UL,0x100000000000UL});
-		public static readonly BitSet _constDefinition_in_interfaceMember540 = new BitSet(new ulong[]{0x0UL,0x100000000000UL});
+		public static readonly BitSet _constantOrStaticAccessor_in_synpred375_Php2871 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
+		public static readonly BitSet _constantOrStaticAccessor_in_synpred385_Php2975 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
+		public static readonly BitSet _constantOrStaticAccessor_in_synpred389_Php3003 = new BitSet(new ulong[]{0x0UL,0x28000200UL});
+		public static readonly BitSet _constDefinition_in_classMember740 = new BitSet(new ulong[]{0x0UL,0x100000000000UL});
+		public static readonly BitSet _constDefinition_in_interfaceMember561 = new BitSet(new ulong[]{0x0UL,0x100000000000UL});
 		public static readonly BitSet _constDefinition_in_simpleStatement1190 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _constDefinition_in_synpred81_Php1037 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _constDefinition_in_synpred81_Php1058 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Continue_in_memberAccess2438 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Continue_in_simpleStatement1203 = new BitSet(new ulong[]{0x2UL,0x1000UL});
-		public static readonly BitSet _Continue_in_synpred328_Php2589 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Continue_in_synpred85_Php1066 = new BitSet(new ulong[]{0x2UL,0x1000UL});
+		public static readonly BitSet _Continue_in_synpred327_Php2610 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Continue_in_synpred85_Php1087 = new BitSet(new ulong[]{0x2UL,0x1000UL});
 		public static readonly BitSet _Default_in_defaultcase1403 = new BitSet(new ulong[]{0x8000000UL,0x100000000000UL});
 		public static readonly BitSet _Default_in_memberAccess2430 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Default_in_synpred324_Php2573 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _defaultcase_in_cases1251 = new BitSet(new ulong[]{0x80002UL});
-		public static readonly BitSet _defaultcase_in_synpred298_Php1251 = new BitSet(new ulong[]{0x80002UL});
+		public static readonly BitSet _Default_in_synpred323_Php2594 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _defaultcase_in_cases1272 = new BitSet(new ulong[]{0x80002UL});
+		public static readonly BitSet _defaultcase_in_synpred297_Php1272 = new BitSet(new ulong[]{0x80002UL});
 		public static readonly BitSet _Die_in_memberAccess2498 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Die_in_synpred358_Php2749 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Die_in_synpred357_Php2770 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Do_in_memberAccess2418 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Do_in_statement335 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
-		public static readonly BitSet _Do_in_synpred290_Php335 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
-		public static readonly BitSet _Do_in_synpred318_Php2539 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Do_in_statement336 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
+		public static readonly BitSet _Do_in_synpred290_Php336 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
+		public static readonly BitSet _Do_in_synpred317_Php2560 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _DoubleQuotedString_in_atom2261 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _DoubleType_in_memberAccess2533 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _DoubleType_in_synpred368_Php2799 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _DoubleType_in_synpred367_Php2820 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Echo_in_memberAccess2402 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Echo_in_simpleStatement1133 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _Echo_in_synpred310_Php2507 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Echo_in_synpred73_Php947 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _Else_in_conditional1180 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
+		public static readonly BitSet _Echo_in_synpred309_Php2528 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Echo_in_synpred73_Php968 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _Else_in_conditional1201 = new BitSet(new ulong[]{0xF7F61FACC0BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
 		public static readonly BitSet _Else_in_memberAccess2408 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Else_in_synpred313_Php2519 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _ElseIf_in_conditional1157 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
+		public static readonly BitSet _Else_in_synpred312_Php2540 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _ElseIf_in_conditional1178 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
 		public static readonly BitSet _ElseIf_in_memberAccess2410 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _ElseIf_in_synpred314_Php2523 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _ElseIf_in_synpred313_Php2544 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Empty_in_memberAccess2500 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Empty_in_synpred359_Php2753 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _equalityCheck_in_bitwiseAnd1687 = new BitSet(new ulong[]{0x22UL});
-		public static readonly BitSet _equalityCheck_in_bitwiseAnd1693 = new BitSet(new ulong[]{0x22UL});
-		public static readonly BitSet _equalityCheck_in_synpred305_Php1693 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _EqualityOperator_in_equalityCheck1709 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _EqualityOperator_in_synpred306_Php1709 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _Equals_in_constDefinition759 = new BitSet(new ulong[]{0xF7F61FACC0BF0350UL,0xF2DB4FBE62E9FCF2UL,0xEUL});
-		public static readonly BitSet _Equals_in_constDefinition769 = new BitSet(new ulong[]{0xF7F61FACC0BF0350UL,0xF2DB4FBE62E9FCF2UL,0xEUL});
-		public static readonly BitSet _Equals_in_fieldDefinition832 = new BitSet(new ulong[]{0xF7F61FACC0BF0350UL,0xF2DB4FBE62E9FCF2UL,0xEUL});
-		public static readonly BitSet _Equals_in_fieldDefinition847 = new BitSet(new ulong[]{0xF7F61FACC0BF0350UL,0xF2DB4FBE62E9FCF2UL,0xEUL});
+		public static readonly BitSet _Empty_in_synpred358_Php2774 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _equalityCheck_in_bitwiseAnd1708 = new BitSet(new ulong[]{0x22UL});
+		public static readonly BitSet _equalityCheck_in_bitwiseAnd1714 = new BitSet(new ulong[]{0x22UL});
+		public static readonly BitSet _equalityCheck_in_synpred304_Php1714 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _EqualityOperator_in_equalityCheck1730 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _EqualityOperator_in_synpred305_Php1730 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _Equals_in_constDefinition780 = new BitSet(new ulong[]{0xF7F61FACC0BF0350UL,0xF2DB4FBE62E9FCF2UL,0xEUL});
+		public static readonly BitSet _Equals_in_constDefinition790 = new BitSet(new ulong[]{0xF7F61FACC0BF0350UL,0xF2DB4FBE62E9FCF2UL,0xEUL});
+		public static readonly BitSet _Equals_in_fieldDefinition853 = new BitSet(new ulong[]{0xF7F61FACC0BF0350UL,0xF2DB4FBE62E9FCF2UL,0xEUL});
+		public static readonly BitSet _Equals_in_fieldDefinition868 = new BitSet(new ulong[]{0xF7F61FACC0BF0350UL,0xF2DB4FBE62E9FCF2UL,0xEUL});
 		public static readonly BitSet _Equals_in_paramDef1503 = new BitSet(new ulong[]{0xF7F61FACC0BF0350UL,0xF2DB4FBE62E9FCF2UL,0xEUL});
 		public static readonly BitSet _Equals_in_simpleStatement1167 = new BitSet(new ulong[]{0xF7F61FACC0BF0350UL,0xF2DB4FBE62E9FCF2UL,0xEUL});
 		public static readonly BitSet _Equals_in_simpleStatement1179 = new BitSet(new ulong[]{0xF7F61FACC0BF0350UL,0xF2DB4FBE62E9FCF2UL,0xEUL});
-		public static readonly BitSet _Equals_in_synpred80_Php1004 = new BitSet(new ulong[]{0xF7F61FACC0BF0350UL,0xF2DB4FBE62E9FCF2UL,0xEUL});
-		public static readonly BitSet _Equals_in_synpred80_Php1019 = new BitSet(new ulong[]{0xF7F61FACC0BF0350UL,0xF2DB4FBE62E9FCF2UL,0xEUL});
-		public static readonly BitSet _Equals_in_varDefinition789 = new BitSet(new ulong[]{0xF7F61FACC0BF0350UL,0xF2DB4FBE62E9FCF2UL,0xEUL});
-		public static readonly BitSet _Equals_in_varDefinition804 = new BitSet(new ulong[]{0xF7F61FACC0BF0350UL,0xF2DB4FBE62E9FCF2UL,0xEUL});
+		public static readonly BitSet _Equals_in_synpred80_Php1025 = new BitSet(new ulong[]{0xF7F61FACC0BF0350UL,0xF2DB4FBE62E9FCF2UL,0xEUL});
+		public static readonly BitSet _Equals_in_synpred80_Php1040 = new BitSet(new ulong[]{0xF7F61FACC0BF0350UL,0xF2DB4FBE62E9FCF2UL,0xEUL});
+		public static readonly BitSet _Equals_in_varDefinition810 = new BitSet(new ulong[]{0xF7F61FACC0BF0350UL,0xF2DB4FBE62E9FCF2UL,0xEUL});
+		public static readonly BitSet _Equals_in_varDefinition825 = new BitSet(new ulong[]{0xF7F61FACC0BF0350UL,0xF2DB4FBE62E9FCF2UL,0xEUL});
 		public static readonly BitSet _Eval_in_memberAccess2504 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Eval_in_synpred361_Php2761 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Eval_in_synpred360_Php2782 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Exit_in_memberAccess2502 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Exit_in_synpred360_Php2757 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Exit_in_synpred359_Php2778 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _expression_in_arrayEntry2229 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _expression_in_atom2312 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _expression_in_casestatement1278 = new BitSet(new ulong[]{0x8000000UL,0x100000000000UL});
+		public static readonly BitSet _expression_in_casestatement1299 = new BitSet(new ulong[]{0x8000000UL,0x100000000000UL});
 		public static readonly BitSet _expression_in_commaList1536 = new BitSet(new ulong[]{0x10000002UL});
 		public static readonly BitSet _expression_in_commaList1541 = new BitSet(new ulong[]{0x10000002UL});
-		public static readonly BitSet _expression_in_conditional1161 = new BitSet(new ulong[]{0x2000000UL});
+		public static readonly BitSet _expression_in_conditional1182 = new BitSet(new ulong[]{0x2000000UL});
 		public static readonly BitSet _expression_in_functionArguments2331 = new BitSet(new ulong[]{0x12000000UL});
 		public static readonly BitSet _expression_in_functionArguments2336 = new BitSet(new ulong[]{0x12000000UL});
 		public static readonly BitSet _expression_in_increment2073 = new BitSet(new ulong[]{0x2000000UL});
-		public static readonly BitSet _expression_in_indexer2441 = new BitSet(new ulong[]{0x4000000UL});
-		public static readonly BitSet _expression_in_indexer2456 = new BitSet(new ulong[]{0x1000000UL});
+		public static readonly BitSet _expression_in_indexer2462 = new BitSet(new ulong[]{0x4000000UL});
+		public static readonly BitSet _expression_in_indexer2477 = new BitSet(new ulong[]{0x1000000UL});
 		public static readonly BitSet _expression_in_keyValuePair2242 = new BitSet(new ulong[]{0x80UL});
 		public static readonly BitSet _expression_in_keyValuePair2246 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _expression_in_memberAccess2383 = new BitSet(new ulong[]{0x2UL});
@@ -13085,206 +13204,207 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _expression_in_simpleStatement1220 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _expression_in_simpleStatement1235 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _expression_in_simpleStatement1240 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _expression_in_statement300 = new BitSet(new ulong[]{0x2000000UL});
-		public static readonly BitSet _expression_in_statement323 = new BitSet(new ulong[]{0x2000000UL});
-		public static readonly BitSet _expression_in_statement343 = new BitSet(new ulong[]{0x2000000UL});
-		public static readonly BitSet _expression_in_statement379 = new BitSet(new ulong[]{0x200UL});
-		public static readonly BitSet _expression_in_statement399 = new BitSet(new ulong[]{0x2000000UL});
-		public static readonly BitSet _expression_in_synpred15_Php300 = new BitSet(new ulong[]{0x2000000UL});
-		public static readonly BitSet _expression_in_synpred16_Php323 = new BitSet(new ulong[]{0x2000000UL});
-		public static readonly BitSet _expression_in_synpred192_Php2389 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _expression_in_synpred290_Php343 = new BitSet(new ulong[]{0x2000000UL});
-		public static readonly BitSet _expression_in_synpred292_Php379 = new BitSet(new ulong[]{0x200UL});
-		public static readonly BitSet _expression_in_synpred293_Php399 = new BitSet(new ulong[]{0x2000000UL});
-		public static readonly BitSet _expression_in_synpred300_Php1595 = new BitSet(new ulong[]{0x8000000UL});
-		public static readonly BitSet _expression_in_synpred300_Php1602 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _expression_in_synpred307_Php2479 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _expression_in_synpred74_Php963 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _expression_in_synpred88_Php1103 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _expression_in_synpred90_Php1132 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _expression_in_ternary1595 = new BitSet(new ulong[]{0x8000000UL});
-		public static readonly BitSet _expression_in_ternary1602 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _expression_in_statement301 = new BitSet(new ulong[]{0x2000000UL});
+		public static readonly BitSet _expression_in_statement324 = new BitSet(new ulong[]{0x2000000UL});
+		public static readonly BitSet _expression_in_statement344 = new BitSet(new ulong[]{0x2000000UL});
+		public static readonly BitSet _expression_in_statement380 = new BitSet(new ulong[]{0x200UL});
+		public static readonly BitSet _expression_in_statement400 = new BitSet(new ulong[]{0x2000000UL});
+		public static readonly BitSet _expression_in_synpred15_Php301 = new BitSet(new ulong[]{0x2000000UL});
+		public static readonly BitSet _expression_in_synpred16_Php324 = new BitSet(new ulong[]{0x2000000UL});
+		public static readonly BitSet _expression_in_synpred192_Php2410 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _expression_in_synpred290_Php344 = new BitSet(new ulong[]{0x2000000UL});
+		public static readonly BitSet _expression_in_synpred292_Php380 = new BitSet(new ulong[]{0x200UL});
+		public static readonly BitSet _expression_in_synpred293_Php400 = new BitSet(new ulong[]{0x2000000UL});
+		public static readonly BitSet _expression_in_synpred299_Php1616 = new BitSet(new ulong[]{0x8000000UL});
+		public static readonly BitSet _expression_in_synpred299_Php1623 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _expression_in_synpred306_Php2500 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _expression_in_synpred74_Php984 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _expression_in_synpred88_Php1124 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _expression_in_synpred90_Php1153 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _expression_in_ternary1616 = new BitSet(new ulong[]{0x8000000UL});
+		public static readonly BitSet _expression_in_ternary1623 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _expression_in_variableVariable2982 = new BitSet(new ulong[]{0x1000000UL});
-		public static readonly BitSet _Extends_in_classDefinition600 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
-		public static readonly BitSet _Extends_in_interfaceDefinition492 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
+		public static readonly BitSet _Extends_in_classDefinition621 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
+		public static readonly BitSet _Extends_in_interfaceDefinition513 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
 		public static readonly BitSet _Extends_in_memberAccess2466 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Extends_in_synpred342_Php2665 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Extends_in_synpred341_Php2686 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _False_in_memberAccess2494 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _False_in_synpred356_Php2731 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _fieldDefinition_in_classMember709 = new BitSet(new ulong[]{0x0UL,0x100000000000UL});
-		public static readonly BitSet _fieldModifier_in_classMember665 = new BitSet(new ulong[]{0x1000000000000010UL,0x1003800000000UL});
-		public static readonly BitSet _fieldModifier_in_fieldDefinition823 = new BitSet(new ulong[]{0x10UL,0x4001003800000000UL});
-		public static readonly BitSet _fieldModifier_in_interfaceMember552 = new BitSet(new ulong[]{0x1000000000000010UL,0x1003800000000UL});
+		public static readonly BitSet _False_in_synpred355_Php2752 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _fieldDefinition_in_classMember730 = new BitSet(new ulong[]{0x0UL,0x100000000000UL});
+		public static readonly BitSet _fieldModifier_in_classMember686 = new BitSet(new ulong[]{0x1000000000000010UL,0x1003800000000UL});
+		public static readonly BitSet _fieldModifier_in_fieldDefinition844 = new BitSet(new ulong[]{0x10UL,0x4001003800000000UL});
+		public static readonly BitSet _fieldModifier_in_interfaceMember573 = new BitSet(new ulong[]{0x1000000000000010UL,0x1003800000000UL});
 		public static readonly BitSet _Finally_in_memberAccess2424 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Finally_in_synpred321_Php2561 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Finally_in_synpred72_Php923 = new BitSet(new ulong[]{0x0UL,0x8000000UL});
+		public static readonly BitSet _Finally_in_synpred320_Php2582 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Finally_in_synpred72_Php944 = new BitSet(new ulong[]{0x0UL,0x8000000UL});
 		public static readonly BitSet _Finally_in_tryStatement1118 = new BitSet(new ulong[]{0x0UL,0x8000000UL});
 		public static readonly BitSet _FloatType_in_memberAccess2529 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _FloatType_in_synpred367_Php2795 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _FloatType_in_synpred366_Php2816 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _For_in_memberAccess2412 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _For_in_statement355 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _For_in_synpred291_Php355 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _For_in_synpred315_Php2527 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _forCondition_in_statement361 = new BitSet(new ulong[]{0xF7F61FACC2BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _forCondition_in_synpred291_Php361 = new BitSet(new ulong[]{0xF7F61FACC2BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _For_in_statement356 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
+		public static readonly BitSet _For_in_synpred291_Php356 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
+		public static readonly BitSet _For_in_synpred314_Php2548 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _forCondition_in_statement362 = new BitSet(new ulong[]{0xF7F61FACC2BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _forCondition_in_synpred291_Php362 = new BitSet(new ulong[]{0xF7F61FACC2BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _Foreach_in_memberAccess2414 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Foreach_in_statement375 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _Foreach_in_synpred292_Php375 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _Foreach_in_synpred316_Php2531 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _forInit_in_statement359 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF5FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _forInit_in_synpred291_Php359 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF5FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _forUpdate_in_statement363 = new BitSet(new ulong[]{0x2000000UL});
-		public static readonly BitSet _forUpdate_in_synpred291_Php363 = new BitSet(new ulong[]{0x2000000UL});
+		public static readonly BitSet _Foreach_in_statement376 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
+		public static readonly BitSet _Foreach_in_synpred292_Php376 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
+		public static readonly BitSet _Foreach_in_synpred315_Php2552 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _forInit_in_statement360 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF5FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _forInit_in_synpred291_Php360 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF5FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _forUpdate_in_statement364 = new BitSet(new ulong[]{0x2000000UL});
+		public static readonly BitSet _forUpdate_in_synpred291_Php364 = new BitSet(new ulong[]{0x2000000UL});
 		public static readonly BitSet _Function_in_anonymousFunctionDefinition1424 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _Function_in_classMember670 = new BitSet(new ulong[]{0xF7F61F2CC0BF0270UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
+		public static readonly BitSet _Function_in_classMember691 = new BitSet(new ulong[]{0xF7F61F2CC0BF0270UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
 		public static readonly BitSet _Function_in_functionDefinition1446 = new BitSet(new ulong[]{0xF7F61F2CC0BF0270UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
-		public static readonly BitSet _Function_in_interfaceMember557 = new BitSet(new ulong[]{0xF7F61F2CC0BF0270UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
+		public static readonly BitSet _Function_in_interfaceMember578 = new BitSet(new ulong[]{0xF7F61F2CC0BF0270UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
 		public static readonly BitSet _Function_in_memberAccess2434 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Function_in_synpred326_Php2581 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _functionArguments_in_constantOrFunctionCall2852 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _functionArguments_in_constantOrFunctionCall2864 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _functionArguments_in_constantOrFunctionCall2882 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Function_in_synpred325_Php2602 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _functionArguments_in_constantOrFunctionCall2873 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _functionArguments_in_constantOrFunctionCall2885 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _functionArguments_in_constantOrFunctionCall2903 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _functionArguments_in_name2687 = new BitSet(new ulong[]{0x0UL,0x28000200UL});
 		public static readonly BitSet _functionArguments_in_name2705 = new BitSet(new ulong[]{0x0UL,0x28000200UL});
-		public static readonly BitSet _functionArguments_in_nameOrFunctionCall2906 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _functionArguments_in_nameOrFunctionCall2921 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _functionArguments_in_nameOrFunctionCall2937 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _functionArguments_in_nameOrFunctionCall2949 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _functionArguments_in_nameOrFunctionCall2975 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _functionArguments_in_nameOrFunctionCall2993 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _functionArguments_in_nameOrFunctionCall2946 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _functionArguments_in_nameOrFunctionCall2961 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _functionArguments_in_nameOrFunctionCall2977 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _functionArguments_in_nameOrFunctionCall2989 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _functionArguments_in_nameOrFunctionCall3015 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _functionArguments_in_nameOrFunctionCall3033 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _functionArguments_in_newOrClone2114 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _functionArguments_in_synpred165_Php2133 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _functionArguments_in_synpred166_Php2133 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _functionArguments_in_synpred165_Php2154 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _functionArguments_in_synpred166_Php2154 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _functionArguments_in_synpred277_Php2656 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _functionArguments_in_synpred282_Php2705 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _functionArguments_in_synpred285_Php2687 = new BitSet(new ulong[]{0x0UL,0x28000200UL});
 		public static readonly BitSet _functionArguments_in_synpred285_Php2705 = new BitSet(new ulong[]{0x0UL,0x28000200UL});
-		public static readonly BitSet _functionArguments_in_synpred372_Php2834 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _functionArguments_in_synpred374_Php2864 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _functionArguments_in_synpred375_Php2864 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _functionArguments_in_synpred376_Php2852 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _functionArguments_in_synpred376_Php2864 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _functionArguments_in_synpred378_Php2921 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _functionArguments_in_synpred379_Php2921 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _functionArguments_in_synpred380_Php2906 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _functionArguments_in_synpred380_Php2921 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _functionArguments_in_synpred382_Php2949 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _functionArguments_in_synpred383_Php2949 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _functionArguments_in_synpred384_Php2937 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _functionArguments_in_synpred384_Php2949 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _functionArguments_in_synpred386_Php2975 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _functionArguments_in_synpred387_Php2975 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _functionArguments_in_synpred388_Php2975 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _functionArguments_in_synpred58_Php2133 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _functionArguments_in_synpred61_Php2882 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _functionArguments_in_synpred63_Php2906 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _functionArguments_in_synpred66_Php2993 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _functionArguments_in_variableOrFunctionCall2834 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _functionDefinition_in_statement280 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _functionDefinition_in_synpred14_Php280 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _functionArguments_in_synpred371_Php2855 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _functionArguments_in_synpred373_Php2885 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _functionArguments_in_synpred374_Php2885 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _functionArguments_in_synpred375_Php2873 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _functionArguments_in_synpred375_Php2885 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _functionArguments_in_synpred376_Php2903 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _functionArguments_in_synpred379_Php2961 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _functionArguments_in_synpred380_Php2961 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _functionArguments_in_synpred381_Php2946 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _functionArguments_in_synpred381_Php2961 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _functionArguments_in_synpred383_Php2989 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _functionArguments_in_synpred384_Php2989 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _functionArguments_in_synpred385_Php2977 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _functionArguments_in_synpred385_Php2989 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _functionArguments_in_synpred387_Php3015 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _functionArguments_in_synpred388_Php3015 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _functionArguments_in_synpred389_Php3015 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _functionArguments_in_synpred58_Php2154 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _functionArguments_in_synpred61_Php2903 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _functionArguments_in_synpred63_Php2946 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _functionArguments_in_synpred66_Php3033 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _functionArguments_in_variableOrFunctionCall2855 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _functionDefinition_in_statement281 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _functionDefinition_in_synpred14_Php281 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Global_in_memberAccess2446 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Global_in_simpleStatement1147 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL,0x4UL});
-		public static readonly BitSet _Global_in_synpred332_Php2615 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Global_in_synpred76_Php975 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL,0x4UL});
+		public static readonly BitSet _Global_in_synpred331_Php2636 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Global_in_synpred76_Php996 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL,0x4UL});
 		public static readonly BitSet _Goto_in_memberAccess2440 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Goto_in_simpleStatement1211 = new BitSet(new ulong[]{0x0UL,0x200000000000000UL});
 		public static readonly BitSet _Goto_in_simpleStatement1226 = new BitSet(new ulong[]{0x0UL,0x200000000000000UL});
-		public static readonly BitSet _Goto_in_synpred329_Php2603 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Goto_in_synpred86_Php1085 = new BitSet(new ulong[]{0x0UL,0x200000000000000UL});
-		public static readonly BitSet _Goto_in_synpred89_Php1118 = new BitSet(new ulong[]{0x0UL,0x200000000000000UL});
+		public static readonly BitSet _Goto_in_synpred328_Php2624 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Goto_in_synpred86_Php1106 = new BitSet(new ulong[]{0x0UL,0x200000000000000UL});
+		public static readonly BitSet _Goto_in_synpred89_Php1139 = new BitSet(new ulong[]{0x0UL,0x200000000000000UL});
 		public static readonly BitSet _HaltCompiler_in_memberAccess2496 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _HaltCompiler_in_synpred357_Php2745 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Hat_in_bitwiseXor1673 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _Hat_in_synpred304_Php1673 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _HaltCompiler_in_synpred356_Php2766 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Hat_in_bitwiseXor1694 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _Hat_in_synpred303_Php1694 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _HereDoc_in_atom2266 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _If_in_memberAccess2406 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _If_in_statement296 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _If_in_synpred15_Php296 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _If_in_synpred312_Php2515 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Implements_in_classDefinition615 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
+		public static readonly BitSet _If_in_statement297 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
+		public static readonly BitSet _If_in_synpred15_Php297 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
+		public static readonly BitSet _If_in_synpred311_Php2536 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Implements_in_classDefinition636 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
 		public static readonly BitSet _Implements_in_memberAccess2468 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Implements_in_synpred343_Php2669 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Implements_in_synpred342_Php2690 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Include_in_memberAccess2482 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Include_in_synpred350_Php2707 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Include_in_synpred349_Php2728 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _IncludeOnce_in_memberAccess2484 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _IncludeOnce_in_synpred351_Php2711 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _IncludeOnce_in_synpred350_Php2732 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _increment_in_negateOrCast1958 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _increment_in_negateOrCast1974 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _IncrementOperator_in_increment2037 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xF2DB0F3C42E1ECF0UL,0xEUL});
 		public static readonly BitSet _IncrementOperator_in_increment2046 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _IncrementOperator_in_synpred159_Php2052 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _indexer_in_constantOrFunctionCall2856 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _IncrementOperator_in_synpred159_Php2073 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _indexer_in_constantOrFunctionCall2877 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
 		public static readonly BitSet _indexer_in_name2695 = new BitSet(new ulong[]{0x0UL,0x28000200UL});
 		public static readonly BitSet _indexer_in_name2713 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _indexer_in_nameOrFunctionCall2913 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _indexer_in_nameOrFunctionCall2941 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _indexer_in_nameOrFunctionCall2967 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _indexer_in_nameOrFunctionCall2953 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _indexer_in_nameOrFunctionCall2981 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _indexer_in_nameOrFunctionCall3007 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
 		public static readonly BitSet _indexer_in_synpred282_Php2695 = new BitSet(new ulong[]{0x0UL,0x28000200UL});
 		public static readonly BitSet _indexer_in_synpred283_Php2713 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _indexer_in_synpred285_Php2695 = new BitSet(new ulong[]{0x0UL,0x28000200UL});
 		public static readonly BitSet _indexer_in_synpred285_Php2713 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _indexer_in_synpred373_Php2856 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _indexer_in_synpred376_Php2856 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _indexer_in_synpred377_Php2913 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _indexer_in_synpred380_Php2913 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _indexer_in_synpred381_Php2941 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _indexer_in_synpred384_Php2941 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _indexer_in_synpred385_Php2967 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _indexer_in_synpred388_Php2967 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _indexer_in_synpred372_Php2877 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _indexer_in_synpred375_Php2877 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _indexer_in_synpred378_Php2953 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _indexer_in_synpred381_Php2953 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _indexer_in_synpred382_Php2981 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _indexer_in_synpred385_Php2981 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
+		public static readonly BitSet _indexer_in_synpred386_Php3007 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _indexer_in_synpred389_Php3007 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
 		public static readonly BitSet _InstanceMember_in_memberAccess2380 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE7AE9FDF2UL,0xEUL});
 		public static readonly BitSet _Instanceof_in_instanceOf1931 = new BitSet(new ulong[]{0xF7F61FACC0BF0370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _instanceOf_in_logicalNot1917 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Instanceof_in_memberAccess2456 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Instanceof_in_synpred143_Php1882 = new BitSet(new ulong[]{0xF7F61FACC0BF0370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _Instanceof_in_synpred337_Php2635 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Instanceof_in_synpred143_Php1903 = new BitSet(new ulong[]{0xF7F61FACC0BF0370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _Instanceof_in_synpred336_Php2656 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Integer_in_atom2278 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Integer_in_simpleStatement1197 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Integer_in_simpleStatement1205 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Integer_in_synpred185_Php2352 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Integer_in_synpred83_Php1051 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Integer_in_synpred85_Php1070 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Integer_in_synpred185_Php2373 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Integer_in_synpred83_Php1072 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Integer_in_synpred85_Php1091 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _IntegerType_in_memberAccess2517 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _IntegerType_in_synpred364_Php2773 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Interface_in_interfaceDefinition486 = new BitSet(new ulong[]{0x0UL,0x200000000000000UL});
+		public static readonly BitSet _IntegerType_in_synpred363_Php2794 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Interface_in_interfaceDefinition507 = new BitSet(new ulong[]{0x0UL,0x200000000000000UL});
 		public static readonly BitSet _Interface_in_memberAccess2464 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Interface_in_synpred341_Php2661 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _interfaceDefinition_in_statement272 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _interfaceDefinition_in_synpred11_Php272 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _interfaceMember_in_interfaceDefinition518 = new BitSet(new ulong[]{0x1000000041000010UL,0x1003800000000UL});
+		public static readonly BitSet _Interface_in_synpred340_Php2682 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _interfaceDefinition_in_statement273 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _interfaceDefinition_in_synpred11_Php273 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _interfaceMember_in_interfaceDefinition539 = new BitSet(new ulong[]{0x1000000041000010UL,0x1003800000000UL});
 		public static readonly BitSet _IntType_in_memberAccess2513 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _IntType_in_synpred363_Php2769 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _IntType_in_synpred362_Php2790 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Isset_in_memberAccess2506 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Isset_in_synpred362_Php2765 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Isset_in_synpred361_Php2786 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _keyValuePair_in_arrayEntry2225 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _keyValuePair_in_synpred179_Php2297 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _keyValuePair_in_synpred179_Php2318 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _List_in_listVariables1648 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
 		public static readonly BitSet _List_in_memberAccess2460 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _List_in_synpred125_Php1551 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _List_in_synpred339_Php2643 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _List_in_synpred125_Php1572 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
+		public static readonly BitSet _List_in_synpred338_Php2664 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _listVariables_in_assignment1622 = new BitSet(new ulong[]{0x800000000400UL});
 		public static readonly BitSet _listVariables_in_increment2051 = new BitSet(new ulong[]{0x800000000400UL});
-		public static readonly BitSet _listVariables_in_synpred121_Php1526 = new BitSet(new ulong[]{0x800000000400UL});
-		public static readonly BitSet _listVariables_in_synpred161_Php2060 = new BitSet(new ulong[]{0x800000000400UL});
-		public static readonly BitSet _LogicalAnd_in_logicalAnd1637 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _logicalAnd_in_logicalOr1615 = new BitSet(new ulong[]{0x2UL,0x40000UL});
-		public static readonly BitSet _logicalAnd_in_logicalOr1621 = new BitSet(new ulong[]{0x2UL,0x40000UL});
-		public static readonly BitSet _logicalAnd_in_synpred301_Php1621 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _LogicalAnd_in_synpred302_Php1637 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _listVariables_in_synpred121_Php1547 = new BitSet(new ulong[]{0x800000000400UL});
+		public static readonly BitSet _listVariables_in_synpred161_Php2081 = new BitSet(new ulong[]{0x800000000400UL});
+		public static readonly BitSet _LogicalAnd_in_logicalAnd1658 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _logicalAnd_in_logicalOr1636 = new BitSet(new ulong[]{0x2UL,0x40000UL});
+		public static readonly BitSet _logicalAnd_in_logicalOr1642 = new BitSet(new ulong[]{0x2UL,0x40000UL});
+		public static readonly BitSet _logicalAnd_in_synpred300_Php1642 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _LogicalAnd_in_synpred301_Php1658 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _logicalNot_in_logicalNot1912 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _logicalNot_in_multiplication1882 = new BitSet(new ulong[]{0x800000000000802UL,0x80000000UL});
 		public static readonly BitSet _logicalNot_in_multiplication1897 = new BitSet(new ulong[]{0x800000000000802UL,0x80000000UL});
-		public static readonly BitSet _LogicalOr_in_logicalOr1619 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _logicalOr_in_synpred300_Php1589 = new BitSet(new ulong[]{0x0UL,0x4000000000UL});
-		public static readonly BitSet _LogicalOr_in_synpred301_Php1619 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _logicalOr_in_ternary1589 = new BitSet(new ulong[]{0x0UL,0x4000000000UL});
-		public static readonly BitSet _logicalOr_in_ternary1606 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _memberAccess_in_constantOrFunctionCall2860 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
+		public static readonly BitSet _LogicalOr_in_logicalOr1640 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _logicalOr_in_synpred299_Php1610 = new BitSet(new ulong[]{0x0UL,0x4000000000UL});
+		public static readonly BitSet _LogicalOr_in_synpred300_Php1640 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _logicalOr_in_ternary1610 = new BitSet(new ulong[]{0x0UL,0x4000000000UL});
+		public static readonly BitSet _logicalOr_in_ternary1627 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _memberAccess_in_constantOrFunctionCall2881 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
 		public static readonly BitSet _memberAccess_in_name2699 = new BitSet(new ulong[]{0x0UL,0x28000200UL});
 		public static readonly BitSet _memberAccess_in_name2703 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
 		public static readonly BitSet _memberAccess_in_name2717 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _memberAccess_in_nameOrFunctionCall2917 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
-		public static readonly BitSet _memberAccess_in_nameOrFunctionCall2945 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
-		public static readonly BitSet _memberAccess_in_nameOrFunctionCall2971 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
+		public static readonly BitSet _memberAccess_in_nameOrFunctionCall2957 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
+		public static readonly BitSet _memberAccess_in_nameOrFunctionCall2985 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
+		public static readonly BitSet _memberAccess_in_nameOrFunctionCall3011 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
 		public static readonly BitSet _memberAccess_in_synpred281_Php2699 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _memberAccess_in_synpred282_Php2699 = new BitSet(new ulong[]{0x0UL,0x28000200UL});
 		public static readonly BitSet _memberAccess_in_synpred282_Php2703 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
@@ -13292,14 +13412,14 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _memberAccess_in_synpred285_Php2699 = new BitSet(new ulong[]{0x0UL,0x28000200UL});
 		public static readonly BitSet _memberAccess_in_synpred285_Php2703 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
 		public static readonly BitSet _memberAccess_in_synpred285_Php2717 = new BitSet(new ulong[]{0x2UL,0x28000200UL});
-		public static readonly BitSet _memberAccess_in_synpred375_Php2860 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
-		public static readonly BitSet _memberAccess_in_synpred376_Php2860 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
-		public static readonly BitSet _memberAccess_in_synpred379_Php2917 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
-		public static readonly BitSet _memberAccess_in_synpred380_Php2917 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
-		public static readonly BitSet _memberAccess_in_synpred383_Php2945 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
-		public static readonly BitSet _memberAccess_in_synpred384_Php2945 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
-		public static readonly BitSet _memberAccess_in_synpred387_Php2971 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
-		public static readonly BitSet _memberAccess_in_synpred388_Php2971 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
+		public static readonly BitSet _memberAccess_in_synpred374_Php2881 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
+		public static readonly BitSet _memberAccess_in_synpred375_Php2881 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
+		public static readonly BitSet _memberAccess_in_synpred380_Php2957 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
+		public static readonly BitSet _memberAccess_in_synpred381_Php2957 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
+		public static readonly BitSet _memberAccess_in_synpred384_Php2985 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
+		public static readonly BitSet _memberAccess_in_synpred385_Php2985 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
+		public static readonly BitSet _memberAccess_in_synpred388_Php3011 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
+		public static readonly BitSet _memberAccess_in_synpred389_Php3011 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
 		public static readonly BitSet _multiplication_in_addition1854 = new BitSet(new ulong[]{0x4000000002UL,0x200080000UL});
 		public static readonly BitSet _multiplication_in_addition1869 = new BitSet(new ulong[]{0x4000000002UL,0x200080000UL});
 		public static readonly BitSet _name_in_increment2039 = new BitSet(new ulong[]{0x2UL});
@@ -13308,281 +13428,283 @@ public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 		public static readonly BitSet _name_in_listVariables1658 = new BitSet(new ulong[]{0x12000000UL});
 		public static readonly BitSet _name_in_listVariables1669 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _name_in_newOrClone2122 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _name_in_synpred125_Php1557 = new BitSet(new ulong[]{0x12000000UL});
-		public static readonly BitSet _name_in_synpred125_Php1568 = new BitSet(new ulong[]{0x12000000UL});
-		public static readonly BitSet _name_in_synpred159_Php2050 = new BitSet(new ulong[]{0x0UL,0x100UL});
-		public static readonly BitSet _name_in_synpred167_Php2146 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _name_in_variableOrFunctionCall2830 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
+		public static readonly BitSet _name_in_synpred125_Php1578 = new BitSet(new ulong[]{0x12000000UL});
+		public static readonly BitSet _name_in_synpred125_Php1589 = new BitSet(new ulong[]{0x12000000UL});
+		public static readonly BitSet _name_in_synpred159_Php2071 = new BitSet(new ulong[]{0x0UL,0x100UL});
+		public static readonly BitSet _name_in_synpred167_Php2167 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _name_in_variableOrFunctionCall2851 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
 		public static readonly BitSet _nameOrFunctionCall_in_atomOrReference2141 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _nameOrFunctionCall_in_newOrClone2100 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _nameOrFunctionCall_in_synpred163_Php2113 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _nameOrFunctionCall_in_synpred164_Php2113 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _nameOrFunctionCall_in_synpred163_Php2134 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _nameOrFunctionCall_in_synpred164_Php2134 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Namespace_in_memberAccess2432 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Namespace_in_namespaceBlock407 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
 		public static readonly BitSet _Namespace_in_namespaceDefinition392 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
-		public static readonly BitSet _Namespace_in_synpred325_Php2577 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _namespaceBlock_in_statement288 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _namespaceBlock_in_synpred13_Php288 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Namespace_in_synpred324_Php2598 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _namespaceBlock_in_statement289 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _namespaceBlock_in_synpred13_Php289 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _namespaceDefinition_in_prog331 = new BitSet(new ulong[]{0xF7F61FACC0BF3372UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
 		public static readonly BitSet _namespaceDefinition_in_synpred1_Php122 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _negateOrCast_in_instanceOf1928 = new BitSet(new ulong[]{0x2UL,0x400UL});
 		public static readonly BitSet _negateOrCast_in_instanceOf1933 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _negateOrCast_in_negateOrCast1969 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _negateOrCast_in_synpred143_Php1884 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _negateOrCast_in_synpred143_Php1905 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _New_in_memberAccess2398 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _New_in_newOrClone2097 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xFADB0F3C42E1ECF0UL,0xEUL});
 		public static readonly BitSet _New_in_newOrClone2110 = new BitSet(new ulong[]{0x0UL,0x1000000000000UL});
-		public static readonly BitSet _New_in_synpred164_Php2109 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xFADB0F3C42E1ECF0UL,0xEUL});
-		public static readonly BitSet _New_in_synpred166_Php2127 = new BitSet(new ulong[]{0x0UL,0x1000000000000UL});
-		public static readonly BitSet _New_in_synpred308_Php2499 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _New_in_synpred164_Php2130 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xFADB0F3C42E1ECF0UL,0xEUL});
+		public static readonly BitSet _New_in_synpred166_Php2148 = new BitSet(new ulong[]{0x0UL,0x1000000000000UL});
+		public static readonly BitSet _New_in_synpred307_Php2520 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _newOrClone_in_increment2066 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _newOrClone_in_synpred162_Php2080 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _newOrClone_in_synpred162_Php2101 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Null_in_atom2300 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Null_in_memberAccess2458 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Null_in_synpred190_Php2379 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Null_in_synpred338_Php2639 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Null_in_synpred190_Php2400 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Null_in_synpred337_Php2660 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _ObjectType_in_memberAccess2548 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _ObjectType_in_synpred371_Php2811 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _OpenCurlyBracket_in_bracketedBlock464 = new BitSet(new ulong[]{0xF7F61FACC1BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
-		public static readonly BitSet _OpenCurlyBracket_in_classDefinition637 = new BitSet(new ulong[]{0x1000000041000010UL,0x7001003800000000UL});
-		public static readonly BitSet _OpenCurlyBracket_in_indexer2454 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _OpenCurlyBracket_in_interfaceDefinition514 = new BitSet(new ulong[]{0x1000000041000010UL,0x1003800000000UL});
+		public static readonly BitSet _ObjectType_in_synpred370_Php2832 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _OpenCurlyBracket_in_bracketedBlock485 = new BitSet(new ulong[]{0xF7F61FACC1BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
+		public static readonly BitSet _OpenCurlyBracket_in_classDefinition658 = new BitSet(new ulong[]{0x1000000041000010UL,0x7001003800000000UL});
+		public static readonly BitSet _OpenCurlyBracket_in_indexer2475 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _OpenCurlyBracket_in_interfaceDefinition535 = new BitSet(new ulong[]{0x1000000041000010UL,0x1003800000000UL});
 		public static readonly BitSet _OpenCurlyBracket_in_memberAccess2387 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _OpenCurlyBracket_in_statement403 = new BitSet(new ulong[]{0x400080000UL});
-		public static readonly BitSet _OpenCurlyBracket_in_synpred293_Php403 = new BitSet(new ulong[]{0x400080000UL});
+		public static readonly BitSet _OpenCurlyBracket_in_statement404 = new BitSet(new ulong[]{0x400080000UL});
+		public static readonly BitSet _OpenCurlyBracket_in_synpred293_Php404 = new BitSet(new ulong[]{0x400080000UL});
 		public static readonly BitSet _OpenCurlyBracket_in_variableVariable2980 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _OpenRoundBracket_in_arrayDeclaration2174 = new BitSet(new ulong[]{0xF7F61FACD2BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _OpenRoundBracket_in_conditional1159 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _OpenRoundBracket_in_conditional1180 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _OpenRoundBracket_in_functionArguments2328 = new BitSet(new ulong[]{0xF7F61FACC2BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _OpenRoundBracket_in_increment2071 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _OpenRoundBracket_in_listVariables1650 = new BitSet(new ulong[]{0xF7F61F2CD2BF0250UL,0xF2DB0F3C42E1ECF0UL,0xEUL});
 		public static readonly BitSet _OpenRoundBracket_in_negateOrCast1963 = new BitSet(new ulong[]{0x100010000030100UL,0x802010002002800UL});
 		public static readonly BitSet _OpenRoundBracket_in_parametersDefinition1466 = new BitSet(new ulong[]{0xF7F61F2CC2BF0370UL,0xFADB0F3C42E1ECF0UL,0xAUL});
-		public static readonly BitSet _OpenRoundBracket_in_statement298 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _OpenRoundBracket_in_statement321 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _OpenRoundBracket_in_statement341 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _OpenRoundBracket_in_statement357 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF5FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _OpenRoundBracket_in_statement377 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _OpenRoundBracket_in_statement397 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _OpenRoundBracket_in_synpred125_Php1553 = new BitSet(new ulong[]{0xF7F61F2CD2BF0250UL,0xF2DB0F3C42E1ECF0UL,0xEUL});
-		public static readonly BitSet _OpenRoundBracket_in_synpred147_Php1939 = new BitSet(new ulong[]{0x100010000030100UL,0x802010002002800UL});
-		public static readonly BitSet _OpenRoundBracket_in_synpred15_Php298 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _OpenRoundBracket_in_synpred16_Php321 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _OpenRoundBracket_in_synpred290_Php341 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _OpenRoundBracket_in_synpred291_Php357 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF5FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _OpenRoundBracket_in_synpred292_Php377 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _OpenRoundBracket_in_synpred293_Php397 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _OpenRoundBracket_in_synpred71_Php902 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
+		public static readonly BitSet _OpenRoundBracket_in_statement299 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _OpenRoundBracket_in_statement322 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _OpenRoundBracket_in_statement342 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _OpenRoundBracket_in_statement358 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF5FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _OpenRoundBracket_in_statement378 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _OpenRoundBracket_in_statement398 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _OpenRoundBracket_in_synpred125_Php1574 = new BitSet(new ulong[]{0xF7F61F2CD2BF0250UL,0xF2DB0F3C42E1ECF0UL,0xEUL});
+		public static readonly BitSet _OpenRoundBracket_in_synpred147_Php1960 = new BitSet(new ulong[]{0x100010000030100UL,0x802010002002800UL});
+		public static readonly BitSet _OpenRoundBracket_in_synpred15_Php299 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _OpenRoundBracket_in_synpred16_Php322 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _OpenRoundBracket_in_synpred290_Php342 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _OpenRoundBracket_in_synpred291_Php358 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF5FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _OpenRoundBracket_in_synpred292_Php378 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _OpenRoundBracket_in_synpred293_Php398 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _OpenRoundBracket_in_synpred71_Php923 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
 		public static readonly BitSet _OpenRoundBracket_in_tryStatement1102 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
 		public static readonly BitSet _OpenSquareBracket_in_arrayDeclaration2196 = new BitSet(new ulong[]{0xF7F61FACD4BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _OpenSquareBracket_in_indexer2437 = new BitSet(new ulong[]{0xF7F61FACC4BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _OpenSquareBracket_in_indexer2458 = new BitSet(new ulong[]{0xF7F61FACC4BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _Or_in_memberAccess2452 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Or_in_synpred117_Php1476 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _Or_in_synpred335_Php2627 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Or_in_synpred117_Php1497 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _Or_in_synpred334_Php2648 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Or_in_weakLogicalOr1570 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _paramDef_in_parametersDefinition1469 = new BitSet(new ulong[]{0x12000000UL});
 		public static readonly BitSet _paramDef_in_parametersDefinition1474 = new BitSet(new ulong[]{0x12000000UL});
 		public static readonly BitSet _parametersDefinition_in_anonymousFunctionDefinition1426 = new BitSet(new ulong[]{0x0UL,0x1000000008000000UL});
 		public static readonly BitSet _parametersDefinition_in_anonymousFunctionDefinition1431 = new BitSet(new ulong[]{0x0UL,0x8000000UL});
-		public static readonly BitSet _parametersDefinition_in_classMember681 = new BitSet(new ulong[]{0x0UL,0x100008000000UL});
+		public static readonly BitSet _parametersDefinition_in_classMember702 = new BitSet(new ulong[]{0x0UL,0x100008000000UL});
 		public static readonly BitSet _parametersDefinition_in_functionDefinition1453 = new BitSet(new ulong[]{0x0UL,0x8000000UL});
-		public static readonly BitSet _parametersDefinition_in_interfaceMember568 = new BitSet(new ulong[]{0x0UL,0x100000000000UL});
+		public static readonly BitSet _parametersDefinition_in_interfaceMember589 = new BitSet(new ulong[]{0x0UL,0x100000000000UL});
 		public static readonly BitSet _paramName_in_paramDef1500 = new BitSet(new ulong[]{0x800000000002UL});
-		public static readonly BitSet _Pipe_in_bitwiseOr1655 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _Pipe_in_synpred303_Php1655 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _predefinedFunctionName_in_constantOrFunctionCall2878 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
-		public static readonly BitSet _predefinedFunctionName_in_nameOrFunctionCall2989 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
+		public static readonly BitSet _Pipe_in_bitwiseOr1676 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _Pipe_in_synpred302_Php1676 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _predefinedFunctionName_in_constantOrFunctionCall2899 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
+		public static readonly BitSet _predefinedFunctionName_in_nameOrFunctionCall3029 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
+		public static readonly BitSet _predefinedFunctionName_in_synpred376_Php2899 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
 		public static readonly BitSet _primitiveType_in_negateOrCast1965 = new BitSet(new ulong[]{0x2000000UL});
 		public static readonly BitSet _primitiveType_in_paramDef1496 = new BitSet(new ulong[]{0x20UL,0x4000000000000000UL});
-		public static readonly BitSet _primitiveType_in_synpred113_Php1407 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _primitiveType_in_synpred147_Php1941 = new BitSet(new ulong[]{0x2000000UL});
+		public static readonly BitSet _primitiveType_in_synpred113_Php1428 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _primitiveType_in_synpred147_Php1962 = new BitSet(new ulong[]{0x2000000UL});
 		public static readonly BitSet _Print_in_memberAccess2404 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Print_in_simpleStatement1140 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _Print_in_synpred311_Php2511 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Print_in_synpred74_Php961 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _Print_in_synpred310_Php2532 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Print_in_synpred74_Php982 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _Private_in_memberAccess2488 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Private_in_synpred353_Php2719 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Private_in_synpred352_Php2740 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Protected_in_memberAccess2490 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Protected_in_synpred354_Php2723 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Protected_in_synpred353_Php2744 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Public_in_memberAccess2486 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Public_in_synpred352_Php2715 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _qualifiedName_in_classDefinition602 = new BitSet(new ulong[]{0x0UL,0x8000020UL});
-		public static readonly BitSet _qualifiedName_in_classDefinition617 = new BitSet(new ulong[]{0x10000000UL,0x8000000UL});
-		public static readonly BitSet _qualifiedName_in_classDefinition623 = new BitSet(new ulong[]{0x10000000UL,0x8000000UL});
-		public static readonly BitSet _qualifiedName_in_classMember679 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _qualifiedName_in_classMember731 = new BitSet(new ulong[]{0x10000000UL,0x100000000000UL});
-		public static readonly BitSet _qualifiedName_in_classMember737 = new BitSet(new ulong[]{0x10000000UL,0x100000000000UL});
+		public static readonly BitSet _Public_in_synpred351_Php2736 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _qualifiedName_in_classDefinition623 = new BitSet(new ulong[]{0x0UL,0x8000020UL});
+		public static readonly BitSet _qualifiedName_in_classDefinition638 = new BitSet(new ulong[]{0x10000000UL,0x8000000UL});
+		public static readonly BitSet _qualifiedName_in_classDefinition644 = new BitSet(new ulong[]{0x10000000UL,0x8000000UL});
+		public static readonly BitSet _qualifiedName_in_classMember700 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
+		public static readonly BitSet _qualifiedName_in_classMember752 = new BitSet(new ulong[]{0x10000000UL,0x100000000000UL});
+		public static readonly BitSet _qualifiedName_in_classMember758 = new BitSet(new ulong[]{0x10000000UL,0x100000000000UL});
 		public static readonly BitSet _qualifiedName_in_constantOrStaticAccessor2766 = new BitSet(new ulong[]{0x400000UL});
 		public static readonly BitSet _qualifiedName_in_constantOrStaticAccessor2945 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _qualifiedName_in_functionDefinition1451 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _qualifiedName_in_interfaceDefinition494 = new BitSet(new ulong[]{0x10000000UL,0x8000000UL});
-		public static readonly BitSet _qualifiedName_in_interfaceDefinition500 = new BitSet(new ulong[]{0x10000000UL,0x8000000UL});
-		public static readonly BitSet _qualifiedName_in_interfaceMember566 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
+		public static readonly BitSet _qualifiedName_in_interfaceDefinition515 = new BitSet(new ulong[]{0x10000000UL,0x8000000UL});
+		public static readonly BitSet _qualifiedName_in_interfaceDefinition521 = new BitSet(new ulong[]{0x10000000UL,0x8000000UL});
+		public static readonly BitSet _qualifiedName_in_interfaceMember587 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
 		public static readonly BitSet _qualifiedName_in_namespaceBlock409 = new BitSet(new ulong[]{0x0UL,0x8000000UL});
 		public static readonly BitSet _qualifiedName_in_namespaceDefinition394 = new BitSet(new ulong[]{0x0UL,0x100000000000UL});
 		public static readonly BitSet _qualifiedName_in_paramDef1492 = new BitSet(new ulong[]{0x20UL,0x4000000000000000UL});
 		public static readonly BitSet _qualifiedName_in_qualifiedNameWithAs352 = new BitSet(new ulong[]{0x202UL});
-		public static readonly BitSet _qualifiedName_in_synpred112_Php1403 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _qualifiedName_in_synpred112_Php1424 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _qualifiedName_in_synpred287_Php2740 = new BitSet(new ulong[]{0x400000UL});
-		public static readonly BitSet _qualifiedName_in_synpred71_Php904 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL,0x4UL});
+		public static readonly BitSet _qualifiedName_in_synpred377_Php2916 = new BitSet(new ulong[]{0x400000UL});
+		public static readonly BitSet _qualifiedName_in_synpred71_Php925 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL,0x4UL});
 		public static readonly BitSet _qualifiedName_in_tryStatement1104 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL,0x4UL});
 		public static readonly BitSet _qualifiedName_in_variableOrStaticAccessor2740 = new BitSet(new ulong[]{0x400000UL});
 		public static readonly BitSet _qualifiedNameWithAs_in_useStatement372 = new BitSet(new ulong[]{0x10000000UL,0x100000000000UL});
 		public static readonly BitSet _qualifiedNameWithAs_in_useStatement377 = new BitSet(new ulong[]{0x10000000UL,0x100000000000UL});
-		public static readonly BitSet _QuestionMark_in_synpred300_Php1591 = new BitSet(new ulong[]{0xF7F61FACC8BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _QuestionMark_in_ternary1591 = new BitSet(new ulong[]{0xF7F61FACC8BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _QuestionMark_in_synpred299_Php1612 = new BitSet(new ulong[]{0xF7F61FACC8BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _QuestionMark_in_ternary1612 = new BitSet(new ulong[]{0xF7F61FACC8BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _Real_in_atom2290 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Real_in_synpred188_Php2367 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Real_in_synpred188_Php2388 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _RealType_in_memberAccess2540 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _RealType_in_synpred369_Php2803 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _RealType_in_synpred368_Php2824 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Require_in_memberAccess2478 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Require_in_synpred348_Php2689 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Require_in_synpred347_Php2710 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _RequireOnce_in_memberAccess2480 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _RequireOnce_in_synpred349_Php2703 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _RequireOnce_in_synpred348_Php2724 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _requireOperator_in_atom2310 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _requireOperator_in_synpred192_Php2387 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _requireOperator_in_synpred192_Php2408 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _Return_in_memberAccess2442 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Return_in_simpleStatement1218 = new BitSet(new ulong[]{0xF7F61FACC0BF1372UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _Return_in_synpred330_Php2607 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Return_in_synpred88_Php1099 = new BitSet(new ulong[]{0xF7F61FACC0BF1372UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _SemiColon_in_classMember689 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _SemiColon_in_classMember701 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _SemiColon_in_classMember711 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _SemiColon_in_classMember721 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Return_in_synpred329_Php2628 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Return_in_synpred88_Php1120 = new BitSet(new ulong[]{0xF7F61FACC0BF1372UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _SemiColon_in_classMember710 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _SemiColon_in_classMember722 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _SemiColon_in_classMember732 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _SemiColon_in_classMember742 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _SemiColon_in_forCondition1220 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _SemiColon_in_forInit1203 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _SemiColon_in_interfaceMember542 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _SemiColon_in_interfaceMember570 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _SemiColon_in_classMember763 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _SemiColon_in_forCondition1241 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _SemiColon_in_forInit1224 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _SemiColon_in_interfaceMember563 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _SemiColon_in_interfaceMember591 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _SemiColon_in_namespaceDefinition396 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _SemiColon_in_statement245 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _SemiColon_in_statement347 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _SemiColon_in_statement437 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _SemiColon_in_statement451 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _SemiColon_in_synpred17_Php437 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _SemiColon_in_synpred288_Php245 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _SemiColon_in_synpred290_Php347 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _SemiColon_in_synpred296_Php437 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _SemiColon_in_synpred6_Php245 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _SemiColon_in_statement246 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _SemiColon_in_statement348 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _SemiColon_in_statement444 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _SemiColon_in_statement472 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _SemiColon_in_synpred288_Php246 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _SemiColon_in_synpred290_Php348 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _SemiColon_in_synpred6_Php246 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _SemiColon_in_useStatement381 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _ShiftOperator_in_bitWiseShift1838 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _ShiftOperator_in_synpred135_Php1754 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _simpleStatement_in_statement433 = new BitSet(new ulong[]{0x2UL,0x100000000000UL});
-		public static readonly BitSet _simpleStatement_in_synpred17_Php433 = new BitSet(new ulong[]{0x2UL,0x100000000000UL});
+		public static readonly BitSet _ShiftOperator_in_synpred135_Php1775 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _simpleStatement_in_statement434 = new BitSet(new ulong[]{0x2000UL,0x100000000000UL});
+		public static readonly BitSet _simpleStatement_in_synpred17_Php434 = new BitSet(new ulong[]{0x2000UL,0x100000000000UL});
 		public static readonly BitSet _SingleQuotedString_in_atom2256 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _statement_in_bracketedBlock468 = new BitSet(new ulong[]{0xF7F61FACC1BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
-		public static readonly BitSet _statement_in_casestatement1292 = new BitSet(new ulong[]{0xF7F61FACC0BF3372UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
-		public static readonly BitSet _statement_in_conditional1165 = new BitSet(new ulong[]{0xC0000000002UL});
-		public static readonly BitSet _statement_in_conditional1182 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _statement_in_bracketedBlock489 = new BitSet(new ulong[]{0xF7F61FACC1BF3370UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
+		public static readonly BitSet _statement_in_casestatement1313 = new BitSet(new ulong[]{0xF7F61FACC0BF3372UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
+		public static readonly BitSet _statement_in_conditional1186 = new BitSet(new ulong[]{0xC0000000002UL});
+		public static readonly BitSet _statement_in_conditional1203 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _statement_in_defaultcase1411 = new BitSet(new ulong[]{0xF7F61FACC0BF3372UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
 		public static readonly BitSet _statement_in_prog341 = new BitSet(new ulong[]{0xF7F61FACC0BF3372UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
-		public static readonly BitSet _statement_in_statement304 = new BitSet(new ulong[]{0xC0000000002UL});
-		public static readonly BitSet _statement_in_statement327 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _statement_in_statement337 = new BitSet(new ulong[]{0x0UL,0x8000000000000000UL});
-		public static readonly BitSet _statement_in_statement367 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _statement_in_statement387 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _statement_in_synpred107_Php1318 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _statement_in_synpred15_Php304 = new BitSet(new ulong[]{0xC0000000002UL});
-		public static readonly BitSet _statement_in_synpred16_Php327 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _statement_in_synpred290_Php337 = new BitSet(new ulong[]{0x0UL,0x8000000000000000UL});
-		public static readonly BitSet _statement_in_synpred291_Php367 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _statement_in_synpred292_Php387 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _statement_in_synpred299_Php1292 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _statement_in_statement305 = new BitSet(new ulong[]{0xC0000000002UL});
+		public static readonly BitSet _statement_in_statement328 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _statement_in_statement338 = new BitSet(new ulong[]{0x0UL,0x8000000000000000UL});
+		public static readonly BitSet _statement_in_statement368 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _statement_in_statement388 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _statement_in_synpred107_Php1339 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _statement_in_synpred15_Php305 = new BitSet(new ulong[]{0xC0000000002UL});
+		public static readonly BitSet _statement_in_synpred16_Php328 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _statement_in_synpred290_Php338 = new BitSet(new ulong[]{0x0UL,0x8000000000000000UL});
+		public static readonly BitSet _statement_in_synpred291_Php368 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _statement_in_synpred292_Php388 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _statement_in_synpred298_Php1313 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _statement_in_synpred3_Php139 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Static_in_fieldModifier881 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Static_in_fieldModifier902 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Static_in_memberAccess2448 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Static_in_newOrClone2112 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
 		public static readonly BitSet _Static_in_simpleStatement1162 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL});
-		public static readonly BitSet _Static_in_synpred166_Php2129 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
-		public static readonly BitSet _Static_in_synpred333_Php2619 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Static_in_synpred80_Php998 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL});
+		public static readonly BitSet _Static_in_synpred166_Php2150 = new BitSet(new ulong[]{0x2UL,0x10000000UL});
+		public static readonly BitSet _Static_in_synpred332_Php2640 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Static_in_synpred80_Php1019 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL});
 		public static readonly BitSet _StringType_in_memberAccess2544 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _StringType_in_synpred370_Php2807 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _StringType_in_synpred369_Php2828 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Switch_in_memberAccess2426 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Switch_in_statement395 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _Switch_in_synpred293_Php395 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _Switch_in_synpred322_Php2565 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Switch_in_statement396 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
+		public static readonly BitSet _Switch_in_synpred293_Php396 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
+		public static readonly BitSet _Switch_in_synpred321_Php2586 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _ternary_in_assignment1637 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Throw_in_memberAccess2444 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Throw_in_simpleStatement1233 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _Throw_in_synpred331_Php2611 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Throw_in_synpred90_Php1130 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _Throw_in_synpred330_Php2632 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Throw_in_synpred90_Php1151 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 		public static readonly BitSet _True_in_memberAccess2492 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _True_in_synpred355_Php2727 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _True_in_synpred354_Php2748 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Try_in_memberAccess2420 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Try_in_synpred319_Php2543 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Try_in_synpred318_Php2564 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Try_in_tryStatement1092 = new BitSet(new ulong[]{0x0UL,0x8000000UL});
-		public static readonly BitSet _tryStatement_in_statement415 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _tryStatement_in_synpred294_Php415 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _UnquotedString_in_classDefinition596 = new BitSet(new ulong[]{0x10000000000000UL,0x8000020UL});
-		public static readonly BitSet _UnquotedString_in_constDefinition757 = new BitSet(new ulong[]{0x800000000000UL});
-		public static readonly BitSet _UnquotedString_in_constDefinition767 = new BitSet(new ulong[]{0x800000000000UL});
-		public static readonly BitSet _UnquotedString_in_interfaceDefinition488 = new BitSet(new ulong[]{0x10000000000000UL,0x8000000UL});
+		public static readonly BitSet _tryStatement_in_statement416 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _tryStatement_in_synpred294_Php416 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _UnquotedString_in_classDefinition617 = new BitSet(new ulong[]{0x10000000000000UL,0x8000020UL});
+		public static readonly BitSet _UnquotedString_in_constDefinition778 = new BitSet(new ulong[]{0x800000000000UL});
+		public static readonly BitSet _UnquotedString_in_constDefinition788 = new BitSet(new ulong[]{0x800000000000UL});
+		public static readonly BitSet _UnquotedString_in_interfaceDefinition509 = new BitSet(new ulong[]{0x10000000000000UL,0x8000000UL});
 		public static readonly BitSet _UnquotedString_in_qualifiedNameWithAs357 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _UnquotedString_in_simpleStatement1213 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _UnquotedString_in_simpleStatement1228 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _UnquotedString_in_statement423 = new BitSet(new ulong[]{0x8000000UL});
-		public static readonly BitSet _UnquotedString_in_synpred295_Php423 = new BitSet(new ulong[]{0x8000000UL});
-		public static readonly BitSet _UnquotedString_in_synpred86_Php1087 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _UnquotedString_in_synpred89_Php1120 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _UnquotedString_in_statement424 = new BitSet(new ulong[]{0x8000000UL});
+		public static readonly BitSet _UnquotedString_in_synpred295_Php424 = new BitSet(new ulong[]{0x8000000UL});
+		public static readonly BitSet _UnquotedString_in_synpred86_Php1108 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _UnquotedString_in_synpred89_Php1141 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Use_in_anonymousFunctionDefinition1429 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _Use_in_classMember729 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
+		public static readonly BitSet _Use_in_classMember750 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
 		public static readonly BitSet _Use_in_memberAccess2554 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Use_in_useStatement370 = new BitSet(new ulong[]{0xF7F61F2CC0BF0250UL,0xB2DB0F3C42E1ECF0UL,0xAUL});
 		public static readonly BitSet _useStatement_in_prog337 = new BitSet(new ulong[]{0xF7F61FACC0BF3372UL,0xFAFF5FBE7AE9FDF2UL,0xEUL});
 		public static readonly BitSet _useStatement_in_synpred2_Php135 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Var_in_memberAccess2472 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Var_in_synpred345_Php2677 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Var_in_varDefinition783 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL});
-		public static readonly BitSet _varDefinition_in_classMember699 = new BitSet(new ulong[]{0x0UL,0x100000000000UL});
+		public static readonly BitSet _Var_in_synpred344_Php2698 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Var_in_varDefinition804 = new BitSet(new ulong[]{0x0UL,0x4000000000000000UL});
+		public static readonly BitSet _varDefinition_in_classMember720 = new BitSet(new ulong[]{0x0UL,0x100000000000UL});
 		public static readonly BitSet _variable_in_constantOrStaticAccessor2762 = new BitSet(new ulong[]{0x400000UL});
 		public static readonly BitSet _variable_in_simpleStatement1149 = new BitSet(new ulong[]{0x10000002UL});
 		public static readonly BitSet _variable_in_simpleStatement1154 = new BitSet(new ulong[]{0x10000002UL});
 		public static readonly BitSet _variable_in_synpred287_Php2736 = new BitSet(new ulong[]{0x400000UL});
 		public static readonly BitSet _variable_in_synpred287_Php2745 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _variable_in_synpred71_Php906 = new BitSet(new ulong[]{0x2000000UL});
-		public static readonly BitSet _variable_in_synpred76_Php977 = new BitSet(new ulong[]{0x10000002UL});
-		public static readonly BitSet _variable_in_synpred76_Php983 = new BitSet(new ulong[]{0x10000002UL});
+		public static readonly BitSet _variable_in_synpred377_Php2920 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _variable_in_synpred71_Php927 = new BitSet(new ulong[]{0x2000000UL});
+		public static readonly BitSet _variable_in_synpred76_Php1004 = new BitSet(new ulong[]{0x10000002UL});
+		public static readonly BitSet _variable_in_synpred76_Php998 = new BitSet(new ulong[]{0x10000002UL});
 		public static readonly BitSet _variable_in_tryStatement1106 = new BitSet(new ulong[]{0x2000000UL});
 		public static readonly BitSet _variable_in_variableOrStaticAccessor2736 = new BitSet(new ulong[]{0x400000UL});
 		public static readonly BitSet _variable_in_variableOrStaticAccessor2745 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _variable_in_variableOrStaticAccessor2750 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _VariableName_in_fieldDefinition828 = new BitSet(new ulong[]{0x800010000002UL});
-		public static readonly BitSet _VariableName_in_fieldDefinition843 = new BitSet(new ulong[]{0x800010000002UL});
+		public static readonly BitSet _VariableName_in_fieldDefinition849 = new BitSet(new ulong[]{0x800010000002UL});
+		public static readonly BitSet _VariableName_in_fieldDefinition864 = new BitSet(new ulong[]{0x800010000002UL});
 		public static readonly BitSet _VariableName_in_paramName1518 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _VariableName_in_paramName1525 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _VariableName_in_simpleStatement1164 = new BitSet(new ulong[]{0x800010000002UL});
 		public static readonly BitSet _VariableName_in_simpleStatement1176 = new BitSet(new ulong[]{0x800010000002UL});
-		public static readonly BitSet _VariableName_in_synpred80_Php1000 = new BitSet(new ulong[]{0x800010000002UL});
-		public static readonly BitSet _VariableName_in_synpred80_Php1015 = new BitSet(new ulong[]{0x800010000002UL});
-		public static readonly BitSet _VariableName_in_varDefinition785 = new BitSet(new ulong[]{0x800010000002UL});
-		public static readonly BitSet _VariableName_in_varDefinition800 = new BitSet(new ulong[]{0x800010000002UL});
+		public static readonly BitSet _VariableName_in_synpred80_Php1021 = new BitSet(new ulong[]{0x800010000002UL});
+		public static readonly BitSet _VariableName_in_synpred80_Php1036 = new BitSet(new ulong[]{0x800010000002UL});
+		public static readonly BitSet _VariableName_in_varDefinition806 = new BitSet(new ulong[]{0x800010000002UL});
+		public static readonly BitSet _VariableName_in_varDefinition821 = new BitSet(new ulong[]{0x800010000002UL});
 		public static readonly BitSet _VariableName_in_variableVariable2968 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _variableOrFunctionCall_in_atomOrReference2161 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _variableOrFunctionCall_in_constantOrFunctionCall2925 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _variableOrStaticAccessor_in_name2677 = new BitSet(new ulong[]{0x0UL,0x38000200UL});
 		public static readonly BitSet _variableOrStaticAccessor_in_name2724 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _variableOrStaticAccessor_in_nameOrFunctionCall2902 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
+		public static readonly BitSet _variableOrStaticAccessor_in_nameOrFunctionCall2942 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
 		public static readonly BitSet _variableOrStaticAccessor_in_synpred278_Php2677 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _variableOrStaticAccessor_in_synpred285_Php2677 = new BitSet(new ulong[]{0x0UL,0x38000200UL});
-		public static readonly BitSet _variableOrStaticAccessor_in_synpred380_Php2902 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
+		public static readonly BitSet _variableOrStaticAccessor_in_synpred381_Php2942 = new BitSet(new ulong[]{0x2UL,0x38000200UL});
 		public static readonly BitSet _variableVariable_in_variable2957 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _variableVariable_in_variableVariable2976 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _weakLogicalAnd_in_synpred118_Php1496 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _weakLogicalAnd_in_synpred118_Php1517 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _weakLogicalAnd_in_weakLogicalXor1585 = new BitSet(new ulong[]{0x2UL,0x0UL,0x2UL});
 		public static readonly BitSet _weakLogicalAnd_in_weakLogicalXor1590 = new BitSet(new ulong[]{0x2UL,0x0UL,0x2UL});
 		public static readonly BitSet _weakLogicalOr_in_expression1556 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _weakLogicalXor_in_synpred117_Php1478 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _weakLogicalXor_in_synpred117_Php1499 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _weakLogicalXor_in_weakLogicalOr1567 = new BitSet(new ulong[]{0x2UL,0x40000000UL});
 		public static readonly BitSet _weakLogicalXor_in_weakLogicalOr1572 = new BitSet(new ulong[]{0x2UL,0x40000000UL});
 		public static readonly BitSet _While_in_memberAccess2416 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _While_in_statement319 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _While_in_statement339 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _While_in_synpred16_Php319 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _While_in_synpred290_Php339 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
-		public static readonly BitSet _While_in_synpred317_Php2535 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _While_in_statement320 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
+		public static readonly BitSet _While_in_statement340 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
+		public static readonly BitSet _While_in_synpred16_Php320 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
+		public static readonly BitSet _While_in_synpred290_Php340 = new BitSet(new ulong[]{0x0UL,0x10000000UL});
+		public static readonly BitSet _While_in_synpred316_Php2556 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Xor_in_memberAccess2454 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _Xor_in_synpred118_Php1494 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
-		public static readonly BitSet _Xor_in_synpred336_Php2631 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _Xor_in_synpred118_Php1515 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
+		public static readonly BitSet _Xor_in_synpred335_Php2652 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _Xor_in_weakLogicalXor1588 = new BitSet(new ulong[]{0xF7F61FACC0BF1370UL,0xFAFF4FBE72E9FDF2UL,0xEUL});
 	}
 }
