@@ -571,3 +571,12 @@ fragment Use : 'use' ;
 fragment Var : 'var' ;
 fragment While : 'while' ;
 fragment Xor : 'xor' ;
+
+// ---------------------------------------------------------------- notes
+// This is the grammar of PhpParser. The rules PhpParser*.cs already held are written here as that code
+// parses them. `antlr3 Php.g` (Debian, 3.5.3) gives PhpLexer.cs and a parser whose rules build no tree;
+// PhpParser.Missing.cs holds what the first commit lacked, taken from that output: the other rules,
+// turned into the CstNode form of the rules already there (a node named after the rule, a leaf for each
+// matched token, the node of each called rule), their memo indices set into the free ones; the synpred
+// fragments under the names the present code calls; the DFA tables and handlers, renumbered where the
+// kept handlers fix their numbers; the Follow sets.
