@@ -580,3 +580,6 @@ fragment Xor : 'xor' ;
 // matched token, the node of each called rule), their memo indices set into the free ones; the synpred
 // fragments under the names the present code calls; the DFA tables and handlers, renumbered where the
 // kept handlers fix their numbers; the Follow sets.
+// DFA146, constantOrStaticAccessor's decision, which the present code predicts without predicates, is
+// from that rule run through antlr3 alone (tokenVocab = Php; qualifiedName as here, a variable's first
+// token, then any tokens), since with backtracking Php.g decides it by a predicate.
