@@ -7,7 +7,7 @@ using TreeDotNet;
 
 // dotnet run --project example -- <job> <file-or-text>
 if (args.Length != 2) {
-    Console.Error.WriteLine("usage: <job> <file-or-text>   jobs: node, java-antlr4, r, clojure, java, verilog2001");
+    Console.Error.WriteLine("usage: <job> <file-or-text>   jobs: node, java-antlr4, r, clojure, java, verilog2001, php");
     return 2;
 }
 var input = File.Exists(args[1]) ? File.ReadAllText(args[1]) : args[1];
@@ -35,6 +35,8 @@ case "java":
     return JavaTree.Print(input);
 case "verilog2001":
     return Verilog2001Printer.Print(input);
+case "php":
+    return PhpTree.Print(input);
 default:
     Console.Error.WriteLine("unknown job: " + args[0]);
     return 2;

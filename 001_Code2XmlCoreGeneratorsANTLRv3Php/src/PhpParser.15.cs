@@ -1,14 +1,13 @@
 namespace Code2Xml.Core.Generators.ANTLRv3.Php
 {
     using System;
-    using System.ComponentModel.Composition;
-    using Antlr.Runtime;
-    using IToken = Antlr.Runtime.IToken;
+    using global::Antlr.Runtime;
+    using IToken = global::Antlr.Runtime.IToken;
 	using Code2Xml.Core.Generators.ANTLRv3.Php;
 
 
-    using Antlr.Runtime.Tree;
-    using TreeAdaptor = Antlr.Runtime.Tree.ITreeAdaptor;
+    using global::Antlr.Runtime.Tree;
+    using TreeAdaptor = global::Antlr.Runtime.Tree.ITreeAdaptor;
 
 
 

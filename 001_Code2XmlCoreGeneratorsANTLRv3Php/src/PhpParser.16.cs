@@ -1,6 +1,6 @@
 namespace Code2Xml.Core.Generators.ANTLRv3.Php {
 
-    using Antlr.Runtime;
+    using global::Antlr.Runtime;
 
 public partial class PhpParser : Parser, ICustomizedAntlr3Parser
 {

@@ -3,18 +3,17 @@ namespace  Code2Xml.Core.Generators.ANTLRv3.Php
 	using System;
 
 	using System.Collections.Generic;
-	using Antlr.Runtime;
+	using global::Antlr.Runtime;
 	using Stack = System.Collections.Generic.Stack<object>;
 
-	using Antlr.Runtime.Tree;
-using Paraiba.Linq;
+	using global::Antlr.Runtime.Tree;
 using Code2Xml.Core.SyntaxTree;
 
 	public partial class PhpParser:Parser, ICustomizedAntlr3Parser 
 	{
 		// $ANTLR start "defaultcase"
 		// defaultcase : Default ( Colon | SemiColon ) ( statement )* ;
-		[Antlr.Runtime.GrammarRuleAttribute("defaultcase")]
+		[global::Antlr.Runtime.GrammarRuleAttribute("defaultcase")]
 		private Code2Xml.Core.SyntaxTree.CstNode defaultcase()
 		{   
 			// Parses a switch default branch: Default, then Colon or SemiColon, then zero or more
@@ -156,7 +155,7 @@ using Code2Xml.Core.SyntaxTree;
 
 		// $ANTLR start "anonymousFunctionDefinition"
 		// anonymousFunctionDefinition : Function parametersDefinition ( Use parametersDefinition )? bracketedBlock ;
-		[Antlr.Runtime.GrammarRuleAttribute("anonymousFunctionDefinition")]
+		[global::Antlr.Runtime.GrammarRuleAttribute("anonymousFunctionDefinition")]
 		private Code2Xml.Core.SyntaxTree.CstNode anonymousFunctionDefinition()
 		{   
 			// Parses a closure: Function, a parameter list, an optional Use list that reuses
@@ -255,7 +254,7 @@ using Code2Xml.Core.SyntaxTree;
 
 		// $ANTLR start "functionDefinition"
 		// functionDefinition : Function ( Ampersand )? qualifiedName parametersDefinition bracketedBlock ;
-		[Antlr.Runtime.GrammarRuleAttribute("functionDefinition")]
+		[global::Antlr.Runtime.GrammarRuleAttribute("functionDefinition")]
 		private Code2Xml.Core.SyntaxTree.CstNode functionDefinition()
 		{   
 			// Parses a named function: Function, an optional Ampersand, qualifiedName, parameters
@@ -352,7 +351,7 @@ using Code2Xml.Core.SyntaxTree;
 
 		// $ANTLR start "parametersDefinition"
 		// parametersDefinition : OpenRoundBracket ( paramDef ( Comma paramDef )* )? CloseRoundBracket ;
-		[Antlr.Runtime.GrammarRuleAttribute("parametersDefinition")]
+		[global::Antlr.Runtime.GrammarRuleAttribute("parametersDefinition")]
 		private Code2Xml.Core.SyntaxTree.CstNode parametersDefinition()
 		{   
 			// Parses a round-bracketed parameter list. Empty brackets are allowed; otherwise it
@@ -484,7 +483,7 @@ using Code2Xml.Core.SyntaxTree;
 
 		// $ANTLR start "paramDef"
 		// paramDef : ( qualifiedName | primitiveType ) paramName ( Equals atom )? ;
-		[Antlr.Runtime.GrammarRuleAttribute("paramDef")]
+		[global::Antlr.Runtime.GrammarRuleAttribute("paramDef")]
 		private Code2Xml.Core.SyntaxTree.CstNode paramDef()
 		{   
 			// A parameter needs a type prefix, either a qualifiedName or a primitiveType, before
@@ -709,7 +708,7 @@ using Code2Xml.Core.SyntaxTree;
 
 		// $ANTLR start "paramName"
 		// paramName : ( VariableName | Ampersand VariableName );
-		[Antlr.Runtime.GrammarRuleAttribute("paramName")]
+		[global::Antlr.Runtime.GrammarRuleAttribute("paramName")]
 		private Code2Xml.Core.SyntaxTree.CstNode paramName()
 		{   
 			Code2Xml.Core.SyntaxTree.CstNode _r =  new Code2Xml.Core.SyntaxTree.CstNode("paramName");
@@ -809,7 +808,7 @@ using Code2Xml.Core.SyntaxTree;
 
 		// $ANTLR start "commaList"
 		// commaList : expression ( Comma expression )* ;
-		[Antlr.Runtime.GrammarRuleAttribute("commaList")]
+		[global::Antlr.Runtime.GrammarRuleAttribute("commaList")]
 		private Code2Xml.Core.SyntaxTree.CstNode commaList()
 		{   
 			// Requires at least one expression, so an empty list is not accepted by this rule.
@@ -901,7 +900,7 @@ using Code2Xml.Core.SyntaxTree;
 
 		// $ANTLR start "expression"
 		// expression : weakLogicalOr ;
-		[Antlr.Runtime.GrammarRuleAttribute("expression")]
+		[global::Antlr.Runtime.GrammarRuleAttribute("expression")]
 		private Code2Xml.Core.SyntaxTree.CstNode expression()
 		{   
 			Code2Xml.Core.SyntaxTree.CstNode _r =  new Code2Xml.Core.SyntaxTree.CstNode("expression");
@@ -949,7 +948,7 @@ using Code2Xml.Core.SyntaxTree;
 
 		// $ANTLR start "weakLogicalOr"
 		// weakLogicalOr : weakLogicalXor ( Or weakLogicalXor )* ;
-		[Antlr.Runtime.GrammarRuleAttribute("weakLogicalOr")]
+		[global::Antlr.Runtime.GrammarRuleAttribute("weakLogicalOr")]
 		private Code2Xml.Core.SyntaxTree.CstNode weakLogicalOr()
 		{   
 			// Parses the low-precedence or chain: one or more weakLogicalXor operands separated by

@@ -1,7 +1,7 @@
 namespace Code2Xml.Core.Generators.ANTLRv3.Php 
 {
 using System;
-using Antlr.Runtime;
+using global::Antlr.Runtime;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
 

@@ -1,6 +1,6 @@
 namespace Code2Xml.Core.Generators.ANTLRv3.Php {
 using System;
-using Antlr.Runtime;
+using global::Antlr.Runtime;
 
 using Code2Xml.Core.SyntaxTree;
 

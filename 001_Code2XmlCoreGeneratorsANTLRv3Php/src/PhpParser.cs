@@ -2,7 +2,7 @@ namespace Code2Xml.Core.Generators.ANTLRv3.Php
 {
     using System;
     using System.Collections.Generic;
-    using Antlr.Runtime;
+    using global::Antlr.Runtime;
     using Code2Xml.Core.SyntaxTree;
 
     using Hashtable = System.Collections.Hashtable;
