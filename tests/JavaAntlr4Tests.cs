@@ -49,17 +49,10 @@ public class Box<T extends Comparable<T>> {
         public override object VisitFinallyBlock(JavaParser.FinallyBlockContext context) { Reached.Add("finally"); return base.VisitFinallyBlock(context); }
     }
 
-    class LineRecorder : BaseErrorListener
-    {
-        public readonly List<int> Lines = new List<int>();
-
-        public override void SyntaxError(IRecognizer recognizer, IToken offendingSymbol, int line, int charPositionInLine, string msg, RecognitionException e) { Lines.Add(line); }
-    }
-
     static (JavaParser.CompilationUnitContext, List<int>) Parse(string text)
     {
         var parser = new JavaParser(new CommonTokenStream(new JavaLexer(new AntlrInputStream(text))));
-        var errors = new LineRecorder();
+        var errors = new ErrorLines();
         parser.RemoveErrorListeners();
         parser.AddErrorListener(errors);
         return (parser.compilationUnit(), errors.Lines);

@@ -8,15 +8,6 @@ using Xunit;
 
 public class RClojureTests
 {
-    class ErrorLines : BaseErrorListener
-    {
-        public readonly List<int> Lines = new List<int>();
-        public override void SyntaxError(IRecognizer recognizer, IToken offendingSymbol, int line, int charPositionInLine, string msg, RecognitionException e)
-        {
-            Lines.Add(line);
-        }
-    }
-
     class RLisp : AbstractParseTreeVisitor<string>, IRVisitor<string>
     {
         public string VisitProg(RParser.ProgContext context) { return Lisp("prog", context); }

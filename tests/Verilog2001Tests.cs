@@ -62,17 +62,7 @@ endmodule
         }
     }
 
-    class Lines : BaseErrorListener
-    {
-        public readonly List<int> Seen = new List<int>();
-
-        public override void SyntaxError(IRecognizer recognizer, IToken offendingSymbol, int line, int charPositionInLine, string msg, RecognitionException e)
-        {
-            Seen.Add(line);
-        }
-    }
-
-    static Verilog2001Parser Parser(string text, Lines errors)
+    static Verilog2001Parser Parser(string text, ErrorLines errors)
     {
         var parser = new Verilog2001Parser(new CommonTokenStream(new Verilog2001Lexer(new AntlrInputStream(text))));
         parser.AddErrorListener(errors);
@@ -89,9 +79,9 @@ endmodule
     [Fact]
     public void AModuleParsesAndItsRulesAreVisited()
     {
-        var errors = new Lines();
+        var errors = new ErrorLines();
         var rules = Rules(Parser(Counter, errors).source_text());
-        Assert.Empty(errors.Seen);
+        Assert.Empty(errors.Lines);
         foreach (var rule in new[] {
             "module_declaration", "module_parameter_port_list", "list_of_port_declarations", "range",
             "output_declaration", "net_declaration", "reg_declaration", "continuous_assign", "always_construct",
@@ -107,11 +97,11 @@ endmodule
     [Fact]
     public void ASyntaxErrorIsReportedWithItsLine()
     {
-        var errors = new Lines();
+        var errors = new ErrorLines();
         var parser = Parser("module m;\n  wire a\n  reg b;\nendmodule\n", errors);
         parser.source_text();
-        Assert.Equal(3, errors.Seen.First());
-        Assert.Equal(errors.Seen.Count, parser.NumberOfSyntaxErrors);
+        Assert.Equal(3, errors.Lines.First());
+        Assert.Equal(errors.Lines.Count, parser.NumberOfSyntaxErrors);
     }
 
     [Fact]
@@ -128,9 +118,9 @@ endmodule
     [Fact]
     public void AnIndexBeforeADotBelongsToTheBranchAndALastOneIsASelect()
     {
-        var errors = new Lines();
+        var errors = new ErrorLines();
         var rules = Rules(Parser("top.gen[1].q[3]", errors).expression());
-        Assert.Empty(errors.Seen);
+        Assert.Empty(errors.Lines);
         Assert.Single(rules, "range_expression");
         Assert.Single(rules, "simple_hierarchical_branch");
     }
